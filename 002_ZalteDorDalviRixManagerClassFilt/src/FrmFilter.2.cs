@@ -8,8 +8,8 @@ using System.Globalization;
 using Xceed.Grid;
 using ZalteDor.DalviRix.Manager.Global;
 
-using ZalteDor.Common.Common;
-using ZalteDor.Common.DataSets;
+//using ZalteDor.Common.Common;
+//using ZalteDor.Common.DataSets;
 
 
 namespace ZalteDor.DalviRix.Manager.ClassFilter

@@ -6,8 +6,8 @@ using Crownwood.Magic.Controls;
 using System.Data;
 
 using Common.Data.Helper;
-using Common.Log;
-using Common.Log.Helper;
+//using Common.Log;
+//using Common.Log.Helper;
 
 using ZalteDor.DalviRix.Manager.ClassViewReports;
 using System.Resources;

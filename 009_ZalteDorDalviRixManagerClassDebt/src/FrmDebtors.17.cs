@@ -7,9 +7,9 @@ using Xceed.Grid;
 using Common.Data.Helper;
 using System.Data;
 using Xceed.UI;
-using Common.Workstation;
+//using Common.Workstation;
 using Microsoft.Win32;
-using Common.Magic;
+//using Common.Magic;
 using ZalteDor.DalviRix.Manager.ClassHelper;
 
 namespace ZalteDor.DalviRix.Manager.ClassDebtors

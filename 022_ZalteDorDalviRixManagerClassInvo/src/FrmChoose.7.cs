@@ -9,7 +9,7 @@ using System.Data;
 using System.Data.SqlClient;
 
 using ZalteDor.DalviRix.Manager.ClassHelper;
-using Magic=MagicLibrary;
+using Magic=Crownwood.Magic;
 using TyphoonView;
 using Xceed.Grid.DataCardView;
 using Xceed.Grid.Editors;

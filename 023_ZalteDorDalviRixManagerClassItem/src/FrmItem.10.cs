@@ -10,7 +10,7 @@ using ClassVat;
 using ClassHelper;
 using GridControlExt;
 using ClassSubcodes;
-using MagicLibrary;
+using Crownwood.Magic;
 using ClassItemSearch;
 using ClassVariations;
 using Xceed.Grid.UIStyle;

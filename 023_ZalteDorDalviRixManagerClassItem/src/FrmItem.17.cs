@@ -17,7 +17,7 @@
       using ZalteDor.DalviRix.Manager.ClassVariations;
       using ZalteDor.DalviRix.Manager.ClassVat;
 
-      using MagicLibrary;
+      using Crownwood.Magic;
       using Xceed.Grid;
       using Xceed.Grid.UIStyle;
 

@@ -8,7 +8,7 @@ using System.Collections.Generic;
 using System.Globalization;
 
 using Common.Data;
-using Common.Functions;
+//using Common.Functions;
 using Common.Data.Helper;
 using ZalteDor.DalviRix.Manager.ClassSubcodes;
 using ZalteDor.DalviRix.Manager.ClassSubcodesFromLoad;

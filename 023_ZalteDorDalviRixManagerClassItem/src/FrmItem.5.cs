@@ -7,7 +7,7 @@ using System.Data.SqlClient;
 using ZalteDor.DalviRix.Manager.ClassHelper;
 using GridControlExt;
 using Xceed.Grid;
-using MagicLibrary;
+using Crownwood.Magic;
 using ComboBoxExt;
 
 namespace ZalteDor.DalviRix.Manager.ClassItem

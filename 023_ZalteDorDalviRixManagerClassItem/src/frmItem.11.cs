@@ -13,8 +13,8 @@ using ZalteDor.DalviRix.Manager.ClassItemSearch;
 using ZalteDor.DalviRix.Manager.ClassSubcodesFromLoad;
 using ZalteDor.DalviRix.Manager.ClassUnits;
 using ZalteDor.DalviRix.Manager.ClassOffers;
-using ss = ZalteDor.DalviRix.Manager.ClassHelper.Vars;
-using abs = ZalteDor.DalviRix.Manager.ClassHelper.AgreementBetweenSubcodes;
+//using ss = ZalteDor.DalviRix.Manager.ClassHelper.Vars;
+//using abs = ZalteDor.DalviRix.Manager.ClassHelper.AgreementBetweenSubcodes;
 
 
 

@@ -6,6 +6,7 @@ using System.Data.SqlClient;
 using System.Resources;
 using Xceed.Grid;
 using Common.Data.Helper;
+using ZalteDor.DalviRix.Manager.ClassHelper;
 
 
 namespace ZalteDor.DalviRix.Manager.ClassItemgrp

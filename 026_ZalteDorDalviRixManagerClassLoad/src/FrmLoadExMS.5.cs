@@ -10,7 +10,7 @@ using ZalteDor.DalviRix.Manager.ClassLoadExMS;
 using ZalteDor.DalviRix.Manager.ClassSubcodesFromLoad;
 using ZalteDor.DalviRix.Manager.ClassHelper;
 using ZalteDor.DalviRix.Manager.ClassItemSearch;
-using Utilities = ZalteDor.DalviRix.Manager.ClassHelper.Utilities;
+//using Utilities = ZalteDor.DalviRix.Manager.ClassHelper.Utilities;
 
 namespace ZalteDor.DalviRix.Manager.ClassLoadExMS
 {

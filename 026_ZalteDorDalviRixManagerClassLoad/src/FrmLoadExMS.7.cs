@@ -5,7 +5,7 @@ using System.Resources;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 
-using ZalteDor.Common.Data.Helper;
+using Common.Data.Helper;
 using System.Data.Common;
 using System.Data.SqlTypes;
 

@@ -6,8 +6,8 @@ using System.Windows.Forms;
 
 using Microsoft.Win32;
 
-using Common.BusinessTier;
-using Common.Data.BL;
+//using Common.BusinessTier;
+//using Common.Data.BL;
 
 using Common.Data.Helper;
 

@@ -5,7 +5,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Resources;
 using ZalteDor.DalviRix.Manager.ClassHelper;
-using Common.DynamicCommons;
+//using Common.DynamicCommons;
 using Xceed.Grid;
 using Xceed.Grid.UIStyle;
 using Xceed.Grid.Printing;
@@ -13,10 +13,10 @@ using AdvancedDataGrid;
 using ZalteDor.DalviRix.Manager.ClassFormOption;
 using ZalteDor.DalviRix.Manager.ClassPrintSet;
 using GridControlExt;
-using Common.TypeDef;
-using Common.Data.Collections;
+//using Common.TypeDef;
+//using Common.Data.Collections;
 using Common.Data.Helper;
-using Common.ErrorHandling;
+//using Common.ErrorHandling;
 namespace ZalteDor.DalviRix.Manager.ClassNumberGen
 {
 	public partial class FrmNumberGen : HelperForm

@@ -8,7 +8,7 @@ using System.Resources;
 using ZalteDor.DalviRix.Manager.ClassHelper;
 using ZalteDor.DalviRix.Manager.ClassFilter;
 using ZalteDor.DalviRix.Manager.ClassMGSForOffer;
-using MagicLibrary;
+using Crownwood.Magic;
 using Xceed.Grid;
 using Common.Data;
 using AxGridControlExtCtl;

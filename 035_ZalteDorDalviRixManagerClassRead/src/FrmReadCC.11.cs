@@ -23,7 +23,7 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 			try
 			{
 				int IdSession = this.GetIdSession();
-				ZalteDor.Common.Data.Helper.DataHelper dh = ZalteDor.Common.Data.Helper.DataHelperFactory.GetHelper(ZalteDor.Common.Data.Helper.DataHelperType.Firebird);
+				Common.Data.Helper.DataHelper dh = Common.Data.Helper.DataHelperFactory.GetHelper(Common.Data.Helper.DataHelperType.Firebird);
 				using ( IDbConnection oconn = dh.CreateConnection(this.g_sConnectionString))
 				{
 					// Parameters are derived before the connection is opened. The code then fills
@@ -110,7 +110,7 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 			String DESC_ = drSelected.Cells["DEBTCREDIT_ANAG.DESC_"].Value.ToString();
 			try
 			{
-				ZalteDor.Common.Data.Helper.DataHelper dh = Common.Data.Helper.DataHelperFactory.GetHelper(ZalteDor.Common.Data.Helper.DataHelperType.Firebird);
+				Common.Data.Helper.DataHelper dh = Common.Data.Helper.DataHelperFactory.GetHelper(Common.Data.Helper.DataHelperType.Firebird);
 				using ( IDbConnection oconn = dh.CreateConnection( this.g_sConnectionString) )
 				{
 					IDbDataParameter[] param = dh.DeriveParameters(oconn,"SP_NEW_DEBTCREDIT",false);
@@ -289,7 +289,7 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 		private void fillSearch()
 		{
 			Boolean bnew = false;
-			ZalteDor.Common.Data.Helper.DataHelper dh = Common.Data.Helper.DataHelperFactory.GetHelper(ZalteDor.Common.Data.Helper.DataHelperType.Firebird);
+			Common.Data.Helper.DataHelper dh = Common.Data.Helper.DataHelperFactory.GetHelper(Common.Data.Helper.DataHelperType.Firebird);
 			DataSet ds = new DataSet(); 
 			try 
 			{
@@ -464,7 +464,7 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 			else 
 				this.button2.Enabled = false;
 
-			ZalteDor.Common.Data.Helper.DataHelper dh = Common.Data.Helper.DataHelperFactory.GetHelper(ZalteDor.Common.Data.Helper.DataHelperType.Firebird);
+			Common.Data.Helper.DataHelper dh = Common.Data.Helper.DataHelperFactory.GetHelper(Common.Data.Helper.DataHelperType.Firebird);
 			this.dsCard1.Clear(); 
 			try 
 			{

@@ -5,7 +5,7 @@ using System.ComponentModel;
 using System.Data;
 using ClassParamField;
 using ZalteDor.DalviRix.Manager.ComboBoxExt;
-using ZalteDor.DalviRix.Manager.MagicLibrary;
+using Crownwood.Magic;
 using ZalteDor.DalviRix.Manager.ClassHelper;
 using Xceed.Grid;
 using Xceed.Grid.UIStyle;

@@ -7,7 +7,7 @@ using Xceed.Grid;
 
 using Common.Data.Helper;
 using System.Collections.Generic;
-using Common.Data.Helper.Property;
+//using Common.Data.Helper.Property;
 
 namespace ZalteDor.DalviRix.Manager.ClassUsers
 {

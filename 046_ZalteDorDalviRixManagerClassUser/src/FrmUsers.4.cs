@@ -2,9 +2,9 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Resources;
-using Common.Printing;
+//using Common.Printing;
 using Common.Data.Helper;
-using Common.Logging.Helper;
+//using Common.Logging.Helper;
 
 namespace ZalteDor.DalviRix.Manager.ClassUsers
 {

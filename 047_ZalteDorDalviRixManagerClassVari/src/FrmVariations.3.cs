@@ -13,7 +13,7 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using System.Resources;
-using Common.Library;
+//using Common.Library;
 using Common.Data.Helper;
 
 

@@ -9,7 +9,7 @@ using Xceed.Core;
 using Xceed.Grid.Brushes;
 
 using ZalteDor.DalviRix.Manager.ClassHelper;
-using MagicLibrary;
+using Crownwood.Magic;
 using System.Drawing.Imaging;
 
 namespace ZalteDor.DalviRix.Manager.ClassWinOffers

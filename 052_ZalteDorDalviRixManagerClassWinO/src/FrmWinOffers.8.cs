@@ -1,7 +1,7 @@
 namespace ZalteDor.DalviRix.Manager.ClassWinOffers {
 	using System;
 	using System.Resources;
-	using MagicLibrary;
+	using Crownwood.Magic;
 	using System.Data;
 	using Common.Data.Helper;
 	using System.Drawing;

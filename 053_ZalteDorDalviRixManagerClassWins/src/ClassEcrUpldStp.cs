@@ -3,7 +3,7 @@ using System.Text;
 using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
-using Common.Library;
+//using Common.Library;
 using Common.Data;
 using Common.Data.Helper;
 using System.Globalization;

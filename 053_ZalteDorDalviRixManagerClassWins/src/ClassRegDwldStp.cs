@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using Common.Library;
+//using Common.Library;
 using Common.Data;
 using Common.Data.Helper;
 using ZalteDor.DalviRix.Manager.ClassLanguage;

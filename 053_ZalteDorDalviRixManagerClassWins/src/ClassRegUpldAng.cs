@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Common.Library;
+//using Common.Library;
 using Common.Data;
 using Common.Data.Helper;
 using ZalteDor.DalviRix.Manager.ClassLanguage;

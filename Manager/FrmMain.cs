@@ -1,0 +1,99 @@
+using System;
+using System.Collections;
+using System.Windows.Forms;
+using Common.Data.Helper;
+using ZalteDor.DalviRix.Manager.ClassHelper;
+
+namespace ZalteDor.DalviRix.Manager
+{
+	/// <summary>
+	/// The main window: an MDI container whose menu opens each module form with the standard
+	/// constructor (owner, conn, user, view mode 256 = MDI child, where, default, department, first field).
+	/// It carries the messages that forms send with OnCallBack to every other open form's alertMsg.
+	/// </summary>
+	public class FrmMain : Form
+	{
+		public string g_sConnectionString;
+		public string g_sUser;
+		public string g_sDeptNr;
+		private MenuStrip menuMain;
+		private ArrayList m_Forms = new ArrayList();
+
+		private delegate Form ModuleOpener();
+
+		public FrmMain(string conn, string sUser)
+		{
+			g_sConnectionString = conn;
+			g_sUser = sUser;
+			DataHelper helper = DataHelperFactory.GetHelper(DataHelperType.Firebird);
+			g_sDeptNr = Convert.ToString(helper.ExecuteScalar(conn, "SELECT DEPTNR FROM DEPTS WHERE SELECTED = 1 AND REC_STATUS <> 'A'"));
+
+			Text = "Manager";
+			IsMdiContainer = true;
+			WindowState = FormWindowState.Maximized;
+			menuMain = new MenuStrip();
+			MainMenuStrip = menuMain;
+			Controls.Add(menuMain);
+		}
+
+		/// <summary>
+		/// Adds a menu entry under the menu named group that opens a module form.
+		/// </summary>
+		private void AddModule(string group, string text, ModuleOpener open)
+		{
+			ToolStripMenuItem menu = null;
+			foreach (ToolStripMenuItem item in menuMain.Items)
+				if (item.Text == group) menu = item;
+			if (menu == null)
+			{
+				menu = new ToolStripMenuItem(group);
+				menuMain.Items.Add(menu);
+			}
+			ToolStripMenuItem entry = new ToolStripMenuItem(text);
+			entry.Name = text;
+			entry.Click += delegate { Join(open()); };
+			menu.DropDownItems.Add(entry);
+		}
+
+		/// <summary>
+		/// Opens the module whose menu entry has the text given, as a click on it does, and returns its form.
+		/// </summary>
+		public Form OpenModule(string text)
+		{
+			int count = m_Forms.Count;
+			foreach (ToolStripMenuItem menu in menuMain.Items)
+				foreach (ToolStripItem entry in menu.DropDownItems)
+					if (entry.Text == text) entry.PerformClick();
+			return m_Forms.Count > count ? (Form)m_Forms[m_Forms.Count - 1] : null;
+		}
+
+		/// <summary>
+		/// Puts a form that was opened on the message bus until it closes.
+		/// </summary>
+		public void Join(Form form)
+		{
+			if (form == null || form.IsDisposed) return;
+			m_Forms.Add(form);
+			HelperForm helperForm = form as HelperForm;
+			if (helperForm != null) helperForm.CallBack += delegate(object hwnd, object[] param) { Route(helperForm, hwnd, param); };
+			form.Disposed += delegate { m_Forms.Remove(form); };
+		}
+
+		/// <summary>
+		/// Hands a message sent by one form to every other open form. It is posted, so that the
+		/// sender is waiting for the answer by the time it comes.
+		/// </summary>
+		private void Route(HelperForm from, object hwnd, object[] param)
+		{
+			BeginInvoke((MethodInvoker)delegate
+			{
+				foreach (Form form in (ArrayList)m_Forms.Clone())
+				{
+					HelperForm helperForm = form as HelperForm;
+					if (helperForm != null && helperForm != from && !helperForm.IsDisposed)
+						helperForm.alertMsg(hwnd, param);
+				}
+			});
+		}
+	}
+}
