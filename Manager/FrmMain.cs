@@ -34,6 +34,10 @@ namespace ZalteDor.DalviRix.Manager
 			menuMain = new MenuStrip();
 			MainMenuStrip = menuMain;
 			Controls.Add(menuMain);
+
+			AddModule("Tables", "VAT rates", delegate { return new ClassVat.FrmVat(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+			AddModule("Tables", "Units of measure", delegate { return new ClassUnits.FrmUnits(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+			AddModule("Tables", "Tenders", delegate { return new ClassTenders.FrmTenders(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 		}
 
 		/// <summary>
@@ -61,9 +65,11 @@ namespace ZalteDor.DalviRix.Manager
 		public Form OpenModule(string text)
 		{
 			int count = m_Forms.Count;
+			ToolStripItem found = null;
 			foreach (ToolStripMenuItem menu in menuMain.Items)
 				foreach (ToolStripItem entry in menu.DropDownItems)
-					if (entry.Text == text) entry.PerformClick();
+					if (entry.Text == text) found = entry;
+			if (found != null) found.PerformClick();
 			return m_Forms.Count > count ? (Form)m_Forms[m_Forms.Count - 1] : null;
 		}
 

@@ -626,7 +626,7 @@ namespace ZalteDor.DalviRix.Manager.ClassFilter
 			this.grid2.Size = ((System.Drawing.Size)(resources.GetObject("grid2.Size")));
 			this.grid2.TabIndex = ((int)(resources.GetObject("grid2.TabIndex")));
 			this.toolTip.SetToolTip(this.grid2, resources.GetString("grid2.ToolTip"));
-			this.grid2.UIStyle = Xceed.Grid.UIStyle.UIStyle.GridXP;
+			this.grid2.UIStyle = Xceed.Grid.UIStyle.UIStyle.WindowsXP;
 			this.grid2.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("grid2.VerticalAlignment")));
 			this.grid2.Visible = ((bool)(resources.GetObject("grid2.Visible")));
 			// 
@@ -1015,7 +1015,7 @@ namespace ZalteDor.DalviRix.Manager.ClassFilter
 			this.grid1.Size = ((System.Drawing.Size)(resources.GetObject("grid1.Size")));
 			this.grid1.TabIndex = ((int)(resources.GetObject("grid1.TabIndex")));
 			this.toolTip.SetToolTip(this.grid1, resources.GetString("grid1.ToolTip"));
-			this.grid1.UIStyle = Xceed.Grid.UIStyle.UIStyle.GridXP;
+			this.grid1.UIStyle = Xceed.Grid.UIStyle.UIStyle.WindowsXP;
 			this.grid1.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("grid1.VerticalAlignment")));
 			this.grid1.Visible = ((bool)(resources.GetObject("grid1.Visible")));
 			// 

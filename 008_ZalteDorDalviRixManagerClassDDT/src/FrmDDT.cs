@@ -442,7 +442,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDDT
 			this.GridControlExt1.SideMargin.Width = ((int)(resources.GetObject("GridControlExt1.SideMargin.Width")));
 			this.GridControlExt1.Size = ((System.Drawing.Size)(resources.GetObject("GridControlExt1.Size")));
 			this.GridControlExt1.TabIndex = ((int)(resources.GetObject("GridControlExt1.TabIndex")));
-			this.GridControlExt1.UIStyle = Xceed.Grid.UIStyle.UIStyle.Blaise;
+			this.GridControlExt1.UIStyle = Xceed.Grid.UIStyle.UIStyle.Custom;
 			this.GridControlExt1.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("GridControlExt1.VerticalAlignment")));
 			this.GridControlExt1.Visible = ((bool)(resources.GetObject("GridControlExt1.Visible")));
 			// 

@@ -600,7 +600,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
 			}
             textNorecord.Visible = !check;
             this.gridDebtors.Height = this.panelPage.Top - this.gridDebtors.Top;
-            this.gridDebtors.ScrollBars = GridScrollBars.Auto;
+            this.gridDebtors.ScrollBars = GridScrollBars.ScrollBarsAutomatic;
 			this.panelPage.Visible = check;
 			return check;
 		}
@@ -640,7 +640,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
         private void buttonShow_Click(object sender, EventArgs e)
         {
             this.gridDebtors.Height = this.panelPage.Top - this.gridDebtors.Top;
-            this.gridDebtors.ScrollBars = GridScrollBars.Auto;
+            this.gridDebtors.ScrollBars = GridScrollBars.ScrollBarsAutomatic;
             if (((ListBase)this.gridDebtors.DataRows).Count > 0)
             {
                 this.panelPage.Visible = true;

@@ -584,7 +584,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
 			this.gridDebtors.SideMargin.Width = ((int)(resources.GetObject("gridDebtors.SideMargin.Width")));
 			this.gridDebtors.Size = ((System.Drawing.Size)(resources.GetObject("gridDebtors.Size")));
 			this.gridDebtors.TabIndex = ((int)(resources.GetObject("gridDebtors.TabIndex")));
-			this.gridDebtors.UIStyle = Xceed.Grid.UIStyle.UIStyle.NETDEFAULT;
+			this.gridDebtors.UIStyle = Xceed.Grid.UIStyle.UIStyle.System;
 			this.gridDebtors.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("gridDebtors.VerticalAlignment")));
 			this.gridDebtors.Visible = ((bool)(resources.GetObject("gridDebtors.Visible")));
 			// 

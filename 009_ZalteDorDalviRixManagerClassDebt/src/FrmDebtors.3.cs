@@ -181,7 +181,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
             this.gridControl5.SideMargin.Width = ((int)(resources.GetObject("gridControl5.SideMargin.Width")));
             this.gridControl5.Size = ((System.Drawing.Size)(resources.GetObject("gridControl5.Size")));
             this.gridControl5.TabIndex = ((int)(resources.GetObject("gridControl5.TabIndex")));
-            this.gridControl5.UIStyle = Xceed.Grid.UIStyle.UIStyle.XPExt;
+            this.gridControl5.UIStyle = Xceed.Grid.UIStyle.UIStyle.WindowsXP;
             this.gridControl5.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("gridControl5.VerticalAlignment")));
             this.gridControl5.Visible = ((bool)(resources.GetObject("gridControl5.Visible")));
             this.gridControl5.SelectedRowsChanged += new System.EventHandler(this.gridControl5_SelectedRowsChanged);

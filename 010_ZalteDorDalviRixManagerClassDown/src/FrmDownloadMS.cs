@@ -458,7 +458,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDownloadMS
 			this.grid.Size = ((System.Drawing.Size)(resources.GetObject("grid.Size")));
 			this.grid.TabIndex = ((int)(resources.GetObject("grid.TabIndex")));
 			this.toolTip.SetToolTip(this.grid, resources.GetString("grid.ToolTip"));
-			this.grid.UIStyle = Xceed.Grid.UIStyle.UIStyle.MicrosoftProjectPlan;
+			this.grid.UIStyle = Xceed.Grid.UIStyle.UIStyle.Custom;
 			this.grid.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("grid.VerticalAlignment")));
 			this.grid.Visible = ((bool)(resources.GetObject("grid.Visible")));
 			// 

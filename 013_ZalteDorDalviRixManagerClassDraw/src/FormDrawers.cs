@@ -415,7 +415,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDrawers {
 			this.gridDrawers.SortedColumns.AddRange(new Xceed.Grid.Column[] {
 																				this.colDRAWERID});
 			this.gridDrawers.TabIndex = ((int)(resources.GetObject("gridDrawers.TabIndex")));
-			this.gridDrawers.UIStyle = Xceed.Grid.UIStyle.UIStyle.Windows2000;
+			this.gridDrawers.UIStyle = Xceed.Grid.UIStyle.UIStyle.WindowsClassic;
 			this.gridDrawers.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("gridDrawers.VerticalAlignment")));
 			this.gridDrawers.Visible = ((bool)(resources.GetObject("gridDrawers.Visible")));
 			// 

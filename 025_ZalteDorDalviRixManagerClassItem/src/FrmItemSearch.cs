@@ -494,7 +494,7 @@ namespace ZalteDor.DalviRix.Manager.ClassItemSearch
 			this.gridSubcodes.SideMargin.Width = ((int)(resources.GetObject("gridSubcodes.SideMargin.Width")));
 			this.gridSubcodes.Size = ((System.Drawing.Size)(resources.GetObject("gridSubcodes.Size")));
 			this.gridSubcodes.TabIndex = ((int)(resources.GetObject("gridSubcodes.TabIndex")));
-			this.gridSubcodes.UIStyle = Xceed.Grid.UIStyle.UIStyle.Metro;
+			this.gridSubcodes.UIStyle = Xceed.Grid.UIStyle.UIStyle.System;
 			this.gridSubcodes.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("gridSubcodes.VerticalAlignment")));
 			this.gridSubcodes.Visible = ((bool)(resources.GetObject("gridSubcodes.Visible")));
 			// 
@@ -917,7 +917,7 @@ namespace ZalteDor.DalviRix.Manager.ClassItemSearch
 			this.gridItem.SideMargin.Width = ((int)(resources.GetObject("gridItem.SideMargin.Width")));
 			this.gridItem.Size = ((System.Drawing.Size)(resources.GetObject("gridItem.Size")));
 			this.gridItem.TabIndex = ((int)(resources.GetObject("gridItem.TabIndex")));
-			this.gridItem.UIStyle = Xceed.Grid.UIStyle.UIStyle.Metro;
+			this.gridItem.UIStyle = Xceed.Grid.UIStyle.UIStyle.System;
 			this.gridItem.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("gridItem.VerticalAlignment")));
 			this.gridItem.Visible = ((bool)(resources.GetObject("gridItem.Visible")));
 			// 

@@ -433,7 +433,7 @@ namespace ZalteDor.DalviRix.Manager.ClassMonitorEcr {
 			this.gridControl1.SideMargin.Width = ((int)(resources.GetObject("gridControl1.SideMargin.Width")));
 			this.gridControl1.Size = ((System.Drawing.Size)(resources.GetObject("gridControl1.Size")));
 			this.gridControl1.TabIndex = ((int)(resources.GetObject("gridControl1.TabIndex")));
-			this.gridControl1.UIStyle = Xceed.Grid.UIStyle.UIStyle.ExcelXP;
+			this.gridControl1.UIStyle = Xceed.Grid.UIStyle.UIStyle.OfficeXP;
 			this.gridControl1.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("gridControl1.VerticalAlignment")));
 			this.gridControl1.Visible = ((bool)(resources.GetObject("gridControl1.Visible")));
 			// 

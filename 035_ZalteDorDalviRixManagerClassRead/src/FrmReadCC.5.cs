@@ -588,7 +588,7 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC {
 			this.gridControlExt2.SideMargin.Width = ((int)(resources.GetObject("gridControlExt2.SideMargin.Width")));
 			this.gridControlExt2.Size = ((System.Drawing.Size)(resources.GetObject("gridControlExt2.Size")));
 			this.gridControlExt2.TabIndex = ((int)(resources.GetObject("gridControlExt2.TabIndex")));
-			this.gridControlExt2.UIStyle = Xceed.Grid.UIStyle.UIStyle.NET;
+			this.gridControlExt2.UIStyle = Xceed.Grid.UIStyle.UIStyle.System;
 			this.gridControlExt2.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("gridControlExt2.VerticalAlignment")));
 			this.gridControlExt2.Visible = ((bool)(resources.GetObject("gridControlExt2.Visible")));
 			this.colCARDNR.Font = ((System.Drawing.Font)(resources.GetObject("colCARDNR.Font")));

@@ -326,7 +326,7 @@ namespace ZalteDor.DalviRix.Manager.ClassSingleSubcode
 			this.gridSub.SideMargin.Width = ((int)(resources.GetObject("gridSub.SideMargin.Width")));
 			this.gridSub.Size = ((System.Drawing.Size)(resources.GetObject("gridSub.Size")));
 			this.gridSub.TabIndex = ((int)(resources.GetObject("gridSub.TabIndex")));
-			this.gridSub.UIStyle = Xceed.Grid.UIStyle.UIStyle.Office2003Blue;
+			this.gridSub.UIStyle = Xceed.Grid.UIStyle.UIStyle.OfficeXP;
 			this.gridSub.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("gridSub.VerticalAlignment")));
 			this.gridSub.Visible = ((bool)(resources.GetObject("gridSub.Visible")));
 			// 
@@ -699,7 +699,7 @@ namespace ZalteDor.DalviRix.Manager.ClassSingleSubcode
 			this.gridControl1.SideMargin.Width = ((int)(resources.GetObject("gridControl1.SideMargin.Width")));
 			this.gridControl1.Size = ((System.Drawing.Size)(resources.GetObject("gridControl1.Size")));
 			this.gridControl1.TabIndex = ((int)(resources.GetObject("gridControl1.TabIndex")));
-			this.gridControl1.UIStyle = Xceed.Grid.UIStyle.UIStyle.Office2003Blue;
+			this.gridControl1.UIStyle = Xceed.Grid.UIStyle.UIStyle.OfficeXP;
 			this.gridControl1.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("gridControl1.VerticalAlignment")));
 			this.gridControl1.Visible = ((bool)(resources.GetObject("gridControl1.Visible")));
 			// 

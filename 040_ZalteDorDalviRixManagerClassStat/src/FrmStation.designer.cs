@@ -417,7 +417,7 @@ namespace ZalteDor.DalviRix.Manager.ClassStation
             this.gridControl1.Size = ((System.Drawing.Size)(resources.GetObject("gridControl1.Size")));
             this.gridControl1.TabIndex = ((int)(resources.GetObject("gridControl1.TabIndex")));
             this.toolTip.SetToolTip(this.gridControl1, resources.GetString("gridControl1.ToolTip"));
-            this.gridControl1.UIStyle = Xceed.Grid.UIStyle.UIStyle.UIStudio;
+            this.gridControl1.UIStyle = Xceed.Grid.UIStyle.UIStyle.Custom;
             this.gridControl1.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("gridControl1.VerticalAlignment")));
             this.gridControl1.Visible = ((bool)(resources.GetObject("gridControl1.Visible")));
             // 

@@ -205,7 +205,7 @@ namespace ZalteDor
                         this.gridTenders.SortedColumns.AddRange(new Xceed.Grid.Column[] {
             this.colREC_STATUS});
                         this.gridTenders.TabIndex = ((int)(resources.GetObject("gridTenders.TabIndex")));
-                        this.gridTenders.UIStyle = Xceed.Grid.UIStyle.UIStyle.WinXP;
+                        this.gridTenders.UIStyle = Xceed.Grid.UIStyle.UIStyle.WindowsXP;
                         this.gridTenders.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("gridTenders.VerticalAlignment")));
                         this.gridTenders.Visible = ((bool)(resources.GetObject("gridTenders.Visible")));
                         // 

@@ -1051,14 +1051,13 @@ namespace ZalteDor.DalviRix.Manager.ClassUnits
 							}
 							else if (dr.RowState == DataRowState.Added)
 							{
-								// For added rows the CODE parameter is sent as 1 rather than the
-								// row's own value, so whatever code was typed in the insertion row
-								// is not passed to the procedure.
+								// For added rows the CODE typed in the insertion row is passed;
+								// without one the procedure gives the unit a new code.
 								p_deleted[0].Value = Convert.ToString(dr["REC_STATUS"]);
 								p_deleted[1].Value = g_sUser;
 								p_deleted[2].Value = MIO_IP;
 								p_deleted[3].Value = DateTime.Now;
-								p_deleted[4].Value = 1;
+								p_deleted[4].Value = dr["CODE"];
 								p_deleted[5].Value = dr["DESC_"];
 								p_deleted[6].Value = dr["RCPTDESC"];
 								p_deleted[7].Value = dr["ASKDESC"];

@@ -427,7 +427,7 @@ namespace ZalteDor.DalviRix.Manager.ClassVat
 																			this.colTAX});
 			this.gridTax.TabIndex = ((int)(resources.GetObject("gridTax.TabIndex")));
 			this.toolTip.SetToolTip(this.gridTax, resources.GetString("gridTax.ToolTip"));
-			this.gridTax.UIStyle = Xceed.Grid.UIStyle.UIStyle.Office2003;
+			this.gridTax.UIStyle = Xceed.Grid.UIStyle.UIStyle.OfficeXP;
 			this.gridTax.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("gridTax.VerticalAlignment")));
 			this.gridTax.Visible = ((bool)(resources.GetObject("gridTax.Visible")));
 			// 

@@ -546,7 +546,7 @@ namespace ZalteDor.DalviRix.Manager.ClassViewDocument
 			this.gridDocument.SideMargin.Width = ((int)(resources.GetObject("gridDocument.SideMargin.Width")));
 			this.gridDocument.Size = ((System.Drawing.Size)(resources.GetObject("gridDocument.Size")));
 			this.gridDocument.TabIndex = ((int)(resources.GetObject("gridDocument.TabIndex")));
-			this.gridDocument.UIStyle = Xceed.Grid.UIStyle.UIStyle.Office2000;
+			this.gridDocument.UIStyle = Xceed.Grid.UIStyle.UIStyle.OfficeXP;
 			this.gridDocument.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("gridDocument.VerticalAlignment")));
 			this.gridDocument.Visible = ((bool)(resources.GetObject("gridDocument.Visible")));
             // 

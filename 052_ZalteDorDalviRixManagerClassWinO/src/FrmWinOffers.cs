@@ -287,7 +287,7 @@ namespace ZalteDor.DalviRix.Manager.ClassWinOffers
             this.gridOffer.SortedColumns.AddRange(new Xceed.Grid.Column[] {
             this.column4});
             this.gridOffer.TabIndex = ((int)(resources.GetObject("gridOffer.TabIndex")));
-            this.gridOffer.UIStyle = Xceed.Grid.UIStyle.UIStyle.Grid2003;
+            this.gridOffer.UIStyle = Xceed.Grid.UIStyle.UIStyle.OfficeXP;
             this.gridOffer.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("gridOffer.VerticalAlignment")));
             this.gridOffer.Visible = ((bool)(resources.GetObject("gridOffer.Visible")));
             // 

@@ -11,10 +11,10 @@ using System.Text;
 using System.Threading;
 using System.Globalization;
 
-using Peltelix.ClassXML;
-using ZalteDor.DalviRix.Manager.ClassHistory;
+//using Peltelix.ClassXML;
+//using ZalteDor.DalviRix.Manager.ClassHistory;
 using ZalteDor.DalviRix.Manager.ClassHelper;
-using ZalteDor.DalviRix.Manager.ClassCaptionWeb;
+//using ZalteDor.DalviRix.Manager.ClassCaptionWeb;
 
 namespace ZalteDor.DalviRix.Manager.ClassTenders
 {	
