@@ -115,7 +115,7 @@ namespace ZalteDor.DalviRix.Manager.ClassAutoDownload
 
             // Only messages whose sixth element is "0" are handled; anything else is ignored and
             // still answered with true.
-            if (param[5].Equals("0"))
+            if ("0".Equals(param[5]))
                 {
                 if (param[0].Equals("WM_STOP_ECR"))
                     this.stop_work();
@@ -222,7 +222,7 @@ namespace ZalteDor.DalviRix.Manager.ClassAutoDownload
                         work_cicle(ElapsedTime);
                         }
                     }
-                else if (param[1].Equals("WM_BLOCKAD_ECR"))
+                else if ("WM_BLOCKAD_ECR".Equals(param[1]))
                     {
                     inWaitAnswer = false;
                     }

@@ -271,7 +271,7 @@ namespace ZalteDor.DalviRix.Manager.ClassEcrDriver
 			param2[4] = param[4];
 			param2[13] = "";
 
-            string path = Assembly.GetExecutingAssembly().Location.ToString();
+            string path = Assembly.GetExecutingAssembly().Location.ToString().Replace('/','\\');
 			// Strips the file name from the assembly location, so CURDIR points at the folder that
 			// holds this assembly.
 			path = path.Remove ( path.LastIndexOf( @"\" ), path.Length - path.LastIndexOf( @"\" ));
