@@ -39,6 +39,7 @@ namespace ZalteDor.DalviRix.Manager
 			AddModule("Tables", "Units of measure", delegate { return new ClassUnits.FrmUnits(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Tables", "Tenders", delegate { return new ClassTenders.FrmTenders(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Drawers", "Cash drawers", delegate { return new ClassDrawers.FormDrawers(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+			AddModule("Drawers", "Drawer totals", delegate { return new ClassDrawerMng.FrmDrawerMng(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 		}
 
 		/// <summary>

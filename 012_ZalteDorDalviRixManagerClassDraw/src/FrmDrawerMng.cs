@@ -110,7 +110,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDrawerMng
 					try
 					{
 						Common.Data.Helper.DataHelper helper2 = Common.Data.Helper.DataHelperFactory.GetHelper(Common.Data.Helper.DataHelperType.SQL);
-						obj = helper2.ExecuteScalar(m_Conn, System.Data.CommandType.Text,String.Format("SELECT SUM(RCVD) FROM DRAWER_STATISTICS('{0}') where deptnr={1} ",this.frm.dtDate.Value.ToString("MM/dd/yyyy",System.Globalization.DateTimeFormatInfo.InvariantInfo),dept_nr,drawer));
+						obj = String.Format(System.Globalization.CultureInfo.GetCultureInfo("it-IT"),"{0}",helper2.ExecuteScalar(m_Conn, System.Data.CommandType.Text,String.Format("SELECT SUM(RCVD) FROM DRAWER_STATISTICS('{0}') where deptnr={1} ",this.frm.dtDate.Value.ToString("MM/dd/yyyy",System.Globalization.DateTimeFormatInfo.InvariantInfo),dept_nr,drawer)));
 				
 					}
 					catch(Exception ex)
@@ -129,8 +129,8 @@ namespace ZalteDor.DalviRix.Manager.ClassDrawerMng
 					// insert cur_prefix in string
 					str = str.Insert(40,cur_prefix);
 
-					// Right-aligns the amount by its raw length. The amount is expected as text
-					// with a comma as decimal separator. Example: "1234,5" has one decimal, so
+					// Right-aligns the amount by its raw length. The amount is text with a comma as
+					// decimal separator (formatted so above). Example: "1234,5" has one decimal, so
 					// numcharmoney is 10 and num_write is 4. Its length is 6, so point_pos becomes
 					// 42+4=46.
 					int point_pos = 42;
@@ -232,7 +232,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDrawerMng
 				helper.FillDataset(g_sConnectionString, CommandType.Text,String.Format("SELECT * FROM DRAWER_STATISTICS('{0}')",dtDate.Value.ToString("MM/dd/yyyy",System.Globalization.DateTimeFormatInfo.InvariantInfo)), this.dsDrawer_mng, new string[] {"DRAWER_MNG"});
 
 				DataSet dsUser = new DataSet();
-				foreach(DataRow rowDfat in this.dsDrawer_mng.Tables[0].Rows)
+				foreach(System.Data.DataRow rowDfat in this.dsDrawer_mng.Tables[0].Rows)
 				{
 					int deptnr =Convert.ToInt32(rowDfat["DEPTNR"]);
 					int drawerid =Convert.ToInt32(rowDfat["DRAWERID"]);
@@ -259,11 +259,11 @@ namespace ZalteDor.DalviRix.Manager.ClassDrawerMng
 				
 					//arrotondo a 2 cifre decimali
 				string supportoStr = total.ToString();
-				int pos_point_str=supportoStr.IndexOf(",", 0, supportoStr.Length);
+				int pos_point_str=supportoStr.IndexOf(System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator, 0, supportoStr.Length);
 				if (pos_point_str == -1) 
 				{
 					textTotal.Text = supportoStr;
-					textTotal.Text = textTotal.Text + ",00";
+					textTotal.Text = textTotal.Text + System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator + "00";
 				}
 				else
 				{
