@@ -37,6 +37,23 @@ namespace Manager.Tests
 			return null;
 		}
 
+		// A click on a cell of the grid's view, after the view has caught up with the grid.
+		private static void ClickCell(GridControl grid, int row, int column)
+		{
+			Application.DoEvents();
+			typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance)
+				.Invoke(grid.Controls[0], new object[] { new DataGridViewCellEventArgs(column, row) });
+		}
+
+		private static int ViewRow(GridControl grid, string column, string text)
+		{
+			Application.DoEvents();
+			DataGridView view = (DataGridView)grid.Controls[0];
+			foreach (DataGridViewRow row in view.Rows)
+				if (Convert.ToString(row.Cells[column].Value) == text) return row.Index;
+			return -1;
+		}
+
 		[Fact]
 		public void DayTotalsAreShownByDepartment()
 		{
@@ -129,11 +146,11 @@ namespace Manager.Tests
 			using (FrmMain main = ManagerTests.StartMain())
 			{
 				FrmDrawerMng form = Open(main, day);
-				Xceed.Grid.DataRow row = Ui.Row(Ui.Find<GridControl>(form, "grid1"), "DRAWERID", 4);
-				row.IsSelected = true;
-				// A click on the row's cell, as the grid raises it.
-				typeof(GridElement).GetMethod("Raise", BindingFlags.NonPublic | BindingFlags.Instance)
-					.Invoke(row.Cells["TENDERID"], new object[] { "Click", EventArgs.Empty });
+				GridControl grid = Ui.Find<GridControl>(form, "grid1");
+				// Open the first department's group, then click the drawer's row on the screen.
+				ClickCell(grid, 0, 0);
+				ClickCell(grid, ViewRow(grid, "DRAWERID", "4"), 1);
+				Ui.Row(grid, "DRAWERID", 4).IsSelected = true;
 				Ui.Click(form, "buttonPrintOne");
 				using (FrmViewReports viewer = Viewer())
 				{
