@@ -240,6 +240,8 @@ namespace ZalteDor.DalviRix.Manager.ClassItemgrp
 						{
 							//ITEM ID
 							((IDataParameter) p1[9]).Value = 1;
+							//OLD MENUPAGE: the group's page keeps its number
+							((IDataParameter) p1[8]).Value = ((IDataParameter) p1[4]).Value;
 							dataHelper.ExecuteNonQuery(trans, CommandType.StoredProcedure, "SP_UPD_MENPAG", p1).ToString();
 						}
 						else

@@ -955,7 +955,9 @@ namespace ZalteDor.Components
             InvalidCharacters,
             Letters,
             Numbers,
+            Integer,
             MaskEdit,
+            AllMask,
             RegularExpression,
             Currency
         }
@@ -963,6 +965,7 @@ namespace ZalteDor.Components
         public enum RegularExpressionModes
         {
             Custom = 0,
+            None,
             Email,
             Url,
             IP,
