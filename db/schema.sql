@@ -434,3 +434,12 @@ END^
 
 SET TERM ; ^
 COMMIT;
+
+/* 025 Item search (ClassItemSearch): items by their search key, and each vendor's items (ITEMVEND, which
+   023 writes; 023 adds its other columns). */
+ALTER TABLE ITEMM ADD SKEY VARCHAR(20);
+CREATE TABLE ITEMVEND (
+	ITEMNR VARCHAR(20) NOT NULL,
+	VENDOR VARCHAR(20) NOT NULL
+);
+COMMIT;

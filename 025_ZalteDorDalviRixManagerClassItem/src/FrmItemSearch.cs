@@ -1980,7 +1980,10 @@ namespace ZalteDor.DalviRix.Manager.ClassItemSearch
 				array_out_itemsearch[0] = ((DataCell)sender).Value.ToString();
 				array_out_itemsearch[1] = "";
 				s_description = ((DataCell)sender).ParentRow.Cells["DESC_"].Value.ToString();
-				Close();
+				// An item with subcodes stays open on them: buttonOk or Enter closes.
+				fillSubcodes();
+				if (dsSubcodes.Tables["ITEMS"].Rows.Count == 0)
+					Close();
 			}    
 		}
 		private void fillSubcodes()
@@ -2001,6 +2004,7 @@ namespace ZalteDor.DalviRix.Manager.ClassItemSearch
 				MessageBox.Show(ex.ToString());
 			}
 
+			gridSubcodes.Visible = dsSubcodes.Tables["ITEMS"].Rows.Count > 0;
 			gridSubcodes.Select();
 		}
 		
@@ -2050,7 +2054,9 @@ namespace ZalteDor.DalviRix.Manager.ClassItemSearch
 				array_out_itemsearch[0] = ((Xceed.Grid.DataRow)sender).Cells["ITEMNR"].Value.ToString();
 				array_out_itemsearch[1] = "";
 				s_description = ((Xceed.Grid.DataRow)sender).Cells["DESC_"].Value.ToString();
-				Close();
+				fillSubcodes();
+				if (dsSubcodes.Tables["ITEMS"].Rows.Count == 0)
+					Close();
 			}    
 		}
 	}

@@ -1,0 +1,136 @@
+using System;
+using System.Windows.Forms;
+using Xunit;
+using Xceed.Grid;
+using ZalteDor.DalviRix.Manager;
+using ZalteDor.DalviRix.Manager.ClassItemSearch;
+
+namespace Manager.Tests
+{
+	/// <summary>
+	/// The item search is a dialog of the item, load and download forms; it is opened here as
+	/// they open it, in view mode 0.
+	/// </summary>
+	public class ClassItemSearchTests
+	{
+		private static FrmItemSearch Open(FrmMain main)
+		{
+			return new FrmItemSearch(main, ManagerTests.Conn, main.g_sUser, 0, "", "", main.g_sDeptNr, false);
+		}
+
+		private static void Item(string itemnr, string desc, string skey)
+		{
+			Db.Execute("UPDATE OR INSERT INTO ITEMM (ITEMNR, DESC_, SKEY, REC_STATUS) VALUES (@p0, @p1, @p2, '  ') MATCHING (ITEMNR)", itemnr, desc, skey);
+		}
+
+		// Types a value into a cell of the grid's filter row.
+		private static GridControl Filter(FrmItemSearch form, string field, string value)
+		{
+			GridControl grid = Ui.Find<GridControl>(form, "gridItem");
+			foreach (Row row in grid.FixedHeaderRows)
+				if (row is ValueRow) ((ValueRow)row).Cells[field].Value = value;
+			return grid;
+		}
+
+		[Fact]
+		public void FilterRowFindsItems()
+		{
+			Item("SRC1", "Searched item", "SRCH");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				GridControl grid = Filter(Open(main), "DESC_", "Searched item");
+				Assert.Equal(1, grid.DataRows.Count);
+				Assert.Equal("SRCH", Ui.Row(grid, "ITEMNR", "SRC1").Cells["SKEY"].Value);
+			}
+		}
+
+		[Fact]
+		public void BarcodeReturnsItsItem()
+		{
+			Item("SRC2", "Barcode item", "");
+			Db.Execute("UPDATE OR INSERT INTO PLU (PLUNR, ITEMNR, REC_STATUS) VALUES ('8000000000021', 'SRC2', '  ') MATCHING (PLUNR)");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmItemSearch form = Open(main);
+				Filter(form, "PLUNR", "8000000000021");
+				Assert.True(form.IsDisposed);
+				Assert.Equal("SRC2", form.array_out_itemsearch[0]);
+				Assert.Equal("8000000000021", form.array_out_itemsearch[1]);
+			}
+		}
+
+		[Fact]
+		public void VendorSearchShowsTheVendorsItem()
+		{
+			Item("SRC3", "Vendor item", "");
+			Db.Execute("DELETE FROM ITEMVEND WHERE ITEMNR = 'SRC3'");
+			Db.Execute("INSERT INTO ITEMVEND (ITEMNR, VENDOR) VALUES ('SRC3', 'V1')");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmItemSearch form = new FrmItemSearch(main, ManagerTests.Conn, main.g_sUser, 0, "", "", main.g_sDeptNr, false, "SRC3", "", "V1");
+				GridControl grid = Ui.Find<GridControl>(form, "gridItem");
+				Assert.Equal(1, grid.DataRows.Count);
+				Assert.Equal("Vendor item", Ui.Row(grid, "ITEMNR", "SRC3").Cells["DESC_"].Value);
+				form.Close();
+				form = new FrmItemSearch(main, ManagerTests.Conn, main.g_sUser, 0, "", "", main.g_sDeptNr, false, "SRC3", "", "V2");
+				Assert.Equal(0, Ui.Find<GridControl>(form, "gridItem").DataRows.Count);
+			}
+		}
+
+		[Fact]
+		public void PagesMoveThroughTheResults()
+		{
+			for (int i = 0; i < 25; i++)
+				Item("PAGE" + i.ToString("00"), "Paged item " + i.ToString("00"), "PAGED");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmItemSearch form = Open(main);
+				GridControl grid = Filter(form, "SKEY", "PAGED");
+				Assert.Equal(20, grid.DataRows.Count);
+				Ui.Click(form, "buttonNextPage");
+				Assert.Equal(5, grid.DataRows.Count);
+				Assert.NotNull(Ui.Row(grid, "ITEMNR", "PAGE24"));
+				Ui.Click(form, "buttonPriorPage");
+				Assert.NotNull(Ui.Row(grid, "ITEMNR", "PAGE00"));
+			}
+		}
+
+		[Fact]
+		public void ChosenItemIsReturned()
+		{
+			Item("SRC4", "Chosen item", "");
+			Db.Execute("DELETE FROM ITEMS WHERE ITEMNR = 'SRC4'");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmItemSearch form = Open(main);
+				GridControl grid = Filter(form, "DESC_", "Chosen item");
+				Ui.Press(grid, Ui.Row(grid, "ITEMNR", "SRC4"), Keys.Enter);
+				Assert.True(form.IsDisposed);
+				Assert.Equal("SRC4", form.array_out_itemsearch[0]);
+				Assert.Equal("Chosen item", form.s_description);
+			}
+		}
+
+		[Fact]
+		public void SubcodesOfTheChosenItemArePicked()
+		{
+			Item("SRC5", "Item with subcodes", "");
+			Db.Execute("DELETE FROM ITEMS WHERE ITEMNR = 'SRC5'");
+			Db.Execute("INSERT INTO ITEMS (ITEMNR, S1, S2, S3, S4, REC_STATUS) VALUES ('SRC5', 'RED', 'L', '', '', '  ')");
+			Db.Execute("INSERT INTO ITEMS (ITEMNR, S1, S2, S3, S4, REC_STATUS) VALUES ('SRC5', 'BLUE', 'M', '', '', '  ')");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmItemSearch form = Open(main);
+				GridControl grid = Filter(form, "DESC_", "Item with subcodes");
+				Ui.Press(grid, Ui.Row(grid, "ITEMNR", "SRC5"), Keys.Enter);
+				Assert.False(form.IsDisposed);
+				GridControl subcodes = Ui.Find<GridControl>(form, "gridSubcodes");
+				Assert.True(subcodes.Visible);
+				subcodes.SelectedRows.Add(Ui.Row(subcodes, "S1", "BLUE"));
+				Ui.Click(form, "buttonOk");
+				Assert.True(form.IsDisposed);
+				Assert.Equal(new object[] { "SRC5", "", "BLUE", "M", "", "" }, form.array_out_itemsearch);
+			}
+		}
+	}
+}
