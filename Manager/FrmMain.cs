@@ -39,6 +39,7 @@ namespace ZalteDor.DalviRix.Manager
 			AddModule("Tables", "Units of measure", delegate { return new ClassUnits.FrmUnits(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Tables", "Tenders", delegate { return new ClassTenders.FrmTenders(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Items", "Item groups", delegate { return new ClassItemgrp.FrmItemGrp(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+			AddModule("Register", "Menu pages", delegate { return new ClassMenuPag.FrmMenuPag(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Tables", "Subcodes", delegate { return new ClassSubcodes.FrmSubcodes(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr); });
 		}
 

@@ -960,7 +960,7 @@ namespace ZalteDor.DalviRix.Manager.ClassMenuPag
 			this.insertionRow1.RowSelector.InsertImageIndex = ((int)(resources.GetObject("insertionRow1.RowSelector.InsertImageIndex")));
 			this.insertionRow1.RowSelector.SelectedImageIndex = ((int)(resources.GetObject("insertionRow1.RowSelector.SelectedImageIndex")));
 			this.insertionRow1.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("insertionRow1.VerticalAlignment")));
-			this.insertionRow1.Visible = false;
+			this.insertionRow1.Visible = true;
 			this.insertionRow1.RowInserted += new Xceed.Grid.RowInsertedEventHandler(this.insertionRow1_RowInserted);
 			// 
 			// cellinsertionRow1MENUPAGE

@@ -6,7 +6,6 @@ using System.Resources;
 
 using System.Data.SqlClient;
 
-using GridControlExt;
 using Xceed.Grid;
 using Xceed.Grid.Editors;
 

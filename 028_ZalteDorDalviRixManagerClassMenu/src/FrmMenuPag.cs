@@ -176,7 +176,7 @@ namespace ZalteDor.DalviRix.Manager.ClassMenuPag
 				dc=new DataColumn("DESCRIPTION");
 				dc.DataType = System.Type.GetType("System.String");
 				dtListino.Columns.Add(dc);
-				DataRow dr=null;
+				System.Data.DataRow dr=null;
 				dr=dtListino.NewRow();
 				dr["LIST"]=1;
 				// GetString returns null for a missing resource key, which leaves that description
