@@ -10,15 +10,15 @@ namespace Manager.Tests
 {
 	public class ClassVariationsTests
 	{
-		// Item V1 with main group 1, group 2, subgroup 3, season 4 and one variant (M, barcode 8001).
+		// Item V1 with main group 1, group 2, subgroup 3, season SUMMER and one variant (M, barcode 8001).
 		private static void SetUpItem()
 		{
 			Db.Execute("UPDATE OR INSERT INTO H (CODE, DESC_, REC_STATUS) VALUES (1, 'Clothes', ' ') MATCHING (CODE)");
 			Db.Execute("UPDATE OR INSERT INTO H (CODE, DESC_, REC_STATUS) VALUES (5, 'Shoes', ' ') MATCHING (CODE)");
 			Db.Execute("UPDATE OR INSERT INTO G (HCODE, CODE, DESC_, REC_STATUS) VALUES (1, 2, 'Shirts', ' ') MATCHING (HCODE, CODE)");
 			Db.Execute("UPDATE OR INSERT INTO S (HCODE, GCODE, CODE, DESC_, REC_STATUS) VALUES (1, 2, 3, 'Polo', ' ') MATCHING (HCODE, GCODE, CODE)");
-			Db.Execute("UPDATE OR INSERT INTO SEASON (SEASONID, SEDESC, REC_STATUS) VALUES (4, 'Summer', ' ') MATCHING (SEASONID)");
-			Db.Execute("UPDATE OR INSERT INTO ITEMM (ITEMNR, DESC_, H, G, S, SEASON, REC_STATUS) VALUES ('V1', 'Shirt', 1, 2, 3, 4, ' ') MATCHING (ITEMNR)");
+			Db.Execute("UPDATE OR INSERT INTO SEASON (SEASONID, SEDESC, REC_STATUS) VALUES ('SUMMER', 'Summer', ' ') MATCHING (SEASONID)");
+			Db.Execute("UPDATE OR INSERT INTO ITEMM (ITEMNR, DESC_, H, G, S, SEASON, REC_STATUS) VALUES ('V1', 'Shirt', 1, 2, 3, 'SUMMER', ' ') MATCHING (ITEMNR)");
 			Db.Execute("DELETE FROM PLU WHERE ITEMNR = 'V1'");
 			Db.Execute("DELETE FROM ITEMS WHERE ITEMNR = 'V1'");
 			Db.Execute("INSERT INTO ITEMS (ITEMNR, S1, S2, S3, S4, PRICE, REC_STATUS) VALUES ('V1', 'M', '', '', '', 9, ' ')");
@@ -57,7 +57,7 @@ namespace Manager.Tests
 				Assert.Equal(1, Ui.Find<ComboBoxExt>(form, "comboH").SelectedTag);
 				Assert.Equal(2, Ui.Find<ComboBoxExt>(form, "comboG").SelectedTag);
 				Assert.Equal(3, Ui.Find<ComboBoxExt>(form, "comboS").SelectedTag);
-				Assert.Equal(4, Ui.Find<ComboBoxExt>(form, "comboSeason").SelectedTag);
+				Assert.Equal("SUMMER", Ui.Find<ComboBoxExt>(form, "comboSeason").SelectedTag);
 				Xceed.Grid.DataRow row = Ui.Row(Ui.Find<GridControl>(form, "gridItems"), "PLUNR", "8001");
 				Assert.Equal("M", row.Cells["S1"].Value);
 			}
