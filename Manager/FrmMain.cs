@@ -40,6 +40,7 @@ namespace ZalteDor.DalviRix.Manager
 			AddModule("Tables", "Tenders", delegate { return new ClassTenders.FrmTenders(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Tables", "Groups and subgroups", delegate { return new ClassMGS.FrmMGS(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Tables", "Subcodes", delegate { return new ClassSubcodes.FrmSubcodes(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr); });
+			AddModule("Tables", "Subcode sets", delegate { return new ClassSingleSubcode.FrmSingleSubcode(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 		}
 
 		/// <summary>

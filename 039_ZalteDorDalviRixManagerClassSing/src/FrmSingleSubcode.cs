@@ -2216,7 +2216,7 @@ namespace ZalteDor.DalviRix.Manager.ClassSingleSubcode
 			foreach (Column cf in this.gridSub.Columns)
 				if(cf.FieldName.ToString()!="''")
 				{
-					if(valueRow1.Cells[cf.Index].Value.ToString().TrimStart(new char[0]).Length>=0)
+					if(valueRow1.Cells[cf.Index].Value.ToString().TrimStart(new char[0]).Length>0)
 					{
 						if(valueRow1.Cells[cf.Index].Value.ToString()=="*") 
 						{
@@ -2230,9 +2230,8 @@ namespace ZalteDor.DalviRix.Manager.ClassSingleSubcode
 						}
 						else if(cf.FormatSpecifier.ToString()=="A")
 						{
-							// The value is wrapped as '*value*', so the asterisks go to the
-							// database literally inside the LIKE pattern.
-							s=s 	+ cf.FieldName 	+" LIKE '*" 	+ sqlText(valueRow1.Cells[cf.Index].Value) + "*' " ;
+							// The value is wrapped as '%value%', a LIKE pattern matching it anywhere.
+							s=s 	+ cf.FieldName 	+" LIKE '%" 	+ sqlText(valueRow1.Cells[cf.Index].Value) + "%' " ;
 						}
 						else if(cf.FormatSpecifier.ToString()=="a")
 						{
