@@ -42,7 +42,9 @@ namespace ZalteDor.DalviRix.Manager
 			AddModule("Drawers", "Drawer totals", delegate { return new ClassDrawerMng.FrmDrawerMng(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Items", "Item groups", delegate { return new ClassItemgrp.FrmItemGrp(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Register", "Menu pages", delegate { return new ClassMenuPag.FrmMenuPag(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+			AddModule("Tables", "Groups and subgroups", delegate { return new ClassMGS.FrmMGS(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Tables", "Subcodes", delegate { return new ClassSubcodes.FrmSubcodes(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr); });
+			AddModule("Tables", "Subcode sets", delegate { return new ClassSingleSubcode.FrmSingleSubcode(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 		}
 
 		/// <summary>
