@@ -6,7 +6,6 @@ using System.Text;
 using System.Windows.Forms;
 using ZalteDor.DalviRix.Manager.ClassHelper;
 using Xceed.Grid;
-using ClassViewReports;
 
 namespace ZalteDor.DalviRix.Manager.ClassDueRegister
 {

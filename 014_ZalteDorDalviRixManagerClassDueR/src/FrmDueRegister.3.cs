@@ -105,8 +105,8 @@ namespace ZalteDor.DalviRix.Manager.ClassDueRegister
             this.comboBoxTender.AccessibleName = res.GetString("comboBoxTender.AccessibleName");
             this.comboBoxTender.Anchor = ((System.Windows.Forms.AnchorStyles)(res.GetObject("comboBoxTender.Anchor")));
             this.comboBoxTender.BackgroundImage = ((System.Drawing.Image)(res.GetObject("comboBoxTender.BackgroundImage")));
-            this.comboBoxTender.DataSource = this.dataset31;
-            this.comboBoxTender.DisplayMember = "TENDERS.DESC_";
+            this.comboBoxTender.DataSource = this.dataset31.TENDERS;
+            this.comboBoxTender.DisplayMember = "DESC_";
             this.comboBoxTender.Dock = ((System.Windows.Forms.DockStyle)(res.GetObject("comboBoxTender.Dock")));
             this.comboBoxTender.Enabled = ((bool)(res.GetObject("comboBoxTender.Enabled")));
             this.comboBoxTender.Font = ((System.Drawing.Font)(res.GetObject("comboBoxTender.Font")));

@@ -20,9 +20,7 @@ using Xceed.Registry.Persistence;
 using Xceed.Grid;
 using Xceed.Grid.Printing;
 
-using ClassManagement;
 using Common.Data.Helper;
-using ZalteDor.DalviRix.Manager.ClassReports;
 using ZalteDor.DalviRix.Manager.ClassHelper;
 
 namespace ZalteDor.DalviRix.Manager.ClassDueRegister
@@ -177,20 +175,20 @@ namespace ZalteDor.DalviRix.Manager.ClassDueRegister
 					residuo = Convert.ToDecimal(textBoxAmount.Text);
 					while (residuo> 0 && i < this.gridControl2.SelectedRows.Count)
 					{
-						depnr		= Convert.ToInt32(((Xceed.Grid.CellRow)(((Xceed.Grid.DataRow)this.gridControl2.SelectedRows[i]).ParentGroup.GetSortedDataRows(true)[0])).Cells["DEPTNR"].Value);
-						nrdoc		= Convert.ToString(((Xceed.Grid.CellRow)(((Xceed.Grid.DataRow)this.gridControl2.SelectedRows[i]).ParentGroup.GetSortedDataRows(true)[0])).Cells["NRDOC"].Value);
-						docstation	= Convert.ToInt32(((Xceed.Grid.CellRow)(((Xceed.Grid.DataRow)this.gridControl2.SelectedRows[i]).ParentGroup.GetSortedDataRows(true)[0])).Cells["DOC_STATION"].Value);
-						docnr		= Convert.ToInt32(((Xceed.Grid.CellRow)(((Xceed.Grid.DataRow)this.gridControl2.SelectedRows[i]).ParentGroup.GetSortedDataRows(true)[0])).Cells["DOC_NR"].Value);
-						series		= Convert.ToString(((Xceed.Grid.CellRow)(((Xceed.Grid.DataRow)this.gridControl2.SelectedRows[i]).ParentGroup.GetSortedDataRows(true)[0])).Cells["DOC_SERIES"].Value);
-						year		= Convert.ToInt32(((Xceed.Grid.CellRow)(((Xceed.Grid.DataRow)this.gridControl2.SelectedRows[i]).ParentGroup.GetSortedDataRows(true)[0])).Cells["DOC_YEAR"].Value);
-						doctype		= Convert.ToString(((Xceed.Grid.CellRow)(((Xceed.Grid.DataRow)this.gridControl2.SelectedRows[i]).ParentGroup.GetSortedDataRows(true)[0])).Cells["DOC_TYPE"].Value);
-						linenr		= Convert.ToInt32(((Xceed.Grid.CellRow)(((Xceed.Grid.DataRow)this.gridControl2.SelectedRows[i]).ParentGroup.GetSortedDataRows(true)[0])).Cells["DOC_LINENR"].Value);
-						docdate = Convert.ToDateTime(((Xceed.Grid.CellRow)(((Xceed.Grid.DataRow)this.gridControl2.SelectedRows[i]).ParentGroup.GetSortedDataRows(true)[0])).Cells["DOC_DATE"].Value);
-						currency= Convert.ToInt32(((Xceed.Grid.CellRow)(((Xceed.Grid.DataRow)this.gridControl2.SelectedRows[i]).ParentGroup.GetSortedDataRows(true)[0])).Cells["CURRENCY"].Value);
-						currencyrate = Convert.ToDecimal(((Xceed.Grid.CellRow)(((Xceed.Grid.DataRow)this.gridControl2.SelectedRows[i]).ParentGroup.GetSortedDataRows(true)[0])).Cells["CURR_RATE"].Value);
+						depnr		= Convert.ToInt32(((Xceed.Grid.CellRow)(((Xceed.Grid.Row)this.gridControl2.SelectedRows[i]).ParentGroup.GetSortedDataRows(true)[0])).Cells["DEPTNR"].Value);
+						nrdoc		= Convert.ToString(((Xceed.Grid.CellRow)(((Xceed.Grid.Row)this.gridControl2.SelectedRows[i]).ParentGroup.GetSortedDataRows(true)[0])).Cells["NRDOC"].Value);
+						docstation	= Convert.ToInt32(((Xceed.Grid.CellRow)(((Xceed.Grid.Row)this.gridControl2.SelectedRows[i]).ParentGroup.GetSortedDataRows(true)[0])).Cells["DOC_STATION"].Value);
+						docnr		= Convert.ToInt32(((Xceed.Grid.CellRow)(((Xceed.Grid.Row)this.gridControl2.SelectedRows[i]).ParentGroup.GetSortedDataRows(true)[0])).Cells["DOC_NR"].Value);
+						series		= Convert.ToString(((Xceed.Grid.CellRow)(((Xceed.Grid.Row)this.gridControl2.SelectedRows[i]).ParentGroup.GetSortedDataRows(true)[0])).Cells["DOC_SERIES"].Value);
+						year		= Convert.ToInt32(((Xceed.Grid.CellRow)(((Xceed.Grid.Row)this.gridControl2.SelectedRows[i]).ParentGroup.GetSortedDataRows(true)[0])).Cells["DOC_YEAR"].Value);
+						doctype		= Convert.ToString(((Xceed.Grid.CellRow)(((Xceed.Grid.Row)this.gridControl2.SelectedRows[i]).ParentGroup.GetSortedDataRows(true)[0])).Cells["DOC_TYPE"].Value);
+						linenr		= Convert.ToInt32(((Xceed.Grid.CellRow)(((Xceed.Grid.Row)this.gridControl2.SelectedRows[i]).ParentGroup.GetSortedDataRows(true)[0])).Cells["DOC_LINENR"].Value);
+						docdate = Convert.ToDateTime(((Xceed.Grid.CellRow)(((Xceed.Grid.Row)this.gridControl2.SelectedRows[i]).ParentGroup.GetSortedDataRows(true)[0])).Cells["DOC_DATE"].Value);
+						currency= Convert.ToInt32(((Xceed.Grid.CellRow)(((Xceed.Grid.Row)this.gridControl2.SelectedRows[i]).ParentGroup.GetSortedDataRows(true)[0])).Cells["CURRENCY"].Value);
+						currencyrate = Convert.ToDecimal(((Xceed.Grid.CellRow)(((Xceed.Grid.Row)this.gridControl2.SelectedRows[i]).ParentGroup.GetSortedDataRows(true)[0])).Cells["CURR_RATE"].Value);
 							
 						drow = (Xceed.Grid.DataRow)this.gridControl1.SelectedRows[0];
-						operdate = Convert.ToDateTime(((Xceed.Grid.CellRow)(((Xceed.Grid.DataRow)this.gridControl2.SelectedRows[i]).ParentGroup.GetSortedDataRows(true)[0])).Cells["OPER_DATE"].Value);
+						operdate = Convert.ToDateTime(((Xceed.Grid.CellRow)(((Xceed.Grid.Row)this.gridControl2.SelectedRows[i]).ParentGroup.GetSortedDataRows(true)[0])).Cells["OPER_DATE"].Value);
 						debtorcode=  Convert.ToString(drow.Cells["DEBTOR"].Value);
 							
 						try
