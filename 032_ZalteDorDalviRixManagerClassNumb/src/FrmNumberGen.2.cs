@@ -9,10 +9,10 @@ using ZalteDor.DalviRix.Manager.ClassHelper;
 using Xceed.Grid;
 using Xceed.Grid.UIStyle;
 using Xceed.Grid.Printing;
-using AdvancedDataGrid;
-using ZalteDor.DalviRix.Manager.ClassFormOption;
-using ZalteDor.DalviRix.Manager.ClassPrintSet;
-using GridControlExt;
+//using AdvancedDataGrid;
+//using ZalteDor.DalviRix.Manager.ClassFormOption;
+//using ZalteDor.DalviRix.Manager.ClassPrintSet;
+//using GridControlExt;
 //using Common.TypeDef;
 //using Common.Data.Collections;
 using Common.Data.Helper;
@@ -70,7 +70,7 @@ namespace ZalteDor.DalviRix.Manager.ClassNumberGen
 							DataTable myTable = dataset11.Tables["DOCNUMBERGEN"];
 							// Only Modified and Added rows are sent. Unchanged and Deleted rows
 							// are skipped.
-							foreach (DataRow dr in myTable.Rows)
+							foreach (System.Data.DataRow dr in myTable.Rows)
 							{
 								if (dr.RowState == DataRowState.Modified)
 								{
