@@ -54,7 +54,7 @@ namespace ZalteDor.DalviRix.Manager.ClassUsers
                 // an empty view.
                 if (dtItemm.Rows.Count > 0)
                 {//exists user
-                    DataRow dr = dtItemm.Rows[0];
+                    System.Data.DataRow dr = dtItemm.Rows[0];
 
                     textLname.Text = dr["LNAME"].ToString();
                     textFname.Text = dr["FNAME"].ToString();
