@@ -41,6 +41,7 @@ namespace ZalteDor.DalviRix.Manager
 			AddModule("Tables", "Document numbers", delegate { return new ClassNumberGen.FrmNumberGen(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Tables", "Seasons", delegate { return new ClassSeason.FrmSeason(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Tables", "Users", delegate { return new ClassUsers.FrmUsers(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+			AddModule("Tables", "Vendors", delegate { return new ClassVendors.FrmVendors(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 		}
 
 		/// <summary>

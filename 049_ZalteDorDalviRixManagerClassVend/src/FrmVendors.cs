@@ -157,6 +157,8 @@ namespace ZalteDor.DalviRix.Manager.ClassVendors
 						catch
 						{}
 						}
+						// the currency chosen for the vendor, else the company's
+						if(comboCurrency.SelectedIndex != -1) commandParameters[22].Value = comboCurrency.SelectedTag;
 						commandParameters[24].Value = comboLayout.SelectedIndex != -1 ? comboLayout.SelectedValue : Convert.DBNull;
 
 						// PAYMENT
@@ -333,7 +335,7 @@ namespace ZalteDor.DalviRix.Manager.ClassVendors
 			}
 			if(dtItemm.Rows.Count > 0)
 			{
-				DataRow dr = dtItemm.Rows[0];
+				System.Data.DataRow dr = dtItemm.Rows[0];
 				textVendor.Text          = dr["VENDOR"].ToString();
 				textSearchKey.Text       = dr["SKEY"].ToString();
 				textName.Text            = dr["LNAME"].ToString();
