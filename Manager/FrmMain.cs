@@ -38,6 +38,11 @@ namespace ZalteDor.DalviRix.Manager
 			AddModule("Tables", "VAT rates", delegate { return new ClassVat.FrmVat(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Tables", "Units of measure", delegate { return new ClassUnits.FrmUnits(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Tables", "Tenders", delegate { return new ClassTenders.FrmTenders(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+			AddModule("Drawers", "Cash drawers", delegate { return new ClassDrawers.FormDrawers(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+			AddModule("Drawers", "Drawer totals", delegate { return new ClassDrawerMng.FrmDrawerMng(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+			AddModule("Items", "Item groups", delegate { return new ClassItemgrp.FrmItemGrp(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+			AddModule("Register", "Menu pages", delegate { return new ClassMenuPag.FrmMenuPag(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+			AddModule("Tables", "Subcodes", delegate { return new ClassSubcodes.FrmSubcodes(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr); });
 			AddModule("Tables", "Document numbers", delegate { return new ClassNumberGen.FrmNumberGen(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Tables", "Seasons", delegate { return new ClassSeason.FrmSeason(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Tables", "Users", delegate { return new ClassUsers.FrmUsers(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });

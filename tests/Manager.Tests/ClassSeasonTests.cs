@@ -73,11 +73,11 @@ namespace Manager.Tests
 		[Fact]
 		public void SeasonsAreListed()
 		{
-			Season("SPRING", "Spring");
+			Season("9001", "Spring");
 			string desc = null;
 			List<string> texts = BehindTheRefusal(delegate(FrmSeason form)
 			{
-				desc = (string)Ui.Row(Ui.Find<GridControl>(form, "gridSeason"), "SEASONID", "SPRING").Cells["SEDESC"].Value;
+				desc = (string)Ui.Row(Ui.Find<GridControl>(form, "gridSeason"), "SEASONID", "9001").Cells["SEDESC"].Value;
 			});
 			Assert.Equal(new[] { "Protection" }, texts);
 			Assert.Equal("Spring", desc);
@@ -86,40 +86,40 @@ namespace Manager.Tests
 		[Fact]
 		public void NewSeasonIsSaved()
 		{
-			Db.Execute("DELETE FROM SEASON WHERE SEASONID = 'WINTER'");
+			Db.Execute("DELETE FROM SEASON WHERE SEASONID = 9002");
 			BehindTheRefusal(delegate(FrmSeason form)
 			{
 				InsertionRow insertion = Ui.Insertion(Ui.Find<GridControl>(form, "gridSeason"));
 				insertion.BeginEdit();
-				insertion.Cells["SEASONID"].Value = "WINTER";
+				insertion.Cells["SEASONID"].Value = 9002;
 				insertion.Cells["SEDESC"].Value = "Winter";
 				insertion.Cells["SESTART"].Value = new DateTime(2026, 12, 1);
 				insertion.Cells["SESTOP"].Value = new DateTime(2027, 2, 28);
 				insertion.EndEdit();
 				Ui.Click(form, "buttonSave");
 			});
-			Assert.Equal("Winter", Db.Scalar("SELECT SEDESC FROM SEASON WHERE SEASONID = 'WINTER'"));
-			Assert.Equal(new DateTime(2027, 2, 28), Db.Scalar("SELECT SESTOP FROM SEASON WHERE SEASONID = 'WINTER'"));
+			Assert.Equal("Winter", Db.Scalar("SELECT SEDESC FROM SEASON WHERE SEASONID = 9002"));
+			Assert.Equal(new DateTime(2027, 2, 28), Db.Scalar("SELECT SESTOP FROM SEASON WHERE SEASONID = 9002"));
 		}
 
 		[Fact]
 		public void EditedSeasonIsSaved()
 		{
-			Season("SUMMER", "Summer");
+			Season("9003", "Summer");
 			BehindTheRefusal(delegate(FrmSeason form)
 			{
-				Xceed.Grid.DataRow row = Ui.Row(Ui.Find<GridControl>(form, "gridSeason"), "SEASONID", "SUMMER");
+				Xceed.Grid.DataRow row = Ui.Row(Ui.Find<GridControl>(form, "gridSeason"), "SEASONID", "9003");
 				row.Cells["SEDESC"].Value = "Hot summer";
 				row.EndEdit();
 				Ui.Click(form, "buttonSave");
 			});
-			Assert.Equal("Hot summer", Db.Scalar("SELECT SEDESC FROM SEASON WHERE SEASONID = 'SUMMER'"));
+			Assert.Equal("Hot summer", Db.Scalar("SELECT SEDESC FROM SEASON WHERE SEASONID = 9003"));
 		}
 
 		[Fact]
 		public void DeleteKeyRemovesTheSeason()
 		{
-			Season("AUTUMN", "Autumn");
+			Season("9004", "Autumn");
 			bool listed = true;
 			BehindTheRefusal(delegate(FrmSeason form)
 			{
@@ -127,12 +127,12 @@ namespace Manager.Tests
 				using (Dialogs dialogs = new Dialogs())
 				{
 					dialogs.Answer = DialogResult.Yes;
-					Ui.Press(grid, Ui.Row(grid, "SEASONID", "AUTUMN"), Keys.Delete);
+					Ui.Press(grid, Ui.Row(grid, "SEASONID", "9004"), Keys.Delete);
 				}
-				listed = Ui.Row(grid, "SEASONID", "AUTUMN") != null;
+				listed = Ui.Row(grid, "SEASONID", "9004") != null;
 			});
 			Assert.False(listed);
-			Assert.Null(Db.Scalar("SELECT SEDESC FROM SEASON WHERE SEASONID = 'AUTUMN'"));
+			Assert.Null(Db.Scalar("SELECT SEDESC FROM SEASON WHERE SEASONID = 9004"));
 		}
 	}
 }
