@@ -52,7 +52,18 @@ namespace Manager.Tests
 			using (FrmMain main = ManagerTests.StartMain())
 			{
 				FrmUsers form = (FrmUsers)main.OpenModule("Users");
-				Assert.Equal("U_FIRST", Ui.Find<TextBox>(form, "textUserId").Text);
+				Assert.Equal(Db.Scalar("SELECT FIRST 1 USERID FROM USERS ORDER BY LNAME ASC"), Ui.Find<TextBox>(form, "textUserId").Text);
+			}
+		}
+
+		[Fact]
+		public void SelectedUserIsShown()
+		{
+			User("U_SHOWN", "Shown");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmUsers form = Open(main, "ADMIN", "U_SHOWN");
+				Assert.Equal("Shown", Ui.Find<TextBox>(form, "textLname").Text);
 				Assert.Equal("Rome", Ui.Find<TextBox>(form, "textCity").Text);
 			}
 		}

@@ -34,13 +34,23 @@ namespace Manager.Tests
 		}
 
 		[Fact]
-		public void FirstVendorIsShownWithItsLookups()
+		public void FirstVendorIsShown()
 		{
 			Vendor("V_FIRST", "AAA Vendor", "11111111111");
 			using (FrmMain main = ManagerTests.StartMain())
 			{
 				FrmVendors form = (FrmVendors)main.OpenModule("Vendors");
-				Assert.Equal("V_FIRST", Text(form, "textVendor"));
+				Assert.Equal(Db.Scalar("SELECT FIRST 1 VENDOR FROM VENDORS ORDER BY DESC_ ASC"), Text(form, "textVendor"));
+			}
+		}
+
+		[Fact]
+		public void VendorIsShownWithItsLookups()
+		{
+			Vendor("V_SHOWN", "Shown vendor", "11111111112");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmVendors form = Open(main, "V_SHOWN");
 				Assert.Equal("Rome", Text(form, "textCity"));
 				Assert.Equal("Euro", Text(form, "comboCurrency"));
 				Assert.Equal("30 days", Text(form, "comboBoxExtPayment"));
