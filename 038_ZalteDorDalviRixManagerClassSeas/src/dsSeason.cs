@@ -12,7 +12,7 @@ namespace ZalteDor.DalviRix.Manager.ClassSeason
 		{
 			DataSetName = "dsSeason";
 			DataTable table = Tables.Add("SEASON");
-			table.Columns.Add("SEASONID", typeof(int));
+			table.Columns.Add("SEASONID", typeof(string));
 			table.Columns.Add("SEDESC", typeof(string));
 			table.Columns.Add("SESTART", typeof(DateTime));
 			table.Columns.Add("SESTOP", typeof(DateTime));
