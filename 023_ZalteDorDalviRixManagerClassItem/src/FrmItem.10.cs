@@ -5,16 +5,8 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Xceed.Grid;
-using ClassItemgrp;
-using ClassVat;
-using ClassHelper;
-using GridControlExt;
-using ClassSubcodes;
 using Crownwood.Magic;
-using ClassItemSearch;
-using ClassVariations;
 using Xceed.Grid.UIStyle;
-using ZalteDor.Xceed.Lookup;
 using Xceed.Grid.Collections;
 using ZalteDor.DalviRix.Manager.ClassInput;
 using ZalteDor.DalviRix.Manager.ClassUnits;

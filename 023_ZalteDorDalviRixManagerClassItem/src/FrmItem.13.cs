@@ -13,15 +13,9 @@ using Xceed.Grid;
 using ZalteDor.DalviRix.Manager.ClassCurrency;
 using ZalteDor.DalviRix.Manager.ClassHelper;
 using ZalteDor.DalviRix.Manager.ClassInput;
-using ZalteDor.DalviRix.Manager.ClassItemsGrp;
-using ZalteDor.DalviRix.Manager.ClassLoad.ClassSubcodesFromLoad;
 using ZalteDor.DalviRix.Manager.ClassOffers;
-using ZalteDor.DalviRix.Manager.ClassSearchItems;
 using ZalteDor.DalviRix.Manager.ClassSubcodes;
-using ZalteDor.DalviRix.Manager.ClassUoM;
 using ZalteDor.DalviRix.Manager.ClassVariations;
-using ZalteDor.DalviRix.Manager.ClassVAT;
-using ZalteDor.DalviRix.Manager.GridControlExt;
 
 
 namespace ZalteDor.DalviRix.Manager.ClassItem

@@ -20,9 +20,8 @@
       using Crownwood.Magic;
       using Xceed.Grid;
       using Xceed.Grid.UIStyle;
+      using DataRow = System.Data.DataRow;
 
-      using ComboBoxExt;
-      using GridControlExt;
 
       namespace ZalteDor.DalviRix.Manager.ClassItem {
           public partial class FrmItem : ZalteDor.DalviRix.Manager.ClassHelper.HelperForm {
@@ -640,6 +639,7 @@
                               // blanks at 2 and 5, index 2 is removed first and then index 5 - 1 =
                               // 4.
                               comboVat.Items.RemoveAt(indexVat[i] - count);
+                              dtItemvat.Rows.RemoveAt(indexVat[i] - count);
                               count++;
                           }
                       }

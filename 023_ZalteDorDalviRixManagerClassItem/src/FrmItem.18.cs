@@ -11,7 +11,6 @@ using Crownwood.Magic.Controls;
 using Crownwood.Magic.Docking;
 using Crownwood.Magic.Menus;
 using Xceed.Grid;
-using ZalteDor.DalviRix.Manager.UserControls;
 using ZalteDor.Components;
 using Common.Data.Helper;
 using ZalteDor.DalviRix.Manager.ClassHelper;
@@ -137,7 +136,7 @@ public partial class FrmItem : HelperForm
                     }
                     else if (c.FormatSpecifier.ToString() == "A")
                     {
-                        criteria += c.FieldName+ " LIKE '*" + sqlText(valueRow1.Cells[c.Index].Value) + "*' ";
+                        criteria += c.FieldName+ " LIKE '%" + sqlText(valueRow1.Cells[c.Index].Value) + "%' ";
                     }
                     else if (c.FormatSpecifier.ToString() == "a")
                     {
@@ -509,7 +508,7 @@ public partial class FrmItem : HelperForm
                     IDataReader dr = dh.ExecuteReader(conn, CommandType.Text, SQL);
                     if (dr.Read())
                     {
-                        g_sWhere = string.Format(" WHERE ITEMNR = '{0}'", sqlText(dr.GetString(5)));
+                        g_sWhere = string.Format(" WHERE ITEMNR = '{0}'", sqlText(dr.GetString(1)));
                         dr.Close();
                         fillForm();
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Data;
 
 using Xceed.Grid;
-using ZalteDor.DalviRix.Manager.BLL;
 using ZalteDor.DalviRix.Manager.ClassItemgrp;
 using ZalteDor.DalviRix.Manager.ClassItemSearch;
 using ZalteDor.DalviRix.Manager.ClassHelper;

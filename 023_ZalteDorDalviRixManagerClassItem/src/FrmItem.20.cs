@@ -5,9 +5,9 @@ using System.Resources;
 
 using Common.Data.Helper;
 using Xceed.Grid;
+using DataRow = System.Data.DataRow;
 
 using ZalteDor.DalviRix.Manager.ClassHelper;
-using ZalteDor.DalviRix.Manager.ClassItemGrp;
 using ZalteDor.DalviRix.Manager.ClassInput;
 using ZalteDor.DalviRix.Manager.ClassSubcodes;
 using ZalteDor.DalviRix.Manager.ClassVat;
@@ -15,7 +15,6 @@ using ZalteDor.DalviRix.Manager.ClassCurrency;
 using ZalteDor.DalviRix.Manager.ClassVariations;
 using ZalteDor.DalviRix.Manager.ClassItemSearch;
 using ZalteDor.DalviRix.Manager;
-using ZalteDor.DalviRix.Manager.ClassSubcodesFromPlu;
 using ZalteDor.DalviRix.Manager.ClassUnits;
 using ZalteDor.DalviRix.Manager.ClassOffers;
 

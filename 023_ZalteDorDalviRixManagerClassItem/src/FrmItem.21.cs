@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Resources;
 using ZalteDor.DalviRix.Manager.ClassHelper;
 using ZalteDor;
-using GridControlExt;
 using Xceed.Grid;
 using Xceed.Grid.Editors;
 using System.Data;
@@ -569,6 +568,7 @@ namespace ZalteDor.DalviRix.Manager.ClassItem
 
         private void buttonComponents_Click(object sender, System.EventArgs e)
         {
+#if PART_025
             ZalteDor.DalviRix.Manager.ClassItemSearch.FrmItemSearch salesForm;
 
             // The item type passed to the search is 8 + 512 = 520.
@@ -646,6 +646,7 @@ namespace ZalteDor.DalviRix.Manager.ClassItem
             {
                 MessageBox.Show(ex.Message);
             }
+#endif
         }
         /// <summary>
         /// This returns the item's description, or "" when the item is not found or the query

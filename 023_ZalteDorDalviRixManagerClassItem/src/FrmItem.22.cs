@@ -209,6 +209,7 @@ namespace ZalteDor.DalviRix.Manager.ClassItem
             return trovato;
         }
 
+#if false // a copy of sqlText and sqlNumber of FrmItem.18.cs, whose copy is built
         /// <summary>
         /// Doubles single quotes so the value can sit inside a quoted SQL literal, e.g. O'Neil
         /// becomes O''Neil; null becomes an empty string.
@@ -229,6 +230,7 @@ namespace ZalteDor.DalviRix.Manager.ClassItem
             string text = Convert.ToString(value, CultureInfo.InvariantCulture);
             return decimal.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out number) ? text : "NULL";
         }
+#endif
 
         private void celldataRowTemplate6COUNT__ValueChanging(object sender, ValueChangingEventArgs e)
         {
@@ -326,7 +328,9 @@ namespace ZalteDor.DalviRix.Manager.ClassItem
             const int Privilege = 512;
 
             string Whereoff = comboOffer.SelectedTag.ToString();
+#if PART_033
             FrmOffers frmOffers = new FrmOffers(this, g_sConnectionString, g_sUser, 8 + Privilege, g_sWhere, "new_off_from_item", g_sDeptNr, Whereoff);
+#endif
         }
 
         /// <summary>
@@ -487,7 +491,7 @@ namespace ZalteDor.DalviRix.Manager.ClassItem
                             if (objColumn.FormatSpecifier.ToString() == "Aa")
                                 WhereScando += objColumn.FieldName + " = '" + sqlText(valueRow2.Cells[objColumn.Index].Value) + "' ";
                             else if (objColumn.FormatSpecifier.ToString() == "A") //contiene
-                                WhereScando += objColumn.FieldName + " LIKE '*" + sqlText(valueRow2.Cells[objColumn.Index].Value) + "*' ";
+                                WhereScando += objColumn.FieldName + " LIKE '%" + sqlText(valueRow2.Cells[objColumn.Index].Value) + "%' ";
                             else if (objColumn.FormatSpecifier.ToString() == "a") //contiene
                                 WhereScando += objColumn.FieldName + " CONTAINING '" + sqlText(valueRow2.Cells[objColumn.Index].Value) + "' ";
                             else if (objColumn.FormatSpecifier.ToString() == "S") //inizia

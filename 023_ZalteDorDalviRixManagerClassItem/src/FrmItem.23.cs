@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
 using Common.Data;
-using ZalteDor.DalviRix.Manager.Common;
 using ZalteDor.DalviRix.Manager.ClassHelper;
 using ZalteDor.DalviRix.Manager.ClassItemgrp;
 using ZalteDor.DalviRix.Manager.ClassSubcodes;
@@ -58,7 +57,7 @@ namespace ZalteDor.DalviRix.Manager.ClassItem
                     // Both queries fill the same dataset under separate table names, VENDORS and
                     // SUBCODES, which the grids and the duplicate check below read from.
                     helper.FillDataset(this.g_sConnectionString, CommandType.Text,
-                    string.Format(@"SELECT DISTINCT V.VENDOR AS ""VENDOR_ID"", VEN.DESC_ AS ""VENDOR_DESC"",V.PRIORITY,V.PUNITS,V.COST,V.CURRENCY, C.DESC_ AS ""CURRENCY_DESC"",V.DELIVERDAYS,V.PRODID,V.DISCOUNT1,V.DISCOUNT2,V.DISCOUNT3,V.DISCOUNTV,V.OBSOLETE_DATE,V.MIN_ORDER,V.ITEM_VENDOR_DESC,V.ACTIVE_ FROM ITEMVEND V INNER JOIN VENDORS VEN ON V.VENDOR=VENDORS.VENDOR LEFT JOIN CURRENCY C ON V.CURRENCY=C.CODE WHERE V.ITEMNR='{0}' "
+                    string.Format(@"SELECT DISTINCT V.VENDOR AS ""VENDOR_ID"", VEN.DESC_ AS ""VENDOR_DESC"",V.PRIORITY,V.PUNITS,V.COST,V.CURRENCY, C.DESC_ AS ""CURRENCY_DESC"",V.DELIVERDAYS,V.PRODID,V.DISCOUNT1,V.DISCOUNT2,V.DISCOUNT3,V.DISCOUNTV,V.OBSOLETE_DATE,V.MIN_ORDER,V.ITEM_VENDOR_DESC,V.ACTIVE_ FROM ITEMVEND V INNER JOIN VENDORS VEN ON V.VENDOR=VEN.VENDOR LEFT JOIN CURRENCY C ON V.CURRENCY=C.CODE WHERE V.ITEMNR='{0}' "
                     , r["ITEMNR"].ToString().Replace("'", "''")), this.dsVendor1, new string[] { "VENDORS" });
 
                     // The inner join on all four subcodes restricts the variant list to

@@ -5,10 +5,8 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
 using ZalteDor.DalviRix.Manager.ClassHelper;
-using GridControlExt;
 using Xceed.Grid;
 using Crownwood.Magic;
-using ComboBoxExt;
 
 namespace ZalteDor.DalviRix.Manager.ClassItem
 {

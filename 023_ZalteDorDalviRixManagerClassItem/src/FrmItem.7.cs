@@ -12,6 +12,7 @@ namespace ZalteDor.DalviRix.Manager.ClassItem
 {
 	public partial class FrmItem : ZalteDor.DalviRix.Manager.ClassHelper.HelperForm
 	{
+#if false // repeats declarations of FrmItem.cs, whose copy is built
 		private System.Windows.Forms.Button buttonSubcodes;
 		private System.Windows.Forms.ImageList imageList;
 		private System.Windows.Forms.Button buttonComponents;
@@ -65,6 +66,7 @@ namespace ZalteDor.DalviRix.Manager.ClassItem
 		private System.Windows.Forms.Button buttonDown;
 		private System.Windows.Forms.Button buttonUp;
 		private System.Windows.Forms.Button button11;
+#endif
 
 		/// <summary>
 		/// Every property is read from the form's resources under the key "field.Property", so

@@ -5,7 +5,6 @@ using System.Data;
 using Xceed.Grid;
 using Xceed.Grid.UIStyle;
 
-using ZalteDor.DalviRix.Librarian.Magic_library;
 using ZalteDor.DalviRix.Manager.ClassItemgrp;
 using ZalteDor.DalviRix.Manager.ClassSubcodes;
 using ZalteDor.DalviRix.Manager.ClassInput;

@@ -959,7 +959,9 @@ namespace ZalteDor.Components
             MaskEdit,
             AllMask,
             RegularExpression,
-            Currency
+            Currency,
+            RemoveSpacing,
+            AllowAll
         }
 
         public enum RegularExpressionModes
@@ -970,7 +972,8 @@ namespace ZalteDor.Components
             Url,
             IP,
             Dates,
-            Zip
+            Zip,
+            RegExDisabled
         }
         public delegate void ValidateEventHandler(object sender,int e);
         #endregion

@@ -39,7 +39,7 @@ namespace Xceed.Grid
 	/// <summary>
 	/// A detail grid template. The stand-in keeps it but shows no detail grids.
 	/// </summary>
-	public class DetailGrid : GroupBase
+	public class DetailGrid : GroupBase, ISupportInitialize
 	{
 		private DataRowList m_DataRows;
 		private ColumnList m_Columns = new ColumnList(null);
@@ -83,6 +83,14 @@ namespace Xceed.Grid
 
 		public string DataMember = "";
 		public DataRow DataRowTemplate = new DataRow();
+
+		public void BeginInit()
+		{
+		}
+
+		public void EndInit()
+		{
+		}
 	}
 
 	/// <summary>
