@@ -92,5 +92,92 @@ namespace Manager.Tests
 				Assert.Equal("Zbrowse 1", Ui.Find<TextBox>(form, "textDesc_").Text);
 			}
 		}
+
+		// The form opens behind the licence check, which refuses: saving is tried with the check passed.
+		private static FrmItem Open(FrmMain main)
+		{
+			FrmItem form = (FrmItem)main.OpenModule("Items");
+			form.g_demo = false;
+			return form;
+		}
+
+		[Fact]
+		public void NewItemGetsANumberAndABarcode()
+		{
+			Item("T15", "Group item", "2000000000156");
+			Db.Execute("DELETE FROM PLU WHERE ITEMNR IN (SELECT ITEMNR FROM ITEMM WHERE DESC_ = 'New item')");
+			Db.Execute("DELETE FROM ITEMM WHERE DESC_ = 'New item'");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmItem form = Open(main);
+				Ui.Click(form, "buttonAdd");
+				Ui.Find<TextBox>(form, "textDesc_").Text = "New item";
+				Ui.Find<ComboBoxExt>(form, "comboItemgroup").SelectedTag = 1;
+				Ui.Find<MaskEdit>(form, "maskPrice").Text = "3.20";
+				Ui.Click(form, "buttonSave");
+			}
+			string itemnr = Convert.ToString(Db.Scalar("SELECT ITEMNR FROM ITEMM WHERE DESC_ = 'New item'"));
+			Assert.NotEqual("", itemnr);
+			Assert.Equal(3.2m, Convert.ToDecimal(Db.Scalar("SELECT PRICE FROM ITEMM WHERE ITEMNR = @p0", itemnr)));
+			Assert.Equal("NEW ITEM", Db.Scalar("SELECT RCPTDESC FROM ITEMM WHERE ITEMNR = @p0", itemnr));
+			string plu = Convert.ToString(Db.Scalar("SELECT PLUNR FROM PLU WHERE ITEMNR = @p0", itemnr));
+			Assert.Equal(13, plu.Length);
+			Assert.StartsWith("2", plu);
+			int sum = 0;
+			for (int i = 0; i < 12; i++)
+				sum += (plu[i] - '0') * (i % 2 == 0 ? 1 : 3);
+			Assert.Equal((10 - sum % 10) % 10, plu[12] - '0');
+		}
+
+		[Fact]
+		public void EditedItemIsSaved()
+		{
+			Item("T16", "Edited item", "2000000000163");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmItem form = Open(main);
+				Show(form, "T16", "Edited item");
+				Ui.Find<TextBox>(form, "textDesc_").Text = "Edited item 2";
+				Ui.Find<MaskEdit>(form, "maskPrice").Text = "4.75";
+				Ui.Click(form, "buttonSave");
+			}
+			Assert.Equal("Edited item 2", Db.Scalar("SELECT DESC_ FROM ITEMM WHERE ITEMNR = 'T16'"));
+			Assert.Equal(4.75m, Convert.ToDecimal(Db.Scalar("SELECT PRICE FROM ITEMM WHERE ITEMNR = 'T16'")));
+			Assert.Equal("ADMIN", Db.Scalar("SELECT USERID FROM ITEMM WHERE ITEMNR = 'T16'"));
+		}
+
+		[Fact]
+		public void WithoutLicenceNothingIsSaved()
+		{
+			Item("T17", "Demo item", "2000000000170");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs d = new Dialogs())
+			{
+				FrmItem form = (FrmItem)main.OpenModule("Items");
+				Show(form, "T17", "Demo item");
+				Ui.Find<TextBox>(form, "textDesc_").Text = "Demo item 2";
+				Ui.Click(form, "buttonSave");
+				Assert.Equal(new[] { "DEMO VERSION" }, d.Texts);
+			}
+			Assert.Equal("Demo item", Db.Scalar("SELECT DESC_ FROM ITEMM WHERE ITEMNR = 'T17'"));
+		}
+
+		[Fact]
+		public void UserWithoutRightsCannotSave()
+		{
+			Item("T18", "Clerk item", "2000000000187");
+			Db.Execute("UPDATE OR INSERT INTO USERS (USERID, LNAME) VALUES ('CLERK', 'Clerk') MATCHING (USERID)");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs d = new Dialogs())
+			{
+				FrmItem form = new FrmItem(main, ManagerTests.Conn, "CLERK", 0, "", "", main.g_sDeptNr, "");
+				form.g_demo = false;
+				Show(form, "T18", "Clerk item");
+				Ui.Find<TextBox>(form, "textDesc_").Text = "Clerk item 2";
+				Ui.Click(form, "buttonSave");
+				Assert.Equal(new[] { "NOT PERMISSION" }, d.Texts);
+			}
+			Assert.Equal("Clerk item", Db.Scalar("SELECT DESC_ FROM ITEMM WHERE ITEMNR = 'T18'"));
+		}
 	}
 }
