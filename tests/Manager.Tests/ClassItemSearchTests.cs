@@ -35,10 +35,10 @@ namespace Manager.Tests
 		[Fact]
 		public void FilterRowFindsItems()
 		{
-			Item("SRC1", "Searched item", "SRCH");
+			Item("SRC1", "Looked-up item", "SRCH");
 			using (FrmMain main = ManagerTests.StartMain())
 			{
-				GridControl grid = Filter(Open(main), "DESC_", "Searched item");
+				GridControl grid = Filter(Open(main), "DESC_", "Looked-up item");
 				Assert.Equal(1, grid.DataRows.Count);
 				Assert.Equal("SRCH", Ui.Row(grid, "ITEMNR", "SRC1").Cells["SKEY"].Value);
 			}

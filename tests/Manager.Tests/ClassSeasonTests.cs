@@ -86,7 +86,7 @@ namespace Manager.Tests
 		[Fact]
 		public void NewSeasonIsSaved()
 		{
-			Db.Execute("DELETE FROM SEASON WHERE SEASONID = 9002");
+			Db.Execute("DELETE FROM SEASON WHERE SEASONID = '9002'");
 			BehindTheRefusal(delegate(FrmSeason form)
 			{
 				InsertionRow insertion = Ui.Insertion(Ui.Find<GridControl>(form, "gridSeason"));
@@ -98,8 +98,8 @@ namespace Manager.Tests
 				insertion.EndEdit();
 				Ui.Click(form, "buttonSave");
 			});
-			Assert.Equal("Winter", Db.Scalar("SELECT SEDESC FROM SEASON WHERE SEASONID = 9002"));
-			Assert.Equal(new DateTime(2027, 2, 28), Db.Scalar("SELECT SESTOP FROM SEASON WHERE SEASONID = 9002"));
+			Assert.Equal("Winter", Db.Scalar("SELECT SEDESC FROM SEASON WHERE SEASONID = '9002'"));
+			Assert.Equal(new DateTime(2027, 2, 28), Db.Scalar("SELECT SESTOP FROM SEASON WHERE SEASONID = '9002'"));
 		}
 
 		[Fact]
@@ -113,7 +113,7 @@ namespace Manager.Tests
 				row.EndEdit();
 				Ui.Click(form, "buttonSave");
 			});
-			Assert.Equal("Hot summer", Db.Scalar("SELECT SEDESC FROM SEASON WHERE SEASONID = 9003"));
+			Assert.Equal("Hot summer", Db.Scalar("SELECT SEDESC FROM SEASON WHERE SEASONID = '9003'"));
 		}
 
 		[Fact]
@@ -132,7 +132,7 @@ namespace Manager.Tests
 				listed = Ui.Row(grid, "SEASONID", "9004") != null;
 			});
 			Assert.False(listed);
-			Assert.Null(Db.Scalar("SELECT SEDESC FROM SEASON WHERE SEASONID = 9004"));
+			Assert.Null(Db.Scalar("SELECT SEDESC FROM SEASON WHERE SEASONID = '9004'"));
 		}
 	}
 }
