@@ -988,7 +988,7 @@ namespace ZalteDor.DalviRix.Manager.ClassReports
 		{
 			// Drops the file name from the assembly path, for example C:\App\Shop.dll becomes
 			// C:\App\.
-			sAppPath = Assembly.GetExecutingAssembly().Location.ToString();
+			sAppPath = Assembly.GetExecutingAssembly().Location.ToString().Replace('/','\\');
 			sAppPath = sAppPath.Remove(sAppPath.LastIndexOf("\\"), sAppPath.Length - sAppPath.LastIndexOf("\\"));
 			 if (!sAppPath.EndsWith("\\"))
 			 {

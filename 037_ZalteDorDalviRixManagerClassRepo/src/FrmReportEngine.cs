@@ -427,10 +427,10 @@ namespace ZalteDor.DalviRix.Manager.ClassReportsEngine
 			string s=value.ToString();
 			decimal d;
 			// Only plain invariant decimals such as "-12.5" go out bare. "1,000", " 5" or "1e3"
-			// become N'...' strings with their quotes doubled.
+			// become '...' strings with their quotes doubled.
 			if(decimal.TryParse(s,NumberStyles.AllowLeadingSign|NumberStyles.AllowDecimalPoint,CultureInfo.InvariantCulture,out d))
 				return s;
-			return "N'"+s.Replace("'","''")+"'";
+			return "'"+s.Replace("'","''")+"'";
 		}
 
 		private void esegui_ind_query(string queryEx, ref DataTable dtQ)

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 
@@ -11,6 +12,8 @@ namespace ZalteDor.DalviRix.Manager.ClassViewReports
 	/// </summary>
 	public class ViewReportsBase
 	{
+		private List<FrmViewReports> m_Views = new List<FrmViewReports>();
+
 		/// <summary>
 		/// Opens a viewer window titled sTitle for sReport with the parameters of sParams,
 		/// "NAME;value|NAME;value", where a value Date(yyyy,MM,dd) or Date(yyyy,MM,dd hh:mm:ss) is a date.
@@ -30,6 +33,18 @@ namespace ZalteDor.DalviRix.Manager.ClassViewReports
 			}
 			FrmViewReports frm = new FrmViewReports(conn, sTitle, sReport, report);
 			frm.Show();
+			m_Views.Add(frm);
+		}
+
+		/// <summary>
+		/// Closes the viewer windows this object opened.
+		/// </summary>
+		public void Close()
+		{
+			foreach (FrmViewReports frm in m_Views)
+				if (!frm.IsDisposed)
+					frm.Close();
+			m_Views.Clear();
 		}
 
 		private static object ParseValue(string sValue)
