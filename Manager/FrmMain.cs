@@ -51,6 +51,7 @@ namespace ZalteDor.DalviRix.Manager
 			AddModule("Tables", "Seasons", delegate { return new ClassSeason.FrmSeason(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Tables", "Users", delegate { return new ClassUsers.FrmUsers(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Tables", "Vendors", delegate { return new ClassVendors.FrmVendors(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+			AddModule("Reports", "Reports", delegate { return new ClassReports.FrmReport(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 		}
 
 		/// <summary>
