@@ -125,6 +125,7 @@ namespace ZalteDor.DalviRix.Manager.ClassGenericImport {
             private DataColumn columnCLASS_NAME;
             private DataColumn columnIDREC;
             private DataColumn columnEXPLAIN;
+            private DataColumn columnMODEL_BRAND_DESC;
 
             public event DLL_INFORowChangeEventHandler DLL_INFORowChanged;
 
@@ -184,6 +185,7 @@ namespace ZalteDor.DalviRix.Manager.ClassGenericImport {
                 this.columnCLASS_NAME     = base.Columns["CLASS_NAME"];
                 this.columnIDREC          = base.Columns["IDREC"];
                 this.columnEXPLAIN        = base.Columns["EXPLAIN"];
+                this.columnMODEL_BRAND_DESC = base.Columns["MODEL_BRAND_DESC"];
             }
 
             private void InitClass() {
@@ -197,6 +199,8 @@ namespace ZalteDor.DalviRix.Manager.ClassGenericImport {
                 base.Columns.Add(this.columnIDREC);
                 this.columnEXPLAIN = new DataColumn("EXPLAIN", typeof(string), (string)null, MappingType.Attribute);
                 base.Columns.Add(this.columnEXPLAIN);
+                this.columnMODEL_BRAND_DESC = new DataColumn("MODEL_BRAND_DESC", typeof(string), (string)null, MappingType.Element);
+                base.Columns.Add(this.columnMODEL_BRAND_DESC);
                 this.columnRECORD_STRUCTURE.Namespace = "http://tempuri.org/dll_info.xsd";
                 this.columnDLL_NAME.Namespace = "http://tempuri.org/dll_info.xsd";
                 this.columnCLASS_NAME.Namespace = "http://tempuri.org/dll_info.xsd";
