@@ -1042,7 +1042,7 @@ namespace ZalteDor.DalviRix.Manager.ClassStationMng {
 				Common.Data.Helper.DataHelper helper=Common.Data.Helper.DataHelperFactory.GetHelper(Common.Data.Helper.DataHelperType.OleDb);
 				DataSet ds= new DataSet();
 				DataTable dt=new DataTable();
-				string sSql=string.Format("select W.*, COMPUTERNAME, S.STATION, ID_STATION from STATION S  LEFT JOIN WIN_USERCONTROL W on STATION.STATION=WIN_USERCONTROL.STATION WHERE STATION.REC_STATUS<>'A' AND FLAG='D' and W.AUTODWLD=0");
+				string sSql=string.Format("select W.*, COMPUTERNAME, S.STATION, ID_STATION from STATION S  LEFT JOIN WIN_USERCONTROL W on S.STATION=W.STATION WHERE S.REC_STATUS<>'A' AND FLAG='D' and W.AUTODWLD=0");
 				helper.FillDataset(this.g_sConnectionString,CommandType.Text,sSql,ds,"STATIONUMBER");
 				dt=ds.Tables["STATIONUMBER"];
 				// The upload and download flags come from the first row only. The rows that follow
@@ -1146,7 +1146,7 @@ namespace ZalteDor.DalviRix.Manager.ClassStationMng {
 				Common.Data.Helper.DataHelper helper=Common.Data.Helper.DataHelperFactory.GetHelper(Common.Data.Helper.DataHelperType.OleDb);
 				DataSet ds= new DataSet();
 				DataTable dt=new DataTable();
-				string sSql=string.Format("select s.REC_STATUS,COMPUTERNAME, S.STATION, ID_STATION, W.AUTODWLD,W.REC_STATUS as ACTIVED from STATION S  INNER JOIN WIN_USERCONTROL W on STATION.STATION=WIN_USERCONTROL.STATION WHERE STATION.REC_STATUS<>'A' and w.AUTODWLD=0");
+				string sSql=string.Format("select s.REC_STATUS,COMPUTERNAME, S.STATION, ID_STATION, W.AUTODWLD,W.REC_STATUS as ACTIVED from STATION S  INNER JOIN WIN_USERCONTROL W on S.STATION=W.STATION WHERE S.REC_STATUS<>'A' and w.AUTODWLD=0");
 				helper.FillDataset(this.g_sConnectionString,CommandType.Text,sSql,ds,"STATIONUMBER");
 				dt=ds.Tables["STATIONUMBER"];
 				// The list is cleared only when the query returns rows. With no rows, the current

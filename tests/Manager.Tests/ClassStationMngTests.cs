@@ -1,0 +1,87 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Xunit;
+using ZalteDor.DalviRix.Manager;
+using ZalteDor.DalviRix.Manager.ClassStationMng;
+
+namespace Manager.Tests
+{
+	public class ClassStationMngTests
+	{
+		// An ECR (with its number on the line) and a register, both run by hand.
+		private static void TwoStations()
+		{
+			Db.Execute("UPDATE OR INSERT INTO STATION (STATION, COMPUTERNAME, FLAG, ID_STATION, REC_STATUS) VALUES (901, 'PC-A', 'D', 1, ' ') MATCHING (STATION)");
+			Db.Execute("UPDATE OR INSERT INTO STATION (STATION, COMPUTERNAME, FLAG, ID_STATION, REC_STATUS) VALUES (902, 'PC-B', 'D', NULL, ' ') MATCHING (STATION)");
+			Db.Execute("UPDATE OR INSERT INTO WIN_USERCONTROL (STATION, AUTODWLD, UPLDOFR, REC_STATUS) VALUES (901, 0, 0, ' ') MATCHING (STATION)");
+			Db.Execute("UPDATE OR INSERT INTO WIN_USERCONTROL (STATION, AUTODWLD, UPLDOFR, REC_STATUS) VALUES (902, 0, 0, 'A') MATCHING (STATION)");
+		}
+
+		private static int Item(CheckedListBox list, string text)
+		{
+			return list.Items.IndexOf(text);
+		}
+
+		[Fact]
+		public void ShowsTheStationsAndWhichRun()
+		{
+			TwoStations();
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmStationMng form = (FrmStationMng)main.OpenModule("Station runs");
+				CheckedListBox list = Ui.Find<CheckedListBox>(form, "checkedListBox1");
+				Assert.True(list.GetItemChecked(Item(list, "PC-A (ECR n° 901 : Ecr)")));
+				Assert.False(list.GetItemChecked(Item(list, "PC-B (ECR n° 902 : Register)")));
+			}
+		}
+
+		[Fact]
+		public void ListsOnlyTheRegistersWhenAsked()
+		{
+			TwoStations();
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmStationMng form = (FrmStationMng)main.OpenModule("Station runs");
+				Ui.Find<RadioButton>(form, "radioRegister").PerformClick();
+				CheckedListBox list = Ui.Find<CheckedListBox>(form, "checkedListBox1");
+				Assert.True(Item(list, "PC-B (ECR n° 902 : Register)") >= 0);
+				Assert.Equal(-1, Item(list, "PC-A (ECR n° 901 : Ecr)"));
+			}
+		}
+
+		[Fact]
+		public void ChangedChoicesAreSaved()
+		{
+			TwoStations();
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmStationMng form = (FrmStationMng)main.OpenModule("Station runs");
+				CheckedListBox list = Ui.Find<CheckedListBox>(form, "checkedListBox1");
+				list.SetItemChecked(Item(list, "PC-A (ECR n° 901 : Ecr)"), false);
+				list.SetItemChecked(Item(list, "PC-B (ECR n° 902 : Register)"), true);
+				Ui.Find<CheckBox>(form, "checkOffers").Checked = true;
+				Ui.Click(form, "buttonStart");
+			}
+			Assert.Equal("A", Convert.ToString(Db.Scalar("SELECT REC_STATUS FROM WIN_USERCONTROL WHERE STATION = 901")).Trim());
+			Assert.Equal("", Convert.ToString(Db.Scalar("SELECT REC_STATUS FROM WIN_USERCONTROL WHERE STATION = 902")).Trim());
+			Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT UPLDOFR FROM WIN_USERCONTROL WHERE STATION = 901")));
+		}
+
+		[Fact]
+		public void StartTellsTheDriverToProgramTheRegisters()
+		{
+			TwoStations();
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmStationMng form = (FrmStationMng)main.OpenModule("Station runs");
+				List<object[]> sent = new List<object[]>();
+				form.CallBack += delegate(object hwnd, object[] param) { sent.Add(param); };
+				Ui.Click(form, "buttonStart");
+				object[] message = sent.Find(delegate(object[] p) { return "WM_PROGRAM_ECR".Equals(p[0]); });
+				Assert.NotNull(message);
+				Assert.Equal("US", message[13]);
+			}
+		}
+	}
+}
