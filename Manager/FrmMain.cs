@@ -38,6 +38,7 @@ namespace ZalteDor.DalviRix.Manager
 			AddModule("Tables", "VAT rates", delegate { return new ClassVat.FrmVat(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Tables", "Units of measure", delegate { return new ClassUnits.FrmUnits(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Tables", "Tenders", delegate { return new ClassTenders.FrmTenders(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+			AddModule("Stations", "General options", delegate { return new ClassGeneralOptions.FrmGeneralOptions(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Stations", "Station runs", delegate { return new ClassStationMng.FrmStationMng(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 		}
 

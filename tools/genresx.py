@@ -153,7 +153,7 @@ class Form:
 
 def scan_part(part):
 	src_dir = os.path.join(ROOT, part, 'src')
-	paths = sorted(os.path.join(d, f) for d, _, fs in os.walk(src_dir) for f in fs if f.endswith('.cs'))
+	paths = sorted(os.path.join(d, f) for d, _, fs in os.walk(src_dir) for f in fs if f.lower().endswith('.cs'))
 	srcs = [Src(p) for p in paths]
 	fulls = {}
 	for s in srcs:

@@ -8,7 +8,6 @@ using ZalteDor.Components;
 
 using Common.Data.Helper;
 
-using ClassStation;
 using ZalteDor.DalviRix.Manager.ClassHelper;
 
 namespace ZalteDor.DalviRix.Manager.ClassGeneralOptions

@@ -452,7 +452,7 @@ namespace ZalteDor.DalviRix.Manager.ClassStation
                             if (g_iMode == 2)
                                 textStation.Text = objHelper.ExecuteScalar(oDbCmd, myPrms).ToString();
                             else
-                                objHelper.ExecuteNonQuery(trans, CommandType.StoredProcedure, "SP_UPD_STATION", myPrms).ToString();
+                                objHelper.ExecuteNonQuery(trans, CommandType.StoredProcedure, "SP_UPD_STATION_KEYBOARD", myPrms).ToString();
                         }
                         catch (Exception ex)
                         {

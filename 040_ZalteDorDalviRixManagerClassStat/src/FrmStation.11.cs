@@ -188,7 +188,7 @@ namespace ZalteDor.DalviRix.Manager.ClassStation
 			
 				if(dt.Rows.Count >0)
 				{
-					DataRow dr = dt.Rows[0];
+					System.Data.DataRow dr = dt.Rows[0];
 					// Rows with FLAG 'D' go to the device panel and fill only its fields, and no
 					// print jobs are loaded for them; every other row fills the station tabs.
 					if(dr["FLAG"].ToString().Equals("D"))

@@ -11,7 +11,6 @@ namespace ZalteDor.DalviRix.Manager.ClassStation
 	using Xceed.Grid;
 
 	using ZalteDor.DalviRix.Manager.ClassHelper;
-	using ZalteDor.DalviRix.Manager.ClassComponents;
 
 	using DataRow = System.Data.DataRow;
 	#endregion

@@ -10,7 +10,6 @@ namespace ZalteDor.DalviRix.Manager.ClassStation
 	using Xceed.Grid;
 	using Xceed.Grid.DataCards ;
 
-	using ZalteDor.DalviRix.Manager.Grid ;
 	using ZalteDor.DalviRix.Manager.ClassHelper ;
 
 	using ZalteDor ;

@@ -3,13 +3,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Data;
-using ClassParamField;
-using ZalteDor.DalviRix.Manager.ComboBoxExt;
 using Crownwood.Magic;
 using ZalteDor.DalviRix.Manager.ClassHelper;
 using Xceed.Grid;
 using Xceed.Grid.UIStyle;
-using ZalteDor.DalviRix.Manager.GridControlExt;
 
 namespace ZalteDor.DalviRix.Manager.ClassStation
 {

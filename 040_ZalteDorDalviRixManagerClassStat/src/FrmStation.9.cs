@@ -6,7 +6,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Text;
 using ZalteDor;
-using ZalteDor.AppControl;
 using ZalteDor.DalviRix.Manager.ClassHelper;
 using Xceed.Grid;
 namespace ZalteDor.DalviRix.Manager.ClassStation

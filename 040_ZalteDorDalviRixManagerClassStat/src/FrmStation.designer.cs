@@ -1,6 +1,5 @@
 #region
 
-using ZalteDor.DalviRix.Manager.ClassData;
 using ZalteDor.DalviRix.Manager.ClassHelper;
 using Xceed.Grid;
 using Xceed.Grid.DataProviders;

@@ -115,6 +115,32 @@ namespace Crownwood.Magic.Controls
 			set { m_AutoScrollMinSize = value; }
 		}
 
+		// Only pages go into the control: the error icon window that an ErrorProvider puts beside
+		// a page (Mono adds it to the page's parent) is left out instead of refused.
+		protected override Control.ControlCollection CreateControlsInstance()
+		{
+			return new PageControlCollection(this);
+		}
+
+		private class PageControlCollection : System.Windows.Forms.TabControl.ControlCollection
+		{
+			public PageControlCollection(TabControl owner) : base(owner)
+			{
+			}
+
+			public override void Add(Control value)
+			{
+				if (value is System.Windows.Forms.TabPage)
+					base.Add(value);
+			}
+
+			public override void SetChildIndex(Control child, int newIndex)
+			{
+				if (Contains(child))
+					base.SetChildIndex(child, newIndex);
+			}
+		}
+
 		protected override void OnControlAdded(ControlEventArgs e)
 		{
 			base.OnControlAdded(e);
