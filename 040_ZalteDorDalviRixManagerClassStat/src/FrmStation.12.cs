@@ -613,7 +613,7 @@ namespace ZalteDor.DalviRix.Manager.ClassStation
 			// tipo must be an integer string. An empty ID_TIPO_ECR is filtered out by the caller
 			// before reaching this.
 			long idTipo = long.Parse(tipo, NumberStyles.Integer, CultureInfo.InvariantCulture);
-			string sSql = string.Format(CultureInfo.InvariantCulture, "select LINEA.NOME AS LINE,  MODELLO.NOME AS MODE, FIRMWARE.NOME AS FIRM  FROM ECR_TIPO T LEFT JOIN MODELLO M ON (M.ID_MODELLO=T.MODELLO AND M.LINEA=T.LINEA AND M.ENABLED>0 )LEFT JOIN LINEA L ON (L.ID_LINEA=T.LINEA) JOIN FIRMWARE F ON T.FIRMWARE= F.ID_FIRMWARE AND F.ENABLED>0 WHERE T.ID_TIPOLOGIA={0}", idTipo);
+			string sSql = string.Format(CultureInfo.InvariantCulture, "select L.NOME AS LINE,  M.NOME AS MODE, F.NOME AS FIRM  FROM ECR_TIPO T LEFT JOIN MODELLO M ON (M.ID_MODELLO=T.MODELLO AND M.LINEA=T.LINEA AND M.ENABLED>0 )LEFT JOIN LINEA L ON (L.ID_LINEA=T.LINEA) JOIN FIRMWARE F ON T.FIRMWARE= F.ID_FIRMWARE AND F.ENABLED>0 WHERE T.ID_TIPOLOGIA={0}", idTipo);
 			helper1.FillDataset(g_sConnectionString, CommandType.Text, sSql, dsLinea, new string[] { "ECR" });
 		
 			tLinea = dsLinea.Tables["ECR"];
@@ -682,7 +682,7 @@ namespace ZalteDor.DalviRix.Manager.ClassStation
 			DataHelper helper1 = DataHelperFactory.GetHelper(DataHelperType.OleDb);
 			DataSet dsLinea = new DataSet();
 			DataTable tLinea = new DataTable();
-			string sSql = string.Format("SELECT NOME FROM firmware INNER JOIN ecr_tipo E ON FIRMWARE.ID_FIRMWARE = ECR_TIPO.FIRMWARE WHERE E.LINEA IN (SELECT LINEA FROM MODELLO WHERE NOME='{0}')AND E.MODELLO IN (SELECT ID_MODELLO FROM MODELLO WHERE NOME='{0}') AND ENABLED>0 GROUP BY NOME",s.Replace("'","''"));
+			string sSql = string.Format("SELECT NOME FROM firmware INNER JOIN ecr_tipo E ON FIRMWARE.ID_FIRMWARE = E.FIRMWARE WHERE E.LINEA IN (SELECT LINEA FROM MODELLO WHERE NOME='{0}')AND E.MODELLO IN (SELECT ID_MODELLO FROM MODELLO WHERE NOME='{0}') AND ENABLED>0 GROUP BY NOME",s.Replace("'","''"));
 			helper1.FillDataset(g_sConnectionString, CommandType.Text,sSql, dsLinea, new string[] { "FIRMWARE" });
 	
 			tLinea = dsLinea.Tables["FIRMWARE"];

@@ -1,0 +1,118 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using Xceed.Grid;
+using ZalteDor.DalviRix.Manager;
+using ZalteDor.DalviRix.Manager.ClassStation;
+
+namespace Manager.Tests
+{
+	public class ClassStationTests
+	{
+		// A register station, shown first (its computer name sorts first).
+		private static void Register()
+		{
+			Db.Execute("UPDATE OR INSERT INTO STATION (STATION, COMPUTERNAME, FLAG, RCPTNR, SRCPTNR, DEFCURR, REC_STATUS) VALUES (801, 'AAA-TILL', 'R', 5, 0, 10, ' ') MATCHING (STATION)");
+		}
+
+		private static FrmStation Open(FrmMain main)
+		{
+			return new FrmStation(main, ManagerTests.Conn, "ADMIN", 0, "", "", main.g_sDeptNr, "");
+		}
+
+		[Fact]
+		public void ShowsTheFirstStation()
+		{
+			Register();
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmStation form = Open(main);
+				Assert.Equal("801", Ui.Find<TextBox>(form, "textStation").Text);
+				Assert.Equal("AAA-TILL", Ui.Find<TextBox>(form, "textBoxComputername").Text.Trim());
+				Assert.Equal("5", Ui.Find<TextBox>(form, "textBoxRcptnr").Text);
+				Assert.Empty(dialogs.Texts);
+			}
+		}
+
+		[Fact]
+		public void ListsAndSearchesTheStations()
+		{
+			Register();
+			Db.Execute("UPDATE OR INSERT INTO STATION (STATION, COMPUTERNAME, FLAG, REC_STATUS) VALUES (802, 'BBB-TILL', 'R', ' ') MATCHING (STATION)");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmStation form = Open(main);
+				GridControl grid = Ui.Find<GridControl>(form, "gridStations");
+				Assert.NotNull(Ui.Row(grid, "STATION", 802));
+				((ValueRow)grid.FixedHeaderRows[1]).Cells["COMPUTERNAME"].Value = "AAA";
+				Assert.NotNull(Ui.Row(grid, "STATION", 801));
+				Assert.Null(Ui.Row(grid, "STATION", 802));
+				Assert.Empty(dialogs.Texts);
+			}
+		}
+
+		[Fact]
+		public void AddedStationIsSaved()
+		{
+			Db.Execute("DELETE FROM STATION WHERE COMPUTERNAME = 'NEW-TILL'");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmStation form = Open(main);
+				Ui.Click(form, "buttonAdd");
+				Ui.Find<TextBox>(form, "textBoxComputername").Text = "NEW-TILL";
+				Ui.Find<TextBox>(form, "textBoxRcptnr").Text = "7";
+				Ui.Find<CheckBox>(form, "checkLocked").Checked = true;
+				Ui.Click(form, "buttonSave");
+				Assert.Empty(dialogs.Texts);
+			}
+			Assert.Equal(7, Convert.ToInt32(Db.Scalar("SELECT RCPTNR FROM STATION WHERE COMPUTERNAME = 'NEW-TILL'")));
+			Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT LOCKED FROM STATION WHERE COMPUTERNAME = 'NEW-TILL'")));
+			Assert.Equal(10, Convert.ToInt32(Db.Scalar("SELECT DEFCURR FROM STATION WHERE COMPUTERNAME = 'NEW-TILL'")));
+		}
+
+		[Fact]
+		public void EditedStationIsSaved()
+		{
+			Register();
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmStation form = Open(main);
+				Ui.Find<TextBox>(form, "textBoxRcptnr").Text = "9";
+				Ui.Find<TextBox>(form, "textBoxSlipport").Text = "COM3";
+				Ui.Click(form, "buttonSave");
+				Assert.Empty(dialogs.Texts);
+			}
+			Assert.Equal(9, Convert.ToInt32(Db.Scalar("SELECT RCPTNR FROM STATION WHERE STATION = 801")));
+			Assert.Equal("COM3", Db.Scalar("SELECT SLIPPORT FROM STATION WHERE STATION = 801"));
+			Assert.Equal("AAA-TILL", Db.Scalar("SELECT COMPUTERNAME FROM STATION WHERE STATION = 801"));
+		}
+
+		[Fact]
+		public void ShowsAnEcrWithItsLineModelAndFirmware()
+		{
+			Db.Execute("UPDATE OR INSERT INTO LINEA (ID_LINEA, NOME) VALUES (1, 'Line one') MATCHING (ID_LINEA)");
+			Db.Execute("UPDATE OR INSERT INTO MODELLO (ID_MODELLO, NOME, LINEA, ENABLED, FASCIA) VALUES (1, 'Model one', 1, 1, 1) MATCHING (ID_MODELLO)");
+			Db.Execute("UPDATE OR INSERT INTO FIRMWARE (ID_FIRMWARE, NOME, ENABLED) VALUES (1, 'Firmware one', 1) MATCHING (ID_FIRMWARE)");
+			Db.Execute("UPDATE OR INSERT INTO ECR_TIPO (ID_TIPOLOGIA, LINEA, MODELLO, FIRMWARE) VALUES (1, 1, 1, 1) MATCHING (ID_TIPOLOGIA)");
+			Db.Execute("UPDATE OR INSERT INTO STATION (STATION, COMPUTERNAME, FLAG, ID_STATION, ID_TIPO_ECR, DEFAULTMENU, REC_STATUS) VALUES (803, 'ECR-3', 'D', 3, 1, 1, ' ') MATCHING (STATION)");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmStation form = new FrmStation(main, ManagerTests.Conn, "ADMIN", 0, " WHERE STATION = 803", "", main.g_sDeptNr, "");
+				Assert.Equal("Line one", Ui.Find<ComboBox>(form, "comboLinea").Text);
+				Assert.Equal("Model one", Ui.Find<ComboBox>(form, "comboModello").Text);
+				Assert.Equal("Firmware one", Ui.Find<ComboBox>(form, "comboFirmware").Text);
+				ComboBox model = Ui.Find<ComboBox>(form, "comboModello");
+				model.Items.Add("Model one");
+				model.SelectedIndex = 0;
+				Assert.Contains("Firmware one", Ui.Find<ComboBox>(form, "comboFirmware").Items.Cast<object>());
+				Assert.Empty(dialogs.Texts);
+			}
+		}
+	}
+}
