@@ -627,12 +627,9 @@ namespace ZalteDor.DalviRix.Manager.ClassStation
 				fillForm();
 				return;
 			}
-			// Directory of the running assembly: CodeBase is turned into a Windows path, then
-			// everything from the last backslash of Location onward is cut off, so the file name
-			// is dropped. The cut index comes from Location, not from CodeBase, so both must name
-			// the same file for the result to be right.
-			string path=System.Reflection.Assembly.GetExecutingAssembly().CodeBase.Replace("file:///","").Replace("/","\\").Remove(System.Reflection.Assembly.GetExecutingAssembly().Location.LastIndexOf("\\"),System.Reflection.Assembly.GetExecutingAssembly().Location.Length-System.Reflection.Assembly.GetExecutingAssembly().Location.LastIndexOf("\\"));
-			string file =path + "\\KeyboardLayout\\Keyb_" + ecr_linea + "_" + ecr_modello + "_" + keyboard_family_id + ".png";
+			// Directory of the running assembly.
+			string path=System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
+			string file =System.IO.Path.Combine(path, "KeyboardLayout", "Keyb_" + ecr_linea + "_" + ecr_modello + "_" + keyboard_family_id + ".png");
 			System.IO.FileInfo fi = new System.IO.FileInfo(file);
 
 
@@ -657,11 +654,11 @@ namespace ZalteDor.DalviRix.Manager.ClassStation
 		{
 			// Same directory as in buttonViewKwyboard_Click; the file name built from it must stay
 			// in step with the one built there.
-			string path=System.Reflection.Assembly.GetExecutingAssembly().CodeBase.Replace("file:///","").Replace("/","\\").Remove(System.Reflection.Assembly.GetExecutingAssembly().Location.LastIndexOf("\\"),System.Reflection.Assembly.GetExecutingAssembly().Location.Length-System.Reflection.Assembly.GetExecutingAssembly().Location.LastIndexOf("\\"));
+			string path=System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
 			// The layout picture depends on line, model and keyboard family, e.g.
 			// Keyb_<linea>_<modello>_<family>.png. Its presence is the only test of whether
 			// keyboard functions are allowed for this model.
-			string file =path + "\\KeyboardLayout\\Keyb_" + ecr_linea + "_" + ecr_modello + "_" + keyboard_family_id + ".png";
+			string file =System.IO.Path.Combine(path, "KeyboardLayout", "Keyb_" + ecr_linea + "_" + ecr_modello + "_" + keyboard_family_id + ".png");
 			System.IO.FileInfo fi = new System.IO.FileInfo(file);
 
 			if (fi.Exists)

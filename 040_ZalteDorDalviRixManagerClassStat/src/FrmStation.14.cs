@@ -478,11 +478,28 @@ namespace ZalteDor.DalviRix.Manager.ClassStation
 		}
 
 		/// <summary>
-		/// The ECR's components (its parameter panels): none are kept in this database, so the
-		/// panels stay empty.
+		/// The ECR type of the line, model and firmware chosen: its line, model and keyboard family
+		/// name the keyboard's layout picture and default key map. No parameter components are
+		/// kept in this database, so the panels stay empty.
 		/// </summary>
 		private void load_components(string flag, string tab)
 		{
+			DataHelper helper = DataHelperFactory.GetHelper(DataHelperType.Firebird);
+			DataSet ds = new DataSet();
+			helper.FillDataset(g_sConnectionString, CommandType.Text,
+				"SELECT FIRST 1 T.ID_TIPOLOGIA, T.LINEA, T.MODELLO, T.KEYBOARD_FAMILY FROM ECR_TIPO T JOIN LINEA L ON L.ID_LINEA = T.LINEA " +
+				"JOIN MODELLO M ON M.ID_MODELLO = T.MODELLO JOIN FIRMWARE F ON F.ID_FIRMWARE = T.FIRMWARE WHERE L.NOME = @LINEA AND M.NOME = @MODELLO AND F.NOME = @FIRMWARE",
+				ds, new string[] { "ECR_TIPO" },
+				new System.Data.SqlClient.SqlParameter("@LINEA", comboLinea.Text),
+				new System.Data.SqlClient.SqlParameter("@MODELLO", comboModello.Text),
+				new System.Data.SqlClient.SqlParameter("@FIRMWARE", comboFirmware.Text));
+			if (ds.Tables["ECR_TIPO"].Rows.Count == 0)
+				return;
+			System.Data.DataRow dr = ds.Tables["ECR_TIPO"].Rows[0];
+			id_tipo_ecr = dr["ID_TIPOLOGIA"].ToString();
+			ecr_linea = dr["LINEA"].ToString();
+			ecr_modello = dr["MODELLO"].ToString();
+			keyboard_family_id = dr["KEYBOARD_FAMILY"].ToString();
 		}
 
 		private void buttonSaveConf_Click(object sender, System.EventArgs e)

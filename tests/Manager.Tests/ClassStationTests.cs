@@ -1,4 +1,7 @@
 using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -112,6 +115,75 @@ namespace Manager.Tests
 				model.SelectedIndex = 0;
 				Assert.Contains("Firmware one", Ui.Find<ComboBox>(form, "comboFirmware").Items.Cast<object>());
 				Assert.Empty(dialogs.Texts);
+			}
+		}
+
+		// ECR 803 of type 1 (line 1, model 1, keyboard family F1) with its key map and layout picture.
+		private static FrmStation OpenEcr(FrmMain main)
+		{
+			Db.Execute("UPDATE OR INSERT INTO LINEA (ID_LINEA, NOME) VALUES (1, 'Line one') MATCHING (ID_LINEA)");
+			Db.Execute("UPDATE OR INSERT INTO MODELLO (ID_MODELLO, NOME, LINEA, ENABLED, FASCIA) VALUES (1, 'Model one', 1, 1, 1) MATCHING (ID_MODELLO)");
+			Db.Execute("UPDATE OR INSERT INTO FIRMWARE (ID_FIRMWARE, NOME, ENABLED) VALUES (1, 'Firmware one', 1) MATCHING (ID_FIRMWARE)");
+			Db.Execute("UPDATE OR INSERT INTO ECR_TIPO (ID_TIPOLOGIA, LINEA, MODELLO, FIRMWARE, KEYBOARD_FAMILY) VALUES (1, 1, 1, 1, 'F1') MATCHING (ID_TIPOLOGIA)");
+			Db.Execute("UPDATE OR INSERT INTO STATION (STATION, COMPUTERNAME, FLAG, ID_STATION, ID_TIPO_ECR, DEFAULTMENU, ADDMESSAGE, REC_STATUS) VALUES (803, 'ECR-3', 'D', 3, 1, 1, 'Bye', ' ') MATCHING (STATION)");
+			Db.Execute("UPDATE OR INSERT INTO KEYBOARD_KEY (KEY_CODE, KEY_DESCRIPTION) VALUES (1, 'Cash') MATCHING (KEY_CODE)");
+			Db.Execute("UPDATE OR INSERT INTO KEYBOARD_KEY (KEY_CODE, KEY_DESCRIPTION) VALUES (2, 'Total') MATCHING (KEY_CODE)");
+			Db.Execute("UPDATE OR INSERT INTO KEYBOARD_MAPPING (KEY_POS, KEY_VAL) VALUES (1, 1) MATCHING (KEY_POS)");
+			Db.Execute("UPDATE OR INSERT INTO KEYBOARD_MAPPING_DEFAULT (FAMILY, KEY_POS, KEY_VAL) VALUES ('F1', 1, 2) MATCHING (FAMILY, KEY_POS)");
+			string dir = Path.Combine(Path.GetDirectoryName(typeof(FrmStation).Assembly.Location), "KeyboardLayout");
+			Directory.CreateDirectory(dir);
+			using (Bitmap picture = new Bitmap(4, 4))
+				picture.Save(Path.Combine(dir, "Keyb_1_1_F1.png"), ImageFormat.Png);
+			FrmStation form = new FrmStation(main, ManagerTests.Conn, "ADMIN", 0, " WHERE STATION = 803", "", main.g_sDeptNr, "");
+			TabPage keyboard = Ui.Find<TabPage>(form, "tabKeyboard");
+			((TabControl)keyboard.Parent).SelectedTab = keyboard;
+			return form;
+		}
+
+		[Fact]
+		public void EditedKeyMapIsSaved()
+		{
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmStation form = OpenEcr(main);
+				Xceed.Grid.DataRow row = Ui.Row(Ui.Find<GridControl>(form, "gridKeyboardMapping"), "KEY_POS", 1);
+				row.BeginEdit();
+				row.Cells["KEY_VAL"].Value = 2;
+				row.EndEdit();
+				Ui.Click(form, "buttonSaveKeyboard");
+				Assert.Empty(dialogs.Texts);
+			}
+			Assert.Equal(2, Convert.ToInt32(Db.Scalar("SELECT KEY_VAL FROM KEYBOARD_MAPPING WHERE KEY_POS = 1")));
+		}
+
+		[Fact]
+		public void KeyMapIsResetToTheFamilysDefault()
+		{
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmStation form = OpenEcr(main);
+				dialogs.Answer = DialogResult.Yes;
+				Ui.Click(form, "buttonDefKeyboard");
+				Assert.Equal(new[] { "Setdefaultkeyb" }, dialogs.Texts);
+			}
+			Assert.Equal(2, Convert.ToInt32(Db.Scalar("SELECT KEY_VAL FROM KEYBOARD_MAPPING WHERE KEY_POS = 1")));
+		}
+
+		[Fact]
+		public void KeyboardLayoutIsShown()
+		{
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmStation form = OpenEcr(main);
+				Ui.Click(form, "buttonViewKwyboard");
+				Assert.Empty(dialogs.Texts);
+				Form layout = Application.OpenForms["FrmKeyboardLayout"];
+				Assert.NotNull(layout);
+				Assert.Equal("Keyb_1_1_F1", layout.Text);
+				layout.Close();
 			}
 		}
 	}
