@@ -588,11 +588,12 @@ namespace ZalteDor.DalviRix.Manager.ClassStation
 			}
 			#endregion
 
-			// The line list, operators and keyboard mapping are loaded after the type-specific
-			// setup, whether or not ID_TIPO_ECR is set.
+			// The line list, operators, keyboard mapping and department mapping are loaded after the
+			// type-specific setup, whether or not ID_TIPO_ECR is set.
 			load_all_lineaecr();
 			fillEcrOperator();
 			this.fillKeyboardMapping();
+			fillReparti();
 		}
 
 

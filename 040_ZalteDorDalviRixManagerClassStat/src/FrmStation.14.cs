@@ -478,6 +478,19 @@ namespace ZalteDor.DalviRix.Manager.ClassStation
 		}
 
 		/// <summary>
+		/// The department mapping of the ECR shown, in the department grid.
+		/// </summary>
+		private void fillReparti()
+		{
+			winReparti.Clear();
+			if (textNumEcr.Text.Trim().Length == 0)
+				return;
+			DataHelper helper = DataHelperFactory.GetHelper(DataHelperType.Firebird);
+			helper.FillDataset(g_sConnectionString, CommandType.Text, "SELECT REC_STATUS, IDSTATION, DALVIRIXREP, WINSTOREREP, CUSTOM FROM WIN_REPARTI WHERE IDSTATION = @IDSTATION ORDER BY WINSTOREREP",
+				winReparti, new string[] { "WIN_REPARTI" }, new System.Data.SqlClient.SqlParameter("@IDSTATION", Convert.ToInt32(textNumEcr.Text)));
+		}
+
+		/// <summary>
 		/// The ECR type of the line, model and firmware chosen: its line, model and keyboard family
 		/// name the keyboard's layout picture and default key map. No parameter components are
 		/// kept in this database, so the panels stay empty.

@@ -657,7 +657,8 @@ namespace ZalteDor.DalviRix.Manager.ClassStation
             this.tabControl1.TabPages.AddRange(new Crownwood.Magic.Controls.TabPage[] {
             this.tabECR,
             this.tabOperator,
-            this.tabKeyboard});
+            this.tabKeyboard,
+            this.tabDep});
             this.tabControl1.Text = resources.GetString("tabControl1.Text");
             this.toolTip.SetToolTip(this.tabControl1, resources.GetString("tabControl1.ToolTip"));
             this.tabControl1.Visible = ((bool)(resources.GetObject("tabControl1.Visible")));

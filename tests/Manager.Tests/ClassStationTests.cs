@@ -186,5 +186,46 @@ namespace Manager.Tests
 				layout.Close();
 			}
 		}
+
+		private static FrmStation OpenDepartments(FrmMain main)
+		{
+			Db.Execute("UPDATE OR INSERT INTO WIN_REPARTI (IDSTATION, WINSTOREREP, DALVIRIXREP, CUSTOM) VALUES (0, 1, 11, 'N') MATCHING (IDSTATION, WINSTOREREP)");
+			Db.Execute("UPDATE OR INSERT INTO WIN_REPARTI (IDSTATION, WINSTOREREP, DALVIRIXREP, CUSTOM) VALUES (3, 1, 99, 'S') MATCHING (IDSTATION, WINSTOREREP)");
+			FrmStation form = OpenEcr(main);
+			TabPage departments = Ui.Find<TabPage>(form, "tabDep");
+			((TabControl)departments.Parent).SelectedTab = departments;
+			return form;
+		}
+
+		[Fact]
+		public void DepartmentMappingIsSaved()
+		{
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmStation form = OpenDepartments(main);
+				Xceed.Grid.DataRow row = Ui.Row(Ui.Find<GridControl>(form, "gridReparti"), "WINSTOREREP", 1);
+				row.BeginEdit();
+				row.Cells["DALVIRIXREP"].Value = 5;
+				row.EndEdit();
+				Ui.Click(form, "buttonSaveRepConfig");
+				Assert.Empty(dialogs.Texts);
+			}
+			Assert.Equal(5, Convert.ToInt32(Db.Scalar("SELECT DALVIRIXREP FROM WIN_REPARTI WHERE IDSTATION = 3 AND WINSTOREREP = 1")));
+		}
+
+		[Fact]
+		public void DepartmentMappingIsResetToTheDefault()
+		{
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmStation form = OpenDepartments(main);
+				Ui.Click(form, "buttonDefConfig");
+				Assert.Empty(dialogs.Texts);
+				Assert.Equal(11, Convert.ToInt32(Ui.Row(Ui.Find<GridControl>(form, "gridReparti"), "WINSTOREREP", 1).Cells["DALVIRIXREP"].Value));
+			}
+			Assert.Equal(11, Convert.ToInt32(Db.Scalar("SELECT DALVIRIXREP FROM WIN_REPARTI WHERE IDSTATION = 3 AND WINSTOREREP = 1")));
+		}
 	}
 }
