@@ -52,6 +52,8 @@ namespace ZalteDor.DalviRix.Manager
 			AddModule("Tables", "Users", delegate { return new ClassUsers.FrmUsers(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Tables", "Vendors", delegate { return new ClassVendors.FrmVendors(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Reports", "Reports", delegate { return new ClassReports.FrmReport(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+			AddModule("Stations", "General options", delegate { return new ClassGeneralOptions.FrmGeneralOptions(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+			AddModule("Stations", "Station runs", delegate { return new ClassStationMng.FrmStationMng(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 		}
 
 		/// <summary>

@@ -11,7 +11,6 @@ namespace ZalteDor.DalviRix.Manager.ClassStation
 	using Xceed.Grid;
 
 	using ZalteDor.DalviRix.Manager.ClassHelper;
-	using ZalteDor.DalviRix.Manager.ClassComponents;
 
 	using DataRow = System.Data.DataRow;
 	#endregion
@@ -589,11 +588,12 @@ namespace ZalteDor.DalviRix.Manager.ClassStation
 			}
 			#endregion
 
-			// The line list, operators and keyboard mapping are loaded after the type-specific
-			// setup, whether or not ID_TIPO_ECR is set.
+			// The line list, operators, keyboard mapping and department mapping are loaded after the
+			// type-specific setup, whether or not ID_TIPO_ECR is set.
 			load_all_lineaecr();
 			fillEcrOperator();
 			this.fillKeyboardMapping();
+			fillReparti();
 		}
 
 
@@ -614,7 +614,7 @@ namespace ZalteDor.DalviRix.Manager.ClassStation
 			// tipo must be an integer string. An empty ID_TIPO_ECR is filtered out by the caller
 			// before reaching this.
 			long idTipo = long.Parse(tipo, NumberStyles.Integer, CultureInfo.InvariantCulture);
-			string sSql = string.Format(CultureInfo.InvariantCulture, "select LINEA.NOME AS LINE,  MODELLO.NOME AS MODE, FIRMWARE.NOME AS FIRM  FROM ECR_TIPO T LEFT JOIN MODELLO M ON (M.ID_MODELLO=T.MODELLO AND M.LINEA=T.LINEA AND M.ENABLED>0 )LEFT JOIN LINEA L ON (L.ID_LINEA=T.LINEA) JOIN FIRMWARE F ON T.FIRMWARE= F.ID_FIRMWARE AND F.ENABLED>0 WHERE T.ID_TIPOLOGIA={0}", idTipo);
+			string sSql = string.Format(CultureInfo.InvariantCulture, "select L.NOME AS LINE,  M.NOME AS MODE, F.NOME AS FIRM  FROM ECR_TIPO T LEFT JOIN MODELLO M ON (M.ID_MODELLO=T.MODELLO AND M.LINEA=T.LINEA AND M.ENABLED>0 )LEFT JOIN LINEA L ON (L.ID_LINEA=T.LINEA) JOIN FIRMWARE F ON T.FIRMWARE= F.ID_FIRMWARE AND F.ENABLED>0 WHERE T.ID_TIPOLOGIA={0}", idTipo);
 			helper1.FillDataset(g_sConnectionString, CommandType.Text, sSql, dsLinea, new string[] { "ECR" });
 		
 			tLinea = dsLinea.Tables["ECR"];
@@ -683,7 +683,7 @@ namespace ZalteDor.DalviRix.Manager.ClassStation
 			DataHelper helper1 = DataHelperFactory.GetHelper(DataHelperType.OleDb);
 			DataSet dsLinea = new DataSet();
 			DataTable tLinea = new DataTable();
-			string sSql = string.Format("SELECT NOME FROM firmware INNER JOIN ecr_tipo E ON FIRMWARE.ID_FIRMWARE = ECR_TIPO.FIRMWARE WHERE E.LINEA IN (SELECT LINEA FROM MODELLO WHERE NOME='{0}')AND E.MODELLO IN (SELECT ID_MODELLO FROM MODELLO WHERE NOME='{0}') AND ENABLED>0 GROUP BY NOME",s.Replace("'","''"));
+			string sSql = string.Format("SELECT NOME FROM firmware INNER JOIN ecr_tipo E ON FIRMWARE.ID_FIRMWARE = E.FIRMWARE WHERE E.LINEA IN (SELECT LINEA FROM MODELLO WHERE NOME='{0}')AND E.MODELLO IN (SELECT ID_MODELLO FROM MODELLO WHERE NOME='{0}') AND ENABLED>0 GROUP BY NOME",s.Replace("'","''"));
 			helper1.FillDataset(g_sConnectionString, CommandType.Text,sSql, dsLinea, new string[] { "FIRMWARE" });
 	
 			tLinea = dsLinea.Tables["FIRMWARE"];
