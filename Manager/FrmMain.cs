@@ -43,7 +43,9 @@ namespace ZalteDor.DalviRix.Manager
 			AddModule("Items", "Item groups", delegate { return new ClassItemgrp.FrmItemGrp(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Register", "Menu pages", delegate { return new ClassMenuPag.FrmMenuPag(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Tables", "Subcodes", delegate { return new ClassSubcodes.FrmSubcodes(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr); });
-			AddModule("Items", "Stock list", delegate { return new ClassDDT.FrmDDT(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+			AddModule("Stock", "Stock list", delegate { return new ClassDDT.FrmDDT(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+			AddModule("Stock", "Load documents", delegate { return new ClassViewDocument.FrmViewDocument(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, "LOAD"); });
+			AddModule("Stock", "Unload documents", delegate { return new ClassViewDocument.FrmViewDocument(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, "DOWNLOAD"); });
 		}
 
 		/// <summary>

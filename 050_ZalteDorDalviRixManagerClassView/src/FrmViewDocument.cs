@@ -14,6 +14,7 @@ using Xceed.Grid.Editors;
 using ZalteDor.Components;
 using Common.Data.Helper;
 using ZalteDor.DalviRix.Manager.ClassHelper;
+using DataRow = System.Data.DataRow;
 
 namespace ZalteDor.DalviRix.Manager.ClassViewDocument
 {
@@ -1138,10 +1139,8 @@ namespace ZalteDor.DalviRix.Manager.ClassViewDocument
 			if(query == ""){MessageBox.Show(m_ResourceManager.GetString("NOT_TRANCAUSE"));return;}
 
 			if(checkBox1.Checked == true){
-				// ToShortDateString follows the thread's current culture, and the slashes are then
-				// turned into dots. A short date written with slashes therefore reaches the
-				// database written with dots.
-				sDate = " AND EXTRACTDATE(DOC_DATE) = '" + this.date.Value.Date.ToShortDateString().ToString() + "'";
+				// The date is written day first with dots, which the database reads as day.month.year.
+				sDate = " AND EXTRACTDATE(DOC_DATE) = '" + this.date.Value.Date.ToString("dd.MM.yyyy") + "'";
 				sDate = sDate.Replace("/", ".");
 			}
 
