@@ -54,6 +54,9 @@ namespace ZalteDor.DalviRix.Manager
 			AddModule("Reports", "Reports", delegate { return new ClassReports.FrmReport(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Stations", "General options", delegate { return new ClassGeneralOptions.FrmGeneralOptions(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Stations", "Station runs", delegate { return new ClassStationMng.FrmStationMng(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+			AddModule("Stock", "Stock list", delegate { return new ClassDDT.FrmDDT(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+			AddModule("Stock", "Load documents", delegate { return new ClassViewDocument.FrmViewDocument(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, "LOAD"); });
+			AddModule("Stock", "Unload documents", delegate { return new ClassViewDocument.FrmViewDocument(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, "DOWNLOAD"); });
 		}
 
 		/// <summary>
