@@ -102,8 +102,8 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExMS
             this.comboBoxExt1.AccessibleName = res.GetString("comboBoxExt1.AccessibleName");
             this.comboBoxExt1.Anchor = ((System.Windows.Forms.AnchorStyles)(res.GetObject("comboBoxExt1.Anchor")));
             this.comboBoxExt1.BackgroundImage = ((System.Drawing.Image)(res.GetObject("comboBoxExt1.BackgroundImage")));
-            this.comboBoxExt1.DataSource = this.dll_info1;
-            this.comboBoxExt1.DisplayMember = "DLL_INFO.MODEL_BRAND_DESC";
+            this.comboBoxExt1.DataSource = this.dll_info1.DLL_INFO;
+            this.comboBoxExt1.DisplayMember = "MODEL_BRAND_DESC";
             this.comboBoxExt1.Dock = ((System.Windows.Forms.DockStyle)(res.GetObject("comboBoxExt1.Dock")));
             this.comboBoxExt1.Enabled = ((bool)(res.GetObject("comboBoxExt1.Enabled")));
             this.comboBoxExt1.Font = ((System.Drawing.Font)(res.GetObject("comboBoxExt1.Font")));

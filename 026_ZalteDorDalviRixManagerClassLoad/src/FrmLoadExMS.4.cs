@@ -37,8 +37,8 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExMS
 			comboBox1.AccessibleName = resources.GetString("comboBox1.AccessibleName");
 			comboBox1.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("comboBox1.Anchor")));
 			comboBox1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("comboBox1.BackgroundImage")));
-			comboBox1.DataSource = this.dsStore1;
-			comboBox1.DisplayMember = "STORE.DESCRIPTION";
+			comboBox1.DataSource = this.dsStore1.STORE;
+			comboBox1.DisplayMember = "DESCRIPTION";
 			comboBox1.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("comboBox1.Dock")));
 			comboBox1.Enabled = ((bool)(resources.GetObject("comboBox1.Enabled")));
 			comboBox1.Font = ((System.Drawing.Font)(resources.GetObject("comboBox1.Font")));

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.Text;
 using System.Data.SqlClient;
-using ZalteDor.Components.MaskEdit;
+using ZalteDor.Components;
 
 using ZalteDor.DalviRix.Manager.ClassLoadExMS;
 using ZalteDor.DalviRix.Manager.ClassSubcodesFromLoad;

@@ -199,14 +199,13 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExMS
 				comboS2.Text = "";
 				comboS3.Text = "";
 				comboS4.Text = "";
-				// The zero texts use a comma as the decimal separator, matching how
-				// Convert.ToDecimal parses them under the current culture.
-				maskPrice.Text = "0,00";
-				maskPrice2.Text = "0,00";
-				maskListprice.Text = "0,00";
-				maskDisc1.Text = "0,00";
-				maskDisc2.Text = "0,00";
-				maskDisc3.Text = "0,00";
+				// The zero texts are written in the current culture, as Convert.ToDecimal parses them.
+				maskPrice.Text = 0m.ToString("F2");
+				maskPrice2.Text = 0m.ToString("F2");
+				maskListprice.Text = 0m.ToString("F2");
+				maskDisc1.Text = 0m.ToString("F2");
+				maskDisc2.Text = 0m.ToString("F2");
+				maskDisc3.Text = 0m.ToString("F2");
 				bool retValue = true;
 				
 				try
@@ -266,7 +265,7 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExMS
 									}
 									else maskCost.Text		= reader.GetString(9);
 								}
-								catch {maskCost.Text		= "0,00";}
+								catch {maskCost.Text		= 0m.ToString("F2");}
 								// Keeps the second cost field equal to the displayed cost, whether
 								// VAT was added or not.
 								maskCostAgg.Text = maskCost.Text;
@@ -380,9 +379,9 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExMS
 		
 		private void clean()
 		{
-			maskPrice.Text = "0,00";
-			maskPrice2.Text = "0,00";
-			maskListprice.Text = "0,00";
+			maskPrice.Text = 0m.ToString("F2");
+			maskPrice2.Text = 0m.ToString("F2");
+			maskListprice.Text = 0m.ToString("F2");
 			textBarcode.Text = "";
 			textDesc_.Text = "";
 			textQt.Text = "1";
@@ -391,13 +390,13 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExMS
 			textItemnr.Text = "";
 			
 			// ricavo
-			maskCost.Text = "0,00";
+			maskCost.Text = 0m.ToString("F2");
 			maskCostAgg.Text = maskCost.Text;
 			// sconti
-			maskDisc1.Text = "0,00";
-			maskDisc2.Text = "0,00";
-			maskDisc3.Text = "0,00";
-			maskPerc.Text = "0,00";
+			maskDisc1.Text = 0m.ToString("F2");
+			maskDisc2.Text = 0m.ToString("F2");
+			maskDisc3.Text = 0m.ToString("F2");
+			maskPerc.Text = 0m.ToString("F2");
 		}
 		
 
@@ -427,9 +426,9 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExMS
 		{
 			cambiato = "iniziale";
 			bool retValue = true;
-			maskPrice.Text = "0,00";
-			maskPrice2.Text = "0,00";
-			maskListprice.Text = "0,00";
+			maskPrice.Text = 0m.ToString("F2");
+			maskPrice2.Text = 0m.ToString("F2");
+			maskListprice.Text = 0m.ToString("F2");
 			
 			try
 			{
@@ -445,9 +444,9 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExMS
 					
 						if (reader.Read())
 						{
-							// Column 5 of the PLU row is used as the item code. The reader is
+							// The PLU row's item code is used. The reader is
 							// closed before GetItem opens its own connection.
-							string skey = reader.GetString(5);
+							string skey = reader.GetString(reader.GetOrdinal("ITEMNR"));
 							reader.Close();
 							GetItem(skey);
 						}

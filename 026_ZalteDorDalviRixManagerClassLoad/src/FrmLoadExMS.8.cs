@@ -84,10 +84,6 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExMS {
                         catch {
                             objRow.Cells[4].Value = System.Convert.ToDecimal(maskCost.Text);
                         }
-                        // Dots become commas before the quantity is stored as text. Downstream
-                        // decimal conversions therefore rely on a comma decimal separator. For
-                        // example, "2.5" becomes "2,5".
-                        textQt.Text = textQt.Text.Replace(".", ",");
                         objRow.Cells[3].Value = textQt.Text;
                         objRow.Cells[6].Value = System.Convert.ToInt32(comboVat.SelectedValue);
                         objRow.Cells[11].Value = false;
@@ -385,7 +381,7 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExMS {
                 this.dsLoadEx.Clear();
                 buttonSave.Enabled = false;
                 this.Cursor = Cursors.Default;
-                maskTotal.Text = "0,00";
+                maskTotal.Text = 0m.ToString("F2");
                 maskPieces.Text = "0";
                 MessageBox.Show(m_ResourceManager.GetString("DEMO_VERSION"), "", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
@@ -650,7 +646,7 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExMS {
                 return;
             }
             this.Cursor = Cursors.Default;
-            maskTotal.Text = "0,00";
+            maskTotal.Text = 0m.ToString("F2");
             maskPieces.Text = "0";
         }
     }

@@ -311,12 +311,12 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExMS {
             if (checkVatincluse.Checked) {//prima
                 try {
                     // If no rate was read, the conversion throws and the cost field is set to
-                    // "0,00" instead of being converted.
+                    // 0m.ToString("F2") instead of being converted.
                     vatItem = Convert.ToDecimal(queryLoadEx);//v.12.100812
                     prezzoiniziale = prezzoiniziale * (1 + (vatItem / 100));
                     maskCost.Text = prezzoiniziale.ToString();
                 } catch {
-                    maskCost.Text = "0,00";
+                    maskCost.Text = 0m.ToString("F2");
                 }
             } else {
                 try {
@@ -324,7 +324,7 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExMS {
                     prezzoiniziale = prezzoiniziale / (1 + (vatItem / 100));
                     maskCost.Text = prezzoiniziale.ToString();
                 } catch {
-                    maskCost.Text = "0,00";
+                    maskCost.Text = 0m.ToString("F2");
                 }
             }
 
@@ -441,10 +441,8 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExMS {
                     not_change = true;
                     foreach (Xceed.Grid.DataRow row in frmsubload.gridItems.DataRows) {
                         try {
-                            // The decimal point is turned into a comma so that Convert.ToDecimal
-                            // parses it under a comma-decimal culture. Only variants with a
-                            // quantity above zero become rows.
-                            string QT = row.Cells["QT"].Value.ToString().Replace(".", ",");
+                            // Only variants with a quantity above zero become rows.
+                            string QT = row.Cells["QT"].Value.ToString();
                             if (Convert.ToDecimal(QT) > 0)
                                 //solo se ci sono dati
                             {
@@ -539,7 +537,7 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExMS {
                             not_change = true;
                             foreach (Xceed.Grid.DataRow row in frmsubload.gridItems.DataRows) {
                                 try {
-                                    string QT = row.Cells["QT"].Value.ToString().Replace(".", ",");
+                                    string QT = row.Cells["QT"].Value.ToString();
                                     if (Convert.ToDecimal(QT) > 0)
                                         //solo se ci sono dati
                                     {

@@ -161,7 +161,7 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExMS
 			this.label8 = new System.Windows.Forms.Label();
 			this.button3 = new System.Windows.Forms.Button();
 			this.comboBoxExt1 = new ZalteDor.Components.ComboBoxExt();
-			this.dll_info1 = new dll_info();
+			this.dll_info1 = new ZalteDor.DalviRix.Manager.ClassGenericImport.dll_info();
 			this.comboUmpurch = new System.Windows.Forms.ComboBox();
 			this.label16 = new System.Windows.Forms.Label();
 			this.comboS4 = new ZalteDor.Components.ComboBoxExt();

@@ -185,7 +185,7 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExMS
 		private dsStore dsStore1;
 		private ZalteDor.Components.ComboBoxExt comboBoxExt1;
 		private System.Windows.Forms.Button button3;
-		private dll_info dll_info1;
+		private ZalteDor.DalviRix.Manager.ClassGenericImport.dll_info dll_info1;
 		private System.Windows.Forms.Label label34;
 		private System.Windows.Forms.Label label35;
 		private Xceed.Grid.Column column1;

@@ -412,9 +412,9 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
 			this.comboS2.Text = "";
 			this.comboS3.Text = "";
 			this.comboS4.Text = "";
-			this.maskPrice.Text = "0,00";
-			this.maskPrice2.Text = "0,00";
-			this.maskListprice.Text = "0,00";
+			this.maskPrice.Text = 0m.ToString("F2");
+			this.maskPrice2.Text = 0m.ToString("F2");
+			this.maskListprice.Text = 0m.ToString("F2");
 
 			bool ret = true;
 
@@ -497,7 +497,7 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
 								}
 
 							}
-							catch{this.maskCost.Text = "0,00";}
+							catch{this.maskCost.Text = 0m.ToString("F2");}
 
 							// The added-cost field always starts equal to the cost just shown,
 							// with or without VAT.
@@ -634,9 +634,9 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
 
 			bool ret=true;
 
-			this.maskPrice.Text = "0,00";
-			this.maskPrice2.Text = "0,00";
-			this.maskListprice.Text = "0,00";
+			this.maskPrice.Text = 0m.ToString("F2");
+			this.maskPrice2.Text = 0m.ToString("F2");
+			this.maskListprice.Text = 0m.ToString("F2");
 
 			try
 			{
@@ -654,9 +654,9 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
 
 						if (drDalviRixPlu.Read())
 						{
-							// Column 5 of PLU holds the article code passed to GetItem; the reader
+							// PLU's ITEMNR holds the article code passed to GetItem; the reader
 							// is closed first so its connection is free for GetItem's own work.
-							string itemnr = drDalviRixPlu.GetString(5);
+							string itemnr = drDalviRixPlu.GetString(drDalviRixPlu.GetOrdinal("ITEMNR"));
 							drDalviRixPlu.Close();
 							// The result of GetItem is not used, so this method returns true even
 							// when the article itself is not found.

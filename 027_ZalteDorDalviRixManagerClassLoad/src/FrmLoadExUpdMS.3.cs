@@ -236,9 +236,9 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
         {
             // These defaults are written with a comma decimal separator. Later Convert.ToDecimal
             // calls on these fields parse with the current culture, so the comma must match it.
-            maskPrice.Text = "0,00";
-            maskPrice2.Text = "0,00";
-            maskListprice.Text = "0,00";
+            maskPrice.Text = 0m.ToString("F2");
+            maskPrice2.Text = 0m.ToString("F2");
+            maskListprice.Text = 0m.ToString("F2");
             textBarcode.Text = "";
             textDesc_.Text = "";
             textQt.Text = "1";
@@ -246,11 +246,11 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
             // throws.
             comboUmstock.SelectedIndex = 0;
             textItemnr.Text = "";
-            maskCost.Text = "0,00";
-            maskDisc1.Text = "0,00";
-            maskDisc2.Text = "0,00";
-            maskDisc3.Text = "0,00";
-            maskPerc.Text = "0,00";
+            maskCost.Text = 0m.ToString("F2");
+            maskDisc1.Text = 0m.ToString("F2");
+            maskDisc2.Text = 0m.ToString("F2");
+            maskDisc3.Text = 0m.ToString("F2");
+            maskPerc.Text = 0m.ToString("F2");
         }
 
         /// <summary>
@@ -332,10 +332,8 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
                     {
                         try
                         {
-                            // Dots become commas so the decimal conversion matches the comma
-                            // format used on this form, so 2.5 is read as 2,5. A row that fails to
-                            // convert only shows an error and the loop moves on.
-                            s_qt = dr.Cells["QT"].Value.ToString().Replace(".", ",");
+                            // A row that fails to convert only shows an error and the loop moves on.
+                            s_qt = dr.Cells["QT"].Value.ToString();
 
                             if (Convert.ToDecimal(s_qt) > 0)
                             {
@@ -471,9 +469,6 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
                         // the plain cost when it does not convert.
                         try { row.Cells[4].Value = Convert.ToDecimal(maskCostAgg.Text); }
                         catch { row.Cells[4].Value = Convert.ToDecimal(maskCost.Text); }
-                        // The normalised quantity is written back to the text box as well as to
-                        // the grid cell.
-                        textQt.Text = textQt.Text.Replace(".", ",");
                         row.Cells[3].Value = textQt.Text;
                         row.Cells[6].Value = Convert.ToInt32(comboVat.SelectedValue);
                         row.Cells[11].Value = false;

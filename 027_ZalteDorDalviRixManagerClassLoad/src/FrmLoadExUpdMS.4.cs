@@ -30,7 +30,7 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
 				dsLoadEx.Clear();
 				buttonSave.Enabled=false;
 				this.Cursor=Cursors.Default;
-				maskTotal.Text="0,00";
+				maskTotal.Text=0m.ToString("F2");
 				maskPieces.Text="0";
 				MessageBox.Show(m_ResourceManager.GetString("DEMO_VERSION"),"",MessageBoxButtons.OK,MessageBoxIcon.Information);
 				return;
@@ -426,7 +426,7 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
             dsLoadEx.Clear();
 			this.Cursor=Cursors.Default;
             this.Close();
-			maskTotal.Text="0,00";
+			maskTotal.Text=0m.ToString("F2");
 			maskPieces.Text="0";
 		  }
 		

@@ -37,7 +37,7 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
 				{
 					IDataReader read = helper.ExecuteReader(dbConnection, CommandType.Text, query);
 					// Only the first TAX row is read. If no row matches, vat_value stays empty,
-					// the conversion below throws and the cost field is set to "0,00".
+					// the conversion below throws and the cost field is set to 0m.ToString("F2").
 					if(read.Read())
 					{
 						vat_value=read.GetString(0);
@@ -59,7 +59,7 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
 				}
 				catch
 				{
-					maskCost.Text="0,00";
+					maskCost.Text=0m.ToString("F2");
 				}
 			}
 			// Remove VAT to Cost
@@ -75,7 +75,7 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
 				}
 				catch
 				{
-					maskCost.Text="0,00";
+					maskCost.Text=0m.ToString("F2");
 				}
 			}
 			// The discounted cost is recomputed from the cost that has just been converted, so
@@ -577,7 +577,7 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
 			// point.
 			dsLoadEx.Clear();
 			this.Cursor = Cursors.Default;
-			maskTotal.Text="0,00";
+			maskTotal.Text=0m.ToString("F2");
 			maskPieces.Text="0";
 			return;
 		}
@@ -622,10 +622,7 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
 							{
 								try
 								{
-									// Dots are turned into commas before conversion, so the
-									// quantity is parsed as if the current culture uses a decimal
-									// comma.
-									string qt=myrow1.Cells["QT"].Value.ToString().Replace(".",",");
+									string qt=myrow1.Cells["QT"].Value.ToString();
 									// Variants with a zero or negative quantity are not added. A
 									// row that fails to convert shows a message and is skipped,
 									// and the other rows are still added.

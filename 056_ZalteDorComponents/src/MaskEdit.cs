@@ -951,6 +951,7 @@ namespace ZalteDor.Components
         public enum ValidationModes
         {
             None = 0,
+            Float = 0x40000,
             ValidCharacters,
             InvalidCharacters,
             Letters,
@@ -961,7 +962,15 @@ namespace ZalteDor.Components
             RegularExpression,
             Currency,
             RemoveSpacing,
-            AllowAll
+            AllowAll,
+            All,
+            Validate,
+            Required = 0x100,
+            MaxLength = 0x200,
+            Range = 0x400,
+            DecimalAllowed = 0x800,
+            DecimalOnlyValid = 0x1000,
+            DecimalPlacesValid = 0x2000
         }
 
         public enum RegularExpressionModes
@@ -973,7 +982,8 @@ namespace ZalteDor.Components
             IP,
             Dates,
             Zip,
-            RegExDisabled
+            RegExDisabled,
+            AllPatterns
         }
         public delegate void ValidateEventHandler(object sender,int e);
         #endregion
