@@ -58,6 +58,7 @@ namespace ZalteDor.DalviRix.Manager
 			AddModule("Stock", "Load documents", delegate { return new ClassViewDocument.FrmViewDocument(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, "LOAD"); });
 			AddModule("Stock", "Unload documents", delegate { return new ClassViewDocument.FrmViewDocument(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, "DOWNLOAD"); });
 			AddModule("Stock", "Goods received", delegate { return new ClassLoadExMS.FrmLoadExMS(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+			AddModule("Stock", "Change goods received", delegate { return new ClassLoadExUpdMS.FrmLoadExUpdMS(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 		}
 
 		/// <summary>

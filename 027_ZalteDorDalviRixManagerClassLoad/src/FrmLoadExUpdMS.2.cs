@@ -30,13 +30,7 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
 			this.Close();
 		}
 
-		/// <summary>
-		/// Doubles single quotes so a value can sit inside a quoted SQL literal; null stays null.
-		/// </summary>
-		private static string SqlQuote(string value)
-		{
-			return value == null ? null : value.Replace("'", "''");
-		}
+		// SqlQuote: the one copy built is in FrmLoadExUpdMS.6.cs.
 
 		private bool FillCurrency()
 		{	
@@ -323,6 +317,10 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
 					this.dsStore1,
 					new string[] {"STORE"});
 			
+				// The list starts on its first store, the selected department (Mono leaves a list bound
+				// before it was filled on no row once it holds more than one).
+				if (this.comboBox1.SelectedIndex < 0 && this.comboBox1.Items.Count > 0)
+					this.comboBox1.SelectedIndex = 0;
 				this.comboBox1.Select();
 
 			}
@@ -439,7 +437,7 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
 							this.textDesc_.Text = drDalviRixNPlu.GetString(2);
 							// Column 10 is UMPURCH yet it sets the stock-unit combo; column 11
 							// (UMSTOCK) is not read.
-							this.comboUmstock.SelectedValue = drDalviRixNPlu.GetString(10);
+							this.comboUmstock.SelectedValue = drDalviRixNPlu.GetValue(10);
 							this.maskPrice.Text=drDalviRixNPlu.GetString(12);
 							this.maskPrice2.Text=drDalviRixNPlu.GetString(13);
 							this.maskListprice.Text=drDalviRixNPlu.GetString(14);
@@ -451,7 +449,7 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
 							}
 
 							//aggiorno l'iva
-							this.comboVat.SelectedValue = drDalviRixNPlu.GetString(7);
+							this.comboVat.SelectedValue = drDalviRixNPlu.GetValue(7);
 							try
 							{
 								// The stored cost is read as a string and parsed with the current
@@ -722,36 +720,36 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
 			this.CleanForm();
 			this.textQt.Text = "1";
 
-			this.maskCost.ValidationMode = ZalteDor.Components.MaskEdit.ValidationModes.DecimalAllowed+
-				                           ZalteDor.Components.MaskEdit.ValidationModes.DecimalOnlyValid+
+			this.maskCost.ValidationMode = ZalteDor.Components.MaskEdit.ValidationModes.DecimalAllowed|
+				                           ZalteDor.Components.MaskEdit.ValidationModes.DecimalOnlyValid|
 				                           ZalteDor.Components.MaskEdit.ValidationModes.DecimalPlacesValid;
 			
-			this.maskDisc1.ValidationMode = ZalteDor.Components.MaskEdit.ValidationModes.DecimalAllowed+
-				                            ZalteDor.Components.MaskEdit.ValidationModes.DecimalOnlyValid+
+			this.maskDisc1.ValidationMode = ZalteDor.Components.MaskEdit.ValidationModes.DecimalAllowed|
+				                            ZalteDor.Components.MaskEdit.ValidationModes.DecimalOnlyValid|
 					                        ZalteDor.Components.MaskEdit.ValidationModes.DecimalPlacesValid;
 			
-			this.maskDisc2.ValidationMode = ZalteDor.Components.MaskEdit.ValidationModes.DecimalAllowed+
-				                            ZalteDor.Components.MaskEdit.ValidationModes.DecimalOnlyValid+
+			this.maskDisc2.ValidationMode = ZalteDor.Components.MaskEdit.ValidationModes.DecimalAllowed|
+				                            ZalteDor.Components.MaskEdit.ValidationModes.DecimalOnlyValid|
 					                        ZalteDor.Components.MaskEdit.ValidationModes.DecimalPlacesValid;
 			
-			this.maskDisc3.ValidationMode = ZalteDor.Components.MaskEdit.ValidationModes.DecimalAllowed+
-				                            ZalteDor.Components.MaskEdit.ValidationModes.DecimalOnlyValid+
+			this.maskDisc3.ValidationMode = ZalteDor.Components.MaskEdit.ValidationModes.DecimalAllowed|
+				                            ZalteDor.Components.MaskEdit.ValidationModes.DecimalOnlyValid|
 					                        ZalteDor.Components.MaskEdit.ValidationModes.DecimalPlacesValid;
 			
-			this.maskPrice.ValidationMode = ZalteDor.Components.MaskEdit.ValidationModes.DecimalAllowed+
-				ZalteDor.Components.MaskEdit.ValidationModes.DecimalOnlyValid+
+			this.maskPrice.ValidationMode = ZalteDor.Components.MaskEdit.ValidationModes.DecimalAllowed|
+				ZalteDor.Components.MaskEdit.ValidationModes.DecimalOnlyValid|
 				ZalteDor.Components.MaskEdit.ValidationModes.DecimalPlacesValid;
 			
-			this.maskPrice2.ValidationMode = ZalteDor.Components.MaskEdit.ValidationModes.DecimalAllowed+
-				ZalteDor.Components.MaskEdit.ValidationModes.DecimalOnlyValid+
+			this.maskPrice2.ValidationMode = ZalteDor.Components.MaskEdit.ValidationModes.DecimalAllowed|
+				ZalteDor.Components.MaskEdit.ValidationModes.DecimalOnlyValid|
 				ZalteDor.Components.MaskEdit.ValidationModes.DecimalPlacesValid;
 			
-			this.maskListprice.ValidationMode = ZalteDor.Components.MaskEdit.ValidationModes.DecimalAllowed+
-				ZalteDor.Components.MaskEdit.ValidationModes.DecimalOnlyValid+
+			this.maskListprice.ValidationMode = ZalteDor.Components.MaskEdit.ValidationModes.DecimalAllowed|
+				ZalteDor.Components.MaskEdit.ValidationModes.DecimalOnlyValid|
 				ZalteDor.Components.MaskEdit.ValidationModes.DecimalPlacesValid;
 
-			this.maskPerc.ValidationMode = ZalteDor.Components.MaskEdit.ValidationModes.DecimalAllowed+
-				ZalteDor.Components.MaskEdit.ValidationModes.DecimalOnlyValid+
+			this.maskPerc.ValidationMode = ZalteDor.Components.MaskEdit.ValidationModes.DecimalAllowed|
+				ZalteDor.Components.MaskEdit.ValidationModes.DecimalOnlyValid|
 				ZalteDor.Components.MaskEdit.ValidationModes.DecimalPlacesValid;
 			
 			this.button2.Enabled = false;
@@ -842,7 +840,7 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
 				textNrdoc.Text = dw["NRDOC"].ToString();
 				this.comboCause.SelectedValue = dw["TRANCAUSE"].ToString();
 				this.comboVendor.SelectedValue = dw["VENDOR"].ToString();
-				this.comboCurrency.SelectedValue = dw["CURRENCY"].ToString();
+				this.comboCurrency.SelectedValue = dw["CURRENCY"];
 				this.dateDate.Value = System.Convert.ToDateTime(dw["DOC_DATE"]);
 			}
 

@@ -10,7 +10,7 @@ using Common.Data.Helper;
 using ZalteDor.DalviRix.Manager.ClassItemSearch;
 using ZalteDor.DalviRix.Manager.ClassHelper;
 using ZalteDor.DalviRix.Manager.ClassSubcodesFromLoad;
-using ZalteDor.Utilities;
+//using ZalteDor.Utilities;
 using ZalteDor.DalviRix.Manager.ClassViewDocument;
 using DataRow = Xceed.Grid.DataRow;
 

@@ -12,6 +12,7 @@ using ZalteDor.DalviRix.Manager.ClassLoadExUpd;
 using ZalteDor.Components;
 using Xceed.Grid;
 using Xceed.Grid.Collections;
+using DataRow = System.Data.DataRow;
 
 namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
 {
@@ -43,6 +44,10 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
 			{
 				return;
 			}
+            // The opened document is saved by SaveChanges: changed lines in place, added lines as new
+            // movements of its session (deleted lines left it when they were deleted).
+            SaveChanges();
+            return;
             this.Cursor=Cursors.WaitCursor;
 			string s1="";
 			string s2="";

@@ -362,7 +362,7 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
 								commandParameters[36].Value = line_counter++;
 								commandParameters[37].Value = dateDate.Value;
 								commandParameters[38].Value = comboVendor.SelectedValue;
-                                commandParameters[40].Value = "ClassLoadExUpd.dll";
+                                commandParameters[40].Value = "ClassLoadExUpdMS.dll";
 								helper.ExecuteNonQuery(iTransaction, CommandType.StoredProcedure, "SP_UPD_MOVEMENTS", commandParameters);
 
 								// Chiamata della stored procedure
@@ -539,7 +539,7 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
 								commandParameters1[36].Value = line_counter++;
 								commandParameters1[37].Value = dateDate.Value;
 								commandParameters1[38].Value = comboVendor.SelectedValue;
-                                commandParameters1[40].Value = "ClassLoadExUpd.dll";
+                                commandParameters1[40].Value = "ClassLoadExUpdMS.dll";
 								helper.ExecuteNonQuery(iTransaction, CommandType.StoredProcedure, "SP_NEW_MOVEMENTS", commandParameters1);
 							}
 						}

@@ -6,6 +6,7 @@ using ZalteDor.Components;
 using Xceed.Grid;
 
 using ZalteDor.DalviRix.Manager.ClassHelper;
+using ZalteDor.DalviRix.Manager.ClassGenericImport;
 
 namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
 {
