@@ -515,8 +515,70 @@ namespace ZalteDor.DalviRix.Manager.ClassStation
 			keyboard_family_id = dr["KEYBOARD_FAMILY"].ToString();
 		}
 
+		/// <summary>
+		/// Saves the ECR shown: its name, number, type, receipt footer and keyboard, and the
+		/// operators changed in its grid, in one transaction; then shows it again.
+		/// </summary>
 		private void buttonSaveConf_Click(object sender, System.EventArgs e)
 		{
+			if (textNameEcr.Text.Trim().Length == 0)
+			{
+				MessageBox.Show(m_ResourceManager.GetString("Obbligatori"), "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				textNameEcr.Focus();
+				return;
+			}
+			Cursor = Cursors.WaitCursor;
+			DataHelper helper = DataHelperFactory.GetHelper(DataHelperType.Firebird);
+			using (IDbConnection connection = helper.CreateConnection(g_sConnectionString))
+			{
+				if (connection.State == ConnectionState.Closed)
+					connection.Open();
+				IDbTransaction transaction = connection.BeginTransaction();
+				try
+				{
+					string sIP = IP_Def();
+					helper.ExecuteNonQuery(transaction, CommandType.Text,
+						"UPDATE STATION SET COMPUTERNAME = @COMPUTERNAME, ID_STATION = @ID_STATION, ID_TIPO_ECR = @ID_TIPO_ECR, ADDMESSAGE = @ADDMESSAGE, " +
+						"KEYBOARDFILE = @KEYBOARDFILE, KEYBOARDMODEL = @KEYBOARDMODEL, DEFAULTMENU = 1, USERID = @USERID, IP = @IP, DATEWHEN = @DATEWHEN WHERE STATION = @STATION",
+						new System.Data.SqlClient.SqlParameter("@COMPUTERNAME", textNameEcr.Text),
+						new System.Data.SqlClient.SqlParameter("@ID_STATION", textNumEcr.Text.Trim().Length > 0 ? (object)Convert.ToInt32(textNumEcr.Text) : DBNull.Value),
+						new System.Data.SqlClient.SqlParameter("@ID_TIPO_ECR", id_tipo_ecr.Length > 0 ? (object)Convert.ToInt32(id_tipo_ecr) : DBNull.Value),
+						new System.Data.SqlClient.SqlParameter("@ADDMESSAGE", textFooterEcr.Text),
+						new System.Data.SqlClient.SqlParameter("@KEYBOARDFILE", textBoxKeyboardPath.Text),
+						new System.Data.SqlClient.SqlParameter("@KEYBOARDMODEL", textBoxKeyboardModel.Text),
+						new System.Data.SqlClient.SqlParameter("@USERID", g_sUser),
+						new System.Data.SqlClient.SqlParameter("@IP", sIP),
+						new System.Data.SqlClient.SqlParameter("@DATEWHEN", DateTime.Now),
+						new System.Data.SqlClient.SqlParameter("@STATION", Convert.ToInt32(textIdEcr.Text)));
+					foreach (System.Data.DataRow row in ecrOperator1.Tables["ECROPERATOR"].Rows)
+					{
+						if (row.RowState != DataRowState.Modified && row.RowState != DataRowState.Added)
+							continue;
+						helper.ExecuteNonQuery(transaction, CommandType.Text,
+							"UPDATE OR INSERT INTO ECROPERATOR (ID, ID_ECR, ECR_OPERATOR, OPERATOR, REC_STATUS, IP, DATEWHEN, USERNAME) " +
+							"VALUES (COALESCE(@ID, (SELECT COALESCE(MAX(ID), 0) + 1 FROM ECROPERATOR)), @ID_ECR, @ECR_OPERATOR, @OPERATOR, @REC_STATUS, @IP, @DATEWHEN, @USERNAME) MATCHING (ID)",
+							new System.Data.SqlClient.SqlParameter("@ID", row["ID"]),
+							new System.Data.SqlClient.SqlParameter("@ID_ECR", Convert.ToInt32(textNumEcr.Text)),
+							new System.Data.SqlClient.SqlParameter("@ECR_OPERATOR", row["ECR_OPERATOR"]),
+							new System.Data.SqlClient.SqlParameter("@OPERATOR", row["OPERATOR"]),
+							new System.Data.SqlClient.SqlParameter("@REC_STATUS", row["REC_STATUS"] == DBNull.Value ? (object)" " : row["REC_STATUS"]),
+							new System.Data.SqlClient.SqlParameter("@IP", sIP),
+							new System.Data.SqlClient.SqlParameter("@DATEWHEN", DateTime.Now),
+							new System.Data.SqlClient.SqlParameter("@USERNAME", g_sUser));
+					}
+					transaction.Commit();
+				}
+				catch (Exception ex)
+				{
+					transaction.Rollback();
+					Cursor = Cursors.Default;
+					MessageBox.Show(getException(ex), " ", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					return;
+				}
+			}
+			g_sWhere = string.Format(" WHERE STATION = '{0}'", textIdEcr.Text.Replace("'", "''"));
+			fillForm();
+			Cursor = Cursors.Default;
 		}
 	}
 }

@@ -125,7 +125,7 @@ namespace Manager.Tests
 			Db.Execute("UPDATE OR INSERT INTO MODELLO (ID_MODELLO, NOME, LINEA, ENABLED, FASCIA) VALUES (1, 'Model one', 1, 1, 1) MATCHING (ID_MODELLO)");
 			Db.Execute("UPDATE OR INSERT INTO FIRMWARE (ID_FIRMWARE, NOME, ENABLED) VALUES (1, 'Firmware one', 1) MATCHING (ID_FIRMWARE)");
 			Db.Execute("UPDATE OR INSERT INTO ECR_TIPO (ID_TIPOLOGIA, LINEA, MODELLO, FIRMWARE, KEYBOARD_FAMILY) VALUES (1, 1, 1, 1, 'F1') MATCHING (ID_TIPOLOGIA)");
-			Db.Execute("UPDATE OR INSERT INTO STATION (STATION, COMPUTERNAME, FLAG, ID_STATION, ID_TIPO_ECR, DEFAULTMENU, ADDMESSAGE, REC_STATUS) VALUES (803, 'ECR-3', 'D', 3, 1, 1, 'Bye', ' ') MATCHING (STATION)");
+			Db.Execute("UPDATE OR INSERT INTO STATION (STATION, COMPUTERNAME, FLAG, ID_STATION, ID_TIPO_ECR, DEFAULTMENU, ADDMESSAGE, KEYBOARDMODEL, REC_STATUS) VALUES (803, 'ECR-3', 'D', 3, 1, 1, 'Bye', 'KB1', ' ') MATCHING (STATION)");
 			Db.Execute("UPDATE OR INSERT INTO KEYBOARD_KEY (KEY_CODE, KEY_DESCRIPTION) VALUES (1, 'Cash') MATCHING (KEY_CODE)");
 			Db.Execute("UPDATE OR INSERT INTO KEYBOARD_KEY (KEY_CODE, KEY_DESCRIPTION) VALUES (2, 'Total') MATCHING (KEY_CODE)");
 			Db.Execute("UPDATE OR INSERT INTO KEYBOARD_MAPPING (KEY_POS, KEY_VAL) VALUES (1, 1) MATCHING (KEY_POS)");
@@ -226,6 +226,29 @@ namespace Manager.Tests
 				Assert.Equal(11, Convert.ToInt32(Ui.Row(Ui.Find<GridControl>(form, "gridReparti"), "WINSTOREREP", 1).Cells["DALVIRIXREP"].Value));
 			}
 			Assert.Equal(11, Convert.ToInt32(Db.Scalar("SELECT DALVIRIXREP FROM WIN_REPARTI WHERE IDSTATION = 3 AND WINSTOREREP = 1")));
+		}
+
+		[Fact]
+		public void EcrSetupIsSaved()
+		{
+			Db.Execute("UPDATE OR INSERT INTO ECROPERATOR (ID, ID_ECR, ECR_OPERATOR, OPERATOR, REC_STATUS) VALUES (1, 3, '1', 'ANNA', ' ') MATCHING (ID)");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmStation form = OpenEcr(main);
+				Ui.Find<TextBox>(form, "textBoxKeyboardModel").Text = "KB2";
+				Ui.Find<TextBox>(form, "textFooterEcr").Text = "Thanks";
+				Xceed.Grid.DataRow row = Ui.Row(Ui.Find<GridControl>(form, "gridControl1"), "ID", 1);
+				row.BeginEdit();
+				row.Cells["OPERATOR"].Value = "BRUNO";
+				row.EndEdit();
+				Ui.Click(form, "buttonSaveConf");
+				Assert.Empty(dialogs.Texts);
+			}
+			Assert.Equal("Thanks", Db.Scalar("SELECT ADDMESSAGE FROM STATION WHERE STATION = 803"));
+			Assert.Equal("KB2", Db.Scalar("SELECT KEYBOARDMODEL FROM STATION WHERE STATION = 803"));
+			Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT ID_TIPO_ECR FROM STATION WHERE STATION = 803")));
+			Assert.Equal("BRUNO", Db.Scalar("SELECT OPERATOR FROM ECROPERATOR WHERE ID = 1"));
 		}
 	}
 }
