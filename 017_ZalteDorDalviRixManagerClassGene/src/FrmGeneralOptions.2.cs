@@ -490,9 +490,7 @@ namespace ZalteDor.DalviRix.Manager.ClassGeneralOptions
                 return;
             if (g_Mode == 0)
                 g_Mode = 1;
-            // This refreshes the till-settings colours (g_iMode), not the general options colours,
-            // even though g_Mode is what was changed.
-            updateView();
+            updateViewGO();
             this.buttonSave.Enabled = true;
         }
 
@@ -524,7 +522,7 @@ namespace ZalteDor.DalviRix.Manager.ClassGeneralOptions
                 return;
             if (g_Mode == 0)
                 g_Mode = 1;
-            updateView();
+            updateViewGO();
             this.buttonSave.Enabled = true;
 
         }
@@ -550,7 +548,7 @@ namespace ZalteDor.DalviRix.Manager.ClassGeneralOptions
                 return;
             if (g_Mode == 0)
                 g_Mode = 1;
-            updateView();
+            updateViewGO();
             this.buttonSave.Enabled = true;
 
         }

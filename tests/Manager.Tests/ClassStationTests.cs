@@ -250,5 +250,21 @@ namespace Manager.Tests
 			Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT ID_TIPO_ECR FROM STATION WHERE STATION = 803")));
 			Assert.Equal("BRUNO", Db.Scalar("SELECT OPERATOR FROM ECROPERATOR WHERE ID = 1"));
 		}
+
+		[Fact]
+		public void NextShowsTheFollowingStation()
+		{
+			Register();
+			Db.Execute("UPDATE OR INSERT INTO STATION (STATION, COMPUTERNAME, FLAG, RCPTNR, REC_STATUS) VALUES (802, 'BBB-TILL', 'R', 6, ' ') MATCHING (STATION)");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmStation form = Open(main);
+				Ui.Click(form, "buttonNext");
+				Assert.Equal("802", Ui.Find<TextBox>(form, "textStation").Text);
+				Assert.Equal("6", Ui.Find<TextBox>(form, "textBoxRcptnr").Text);
+				Assert.Empty(dialogs.Texts);
+			}
+		}
 	}
 }
