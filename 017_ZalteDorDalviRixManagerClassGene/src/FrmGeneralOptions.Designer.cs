@@ -248,6 +248,7 @@ namespace ZalteDor.DalviRix.Manager.ClassGeneralOptions
 			this.tabGeneral.Name = "tabGeneral";
 			this.tabGeneral.Size = ((System.Drawing.Size)(resources.GetObject("tabGeneral.Size")));
 			this.tabGeneral.TabIndex = ((int)(resources.GetObject("tabGeneral.TabIndex")));
+			this.tabGeneral.BackColor = System.Drawing.Color.SteelBlue;
 			this.tabGeneral.Title = resources.GetString("tabGeneral.Title");
 			this.tabGeneral.Enter += new System.EventHandler(this.tabGeneral_Enter);
 			// 
@@ -376,6 +377,7 @@ namespace ZalteDor.DalviRix.Manager.ClassGeneralOptions
 			this.tabItem.Name = "tabItem";
 			this.tabItem.Size = ((System.Drawing.Size)(resources.GetObject("tabItem.Size")));
 			this.tabItem.TabIndex = ((int)(resources.GetObject("tabItem.TabIndex")));
+			this.tabItem.BackColor = System.Drawing.Color.SteelBlue;
 			this.tabItem.Title = resources.GetString("tabItem.Title");
 			this.tabItem.Enter += new System.EventHandler(this.tabItem_Enter);
 			// 
@@ -464,6 +466,7 @@ namespace ZalteDor.DalviRix.Manager.ClassGeneralOptions
 			this.tabChipCard.Name = "tabChipCard";
 			this.tabChipCard.Size = ((System.Drawing.Size)(resources.GetObject("tabChipCard.Size")));
 			this.tabChipCard.TabIndex = ((int)(resources.GetObject("tabChipCard.TabIndex")));
+			this.tabChipCard.BackColor = System.Drawing.Color.SteelBlue;
 			this.tabChipCard.Title = resources.GetString("tabChipCard.Title");
 			// 
 			// groupChipCard
@@ -642,6 +645,7 @@ namespace ZalteDor.DalviRix.Manager.ClassGeneralOptions
 			this.tabPage1.Name = "tabPage1";
 			this.tabPage1.Size = ((System.Drawing.Size)(resources.GetObject("tabPage1.Size")));
 			this.tabPage1.TabIndex = ((int)(resources.GetObject("tabPage1.TabIndex")));
+			this.tabPage1.BackColor = System.Drawing.Color.SteelBlue;
 			this.tabPage1.Title = resources.GetString("tabPage1.Title");
 			// 
 			// groupPromotion
@@ -769,6 +773,7 @@ namespace ZalteDor.DalviRix.Manager.ClassGeneralOptions
 			this.tabPage2.Name = "tabPage2";
 			this.tabPage2.Size = ((System.Drawing.Size)(resources.GetObject("tabPage2.Size")));
 			this.tabPage2.TabIndex = ((int)(resources.GetObject("tabPage2.TabIndex")));
+			this.tabPage2.BackColor = System.Drawing.Color.SteelBlue;
 			this.tabPage2.Title = resources.GetString("tabPage2.Title");
 			// 
 			// checkDebtorCard
@@ -879,6 +884,7 @@ namespace ZalteDor.DalviRix.Manager.ClassGeneralOptions
 			this.tabPage3.Name = "tabPage3";
 			this.tabPage3.Size = ((System.Drawing.Size)(resources.GetObject("tabPage3.Size")));
 			this.tabPage3.TabIndex = ((int)(resources.GetObject("tabPage3.TabIndex")));
+			this.tabPage3.BackColor = System.Drawing.Color.SteelBlue;
 			this.tabPage3.Title = resources.GetString("tabPage3.Title");
 			// 
 			// label3
