@@ -28,11 +28,13 @@ namespace Manager.Tests
 		{
 			TwoStations();
 			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
 			{
 				FrmStationMng form = (FrmStationMng)main.OpenModule("Station runs");
 				CheckedListBox list = Ui.Find<CheckedListBox>(form, "checkedListBox1");
 				Assert.True(list.GetItemChecked(Item(list, "PC-A (ECR n° 901 : Ecr)")));
 				Assert.False(list.GetItemChecked(Item(list, "PC-B (ECR n° 902 : Register)")));
+				Assert.Empty(dialogs.Texts);
 			}
 		}
 
@@ -41,12 +43,14 @@ namespace Manager.Tests
 		{
 			TwoStations();
 			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
 			{
 				FrmStationMng form = (FrmStationMng)main.OpenModule("Station runs");
 				Ui.Find<RadioButton>(form, "radioRegister").PerformClick();
 				CheckedListBox list = Ui.Find<CheckedListBox>(form, "checkedListBox1");
 				Assert.True(Item(list, "PC-B (ECR n° 902 : Register)") >= 0);
 				Assert.Equal(-1, Item(list, "PC-A (ECR n° 901 : Ecr)"));
+				Assert.Empty(dialogs.Texts);
 			}
 		}
 
@@ -55,6 +59,7 @@ namespace Manager.Tests
 		{
 			TwoStations();
 			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
 			{
 				FrmStationMng form = (FrmStationMng)main.OpenModule("Station runs");
 				CheckedListBox list = Ui.Find<CheckedListBox>(form, "checkedListBox1");
@@ -62,6 +67,7 @@ namespace Manager.Tests
 				list.SetItemChecked(Item(list, "PC-B (ECR n° 902 : Register)"), true);
 				Ui.Find<CheckBox>(form, "checkOffers").Checked = true;
 				Ui.Click(form, "buttonStart");
+				Assert.Empty(dialogs.Texts);
 			}
 			Assert.Equal("A", Convert.ToString(Db.Scalar("SELECT REC_STATUS FROM WIN_USERCONTROL WHERE STATION = 901")).Trim());
 			Assert.Equal("", Convert.ToString(Db.Scalar("SELECT REC_STATUS FROM WIN_USERCONTROL WHERE STATION = 902")).Trim());
@@ -73,6 +79,7 @@ namespace Manager.Tests
 		{
 			TwoStations();
 			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
 			{
 				FrmStationMng form = (FrmStationMng)main.OpenModule("Station runs");
 				List<object[]> sent = new List<object[]>();
@@ -81,6 +88,7 @@ namespace Manager.Tests
 				object[] message = sent.Find(delegate(object[] p) { return "WM_PROGRAM_ECR".Equals(p[0]); });
 				Assert.NotNull(message);
 				Assert.Equal("US", message[13]);
+				Assert.Empty(dialogs.Texts);
 			}
 		}
 	}
