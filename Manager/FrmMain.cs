@@ -57,6 +57,7 @@ namespace ZalteDor.DalviRix.Manager
 			AddModule("Stock", "Stock list", delegate { return new ClassDDT.FrmDDT(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Stock", "Load documents", delegate { return new ClassViewDocument.FrmViewDocument(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, "LOAD"); });
 			AddModule("Stock", "Unload documents", delegate { return new ClassViewDocument.FrmViewDocument(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, "DOWNLOAD"); });
+			AddModule("Tools", "Backup and restore", delegate { return new ClassBackup.FrmBackup(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 		}
 
 		/// <summary>

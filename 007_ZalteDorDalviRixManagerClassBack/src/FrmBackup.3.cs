@@ -152,8 +152,8 @@ namespace ZalteDor.DalviRix.Manager.ClassBackup {
                 string argument=op+" "+video+" "+source+" "+destination;
                 myProcess.StartInfo.WorkingDirectory=pathstart;		
                 myProcess.StartInfo.Arguments = argument;
-                myProcess.StartInfo.UseShellExecute = true;
-                myProcess.StartInfo.FileName = "batch.bat";
+                myProcess.StartInfo.UseShellExecute = bat == ".bat";
+                myProcess.StartInfo.FileName = pathstart + "batch" + bat;
                 d = DateTime.Now;
                 myProcess.Start();					
             }
@@ -172,7 +172,7 @@ namespace ZalteDor.DalviRix.Manager.ClassBackup {
 				string db = "\"" + pathstart + "manager.fb_" + "\"";
 				string argument=op+" "+source+" "+db+" "+path;
 				myProcess.StartInfo.Arguments = argument;
-				myProcess.StartInfo.FileName = pathstart + "backbatch.bat";
+				myProcess.StartInfo.FileName = pathstart + "backbatch" + bat;
 				myProcess.Start();
 			}
 			catch (Exception e)
@@ -275,7 +275,7 @@ namespace ZalteDor.DalviRix.Manager.ClassBackup {
 
 		private void buttonSaveRestore_click(object sender, EventArgs e)
 		{
-            string dataPath = initpath.Substring(0, initpath.Length - 15) + "bk\\";
+            string dataPath = initpath.Substring(0, initpath.Length - 15) + "bk" + sep;
 			string source="";
 			source = textPathRes.Text.Replace("\"", "");
 			bool go = false;
@@ -321,7 +321,7 @@ namespace ZalteDor.DalviRix.Manager.ClassBackup {
 					{
 						string Db_name="";
 						aliaz = saveDb.FileName;
-						int indice = aliaz.LastIndexOf("\\");
+						int indice = aliaz.LastIndexOf(sep);
 					 destination = "\""+ aliaz +"\"";
 					 DialogResult resp2 = MessageBox.Show(m_ResourceManager.GetString("INI"),"info",MessageBoxButtons.YesNo,MessageBoxIcon.Information);
 					 if (resp2.Equals(DialogResult.No))
@@ -377,10 +377,10 @@ namespace ZalteDor.DalviRix.Manager.ClassBackup {
 			}
 			else 
 			{
-				// Strips a single trailing backslash and adds one back, so the folder always ends
-				// in exactly one "\" before the file name is appended.
-				source = source.EndsWith(@"\") ? source.Substring(0, source.Length - 1) : source;
-				if(!source.EndsWith(@"\")) source += @"\"; 
+				// Strips a single trailing separator and adds one back, so the folder always ends
+				// in exactly one before the file name is appended.
+				source = source.EndsWith(sep) ? source.Substring(0, source.Length - 1) : source;
+				if(!source.EndsWith(sep)) source += sep; 
 				string name = "\""+source+nameBkp1+"\"";
 				try
 				{
@@ -437,20 +437,17 @@ namespace ZalteDor.DalviRix.Manager.ClassBackup {
 							parms[4].Value = textNameRes.Text.Length > 0 ? textNameRes.Text : Convert.DBNull ;
 							parms[5].Value = textDateCrRes.Text.Length > 0 ? Convert.ToDateTime(textDateCrRes.Text): Convert.DBNull ;
 							// Because of the earlier normalisation, this removes only the trailing
-							// backslash.
-							source = source.Remove(source.LastIndexOf("\\"),source.Length-source.LastIndexOf("\\"));
+							// separator.
+							source = source.Remove(source.LastIndexOf(sep),source.Length-source.LastIndexOf(sep));
 							parms[6].Value = textPathRes.Text.Length > 0 ? textPathRes.Text: Convert.DBNull ;
 							parms[7].Value = "0" ; 
 							parms[8].Value = textAuthorRes.Text.Length > 0 ? textAuthorRes.Text: co;
 							parms[9].Value = textCommentRes.Text.Length > 0 ? textCommentRes.Text: Convert.DBNull;
 							DateTime data1 =Convert.ToDateTime(textDateCrRes.Text);
 							DateTime data2 =Convert.ToDateTime(textDExRes.Text);
-							// The period is the difference in day of year, so created on day 100
-							// and expiring on day 107 gives 7. Both text boxes must parse as dates
-							// or the transaction is rolled back.
-							int d2 =data2.DayOfYear;
-							int d1 =data1.DayOfYear;
-							int dif =Convert.ToInt32(d2-d1);
+							// The period is the difference in days. Both text boxes must parse as
+							// dates or the transaction is rolled back.
+							int dif =(data2-data1).Days;
 							parms[10].Value = Convert.ToInt32(dif);
 							helper.ExecuteNonQuery(tran, CommandType.StoredProcedure, "SP_BKP_INSERT", parms);
 							tran.Commit();
@@ -498,7 +495,7 @@ namespace ZalteDor.DalviRix.Manager.ClassBackup {
         {
             Boolean go=false;
             string co ="";
-            string dataPath = initpath.Substring(0, initpath.Length - 15) + "bk\\";
+            string dataPath = initpath.Substring(0, initpath.Length - 15) + "bk" + sep;
 			// per verificare che non esista già lo stesso nome	
             Boolean existbkp = false; 
 
@@ -557,7 +554,7 @@ namespace ZalteDor.DalviRix.Manager.ClassBackup {
 						// With no folder given, the backup goes to "c:\". The same default is used
 						// for the log row.
 						string Path = textPath.Text.Length > 0 ? textPath.Text.Replace("\"", "") : @"c:\";
-						if(!Path.EndsWith(@"\")) Path += @"\"; 
+						if(!Path.EndsWith(sep)) Path += sep; 
                         string backup= "\""+Path+namebaks+"\"";
                         DateTime t_start =new DateTime();
                         

@@ -49,8 +49,8 @@ namespace ZalteDor.DalviRix.Manager.ClassBackup
 
                     // Add a trailing separator so the name is joined as a file inside the folder,
                     // e.g. "C:\bk" + "x.fbk" gives "C:\bk\x.fbk".
-                    if (!path.EndsWith("\\"))
-                        path += "\\";
+                    if (!path.EndsWith(sep))
+                        path += sep;
                     var path2 = path + name;
                     // If the file is not found, nothing is deleted and the restore handler runs
                     // instead.
@@ -188,14 +188,15 @@ namespace ZalteDor.DalviRix.Manager.ClassBackup
 
             key = key.OpenSubKey(@"SOFTWARE\Firebird Project\Firebird Server\Instances");
 
-            string myKeyValue = System.Convert.ToString(key.GetValue("DefaultInstance"));
+            // Without the key (no registry, as on Linux): Debian's Firebird 3 folder.
+            string myKeyValue = key == null ? "/etc/firebird/3.0/" : System.Convert.ToString(key.GetValue("DefaultInstance"));
 
             if (myKeyValue.Length > 0)
             {
-                if (!myKeyValue.EndsWith("\\"))
-                    myKeyValue += "\\";
+                if (!myKeyValue.EndsWith(sep))
+                    myKeyValue += sep;
 
-                string percorsoAlias = myKeyValue + "aliases.conf";
+                string percorsoAlias = myKeyValue + "databases.conf";
 
 
                 StreamReader stream = new System.IO.StreamReader(percorsoAlias);

@@ -96,6 +96,10 @@ namespace ZalteDor.DalviRix.Manager.ClassBackup
 		private bool salvato = false;
 		//path
 		private string initpath = Assembly.GetExecutingAssembly().Location.ToString();
+		// the platform's folder separator and the scripts' extension (bk\*.bat on Windows, bk/*.sh elsewhere,
+		// run without the shell, which on Mono gives no process to wait for)
+		private static string sep = System.IO.Path.DirectorySeparatorChar.ToString();
+		private static string bat = sep == "\\" ? ".bat" : ".sh";
 		/*************************************************FINE DICHIARAZIONI***********************************/
 
 		public FrmBackup(System.Windows.Forms.Form owner, string conn, string sUser, int iViewmode, string sWhere, string sDefault, string sDeptNr, string sFirstField)
