@@ -61,10 +61,12 @@ namespace Manager.Tests
 		public void AddedStationIsSaved()
 		{
 			Db.Execute("DELETE FROM STATION WHERE COMPUTERNAME = 'NEW-TILL'");
+			Register();
 			using (FrmMain main = ManagerTests.StartMain())
 			using (Dialogs dialogs = new Dialogs())
 			{
-				FrmStation form = Open(main);
+				// Opened on a register: an ECR's layout hides Add and Save.
+				FrmStation form = new FrmStation(main, ManagerTests.Conn, "ADMIN", 0, " WHERE STATION = 801", "", main.g_sDeptNr, "");
 				Ui.Click(form, "buttonAdd");
 				Ui.Find<TextBox>(form, "textBoxComputername").Text = "NEW-TILL";
 				Ui.Find<TextBox>(form, "textBoxRcptnr").Text = "7";
