@@ -46,6 +46,7 @@ namespace ZalteDor.DalviRix.Manager
 			AddModule("Stock", "Stock list", delegate { return new ClassDDT.FrmDDT(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Stock", "Load documents", delegate { return new ClassViewDocument.FrmViewDocument(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, "LOAD"); });
 			AddModule("Stock", "Unload documents", delegate { return new ClassViewDocument.FrmViewDocument(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, "DOWNLOAD"); });
+			AddModule("Debtors", "Invoices from receipts", delegate { return new ClassInvoiceFromRcpt.FrmInvoiceFromRcpt(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 		}
 
 		/// <summary>

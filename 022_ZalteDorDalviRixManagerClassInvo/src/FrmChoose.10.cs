@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Xceed.Grid;
 using Xceed.Grid.Editors;
 using ZalteDor.DalviRix.Manager.ClassHelper;
-using ZalteDor.DalviRix.Manager.ClassViewRep;
 using System.Drawing.Printing;
 
 public partial class FrmChoose: HelperForm{

@@ -12,8 +12,6 @@ namespace ZalteDor.DalviRix.Manager.ClassInvoiceFromRcpt{
 	using Common.Data.Helper;
 
 	using ZalteDor.DalviRix.Manager.ClassHelper;
-	using ClassHeaderBase;
-	using ZalteDor.DalviRix.Manager.ClassViewReports.PosListReciptNr;
 	using Xceed.Grid;
 
 
@@ -65,6 +63,8 @@ namespace ZalteDor.DalviRix.Manager.ClassInvoiceFromRcpt{
 		private void comboSeries_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			int i=comboSeries.SelectedIndex;
+			// An empty or cleared list has no row to read.
+			if (i<0 || i>=invSeries1.DOCNUMBERGEN.Rows.Count) return;
 			// Shows the next free invoice number of the chosen series.
 			this.invNextNumberBox.Text=invSeries1.DOCNUMBERGEN.Rows[i]["NGIDNEXT"].ToString();
 		}
@@ -73,6 +73,7 @@ namespace ZalteDor.DalviRix.Manager.ClassInvoiceFromRcpt{
 		private void comboYear_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			int i=comboYear.SelectedIndex;
+			if (i<0 || i>=invYear1.DOCNUMBERGEN.Rows.Count) return;
 			// The year is read from the filled year table at the selected position, so the combo
 			// order must match the table rows.
 			int year=Convert.ToInt32(invYear1.DOCNUMBERGEN.Rows[i]["NGYEAR"]);
@@ -101,6 +102,7 @@ namespace ZalteDor.DalviRix.Manager.ClassInvoiceFromRcpt{
 			comboSeries.Select();
 			int j=comboSeries.SelectedIndex;
 			// The next number box follows the series selected after the reload.
+			if (j>=0 && j<invSeries1.DOCNUMBERGEN.Rows.Count)
 			this.invNextNumberBox.Text=invSeries1.DOCNUMBERGEN.Rows[j]["NGIDNEXT"].ToString();
 			
 		}

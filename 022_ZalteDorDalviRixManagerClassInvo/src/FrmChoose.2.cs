@@ -7,7 +7,6 @@ using System.Drawing.Printing;
 using System.Text;
 using Microsoft.Win32;
 using Xceed.Grid;
-using ZalteDor.DalviRix.Manager.ClassReportCreator;
 using ZalteDor.DalviRix.Manager.ClassHelper;
 
 

@@ -7,8 +7,6 @@ using System.Text ;
 
 using ZalteDor.DalviRix.Manager.ClassHelper;
 using ZalteDor.DalviRix.Manager;
-using ZalteDor.DalviRix.Manager.ClassException;
-using ZalteDor.DalviRix.Manager.ClassFormat;
 
 
 namespace ZalteDor.DalviRix.Manager.ClassInvoiceFromRcpt

@@ -10,7 +10,6 @@ using System.Data.SqlClient;
 
 using ZalteDor.DalviRix.Manager.ClassHelper;
 using Magic=Crownwood.Magic;
-using TyphoonView;
 using Xceed.Grid.DataCardView;
 using Xceed.Grid.Editors;
 using Xceed.Grid.Collections;

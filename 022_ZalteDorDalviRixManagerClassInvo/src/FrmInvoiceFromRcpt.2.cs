@@ -32,7 +32,7 @@ namespace ZalteDor.DalviRix.Manager.ClassInvoiceFromRcpt
 			colLNAME.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("colLNAME.VerticalAlignment")));
 			colLNAME.VisibleIndex = ((int)(resources.GetObject("colLNAME.VisibleIndex")));
 			colLNAME.Width = ((int)(resources.GetObject("colLNAME.Width")));
-			colLNAME.Initialize("FNAME");
+			colLNAME.Initialize("LNAME");
 			colADDRESS.Font = ((System.Drawing.Font)(resources.GetObject("colADDRESS.Font")));
 			colADDRESS.FormatSpecifier = resources.GetString("colADDRESS.FormatSpecifier");
 			colADDRESS.HorizontalAlignment = ((Xceed.Grid.HorizontalAlignment)(resources.GetObject("colADDRESS.HorizontalAlignment")));

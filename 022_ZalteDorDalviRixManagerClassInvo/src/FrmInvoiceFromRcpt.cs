@@ -635,7 +635,7 @@ namespace ZalteDor.DalviRix.Manager.ClassInvoiceFromRcpt
 			this.colFNAME.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("colFNAME.VerticalAlignment")));
 			this.colFNAME.VisibleIndex = ((int)(resources.GetObject("colFNAME.VisibleIndex")));
 			this.colFNAME.Width = ((int)(resources.GetObject("colFNAME.Width")));
-			this.colFNAME.Initialize("LNAME");
+			this.colFNAME.Initialize("FNAME");
 			// 
 			// colLNAME
 			// 

@@ -4,8 +4,6 @@ using c1 = ZalteDor.DalviRix.Manager.ClassViewReports;
 using System.Data;
 using ZalteDor.DalviRix.Manager.ClassHelper;
 using System.Data.SqlClient;
-using ZalteDor.DalviRix.Manager.ClassInvoiceFromRcpt.RcpthdrTableAdapters;
-using ZalteDor.DalviRix.Manager.ClassInvoiceFromRcpt.RcptdetTableAdapters;
 using Xceed.Grid;
 using Xceed.Grid.Collections;
 
