@@ -3,6 +3,8 @@ using System.Collections;
 using System.Windows.Forms;
 using Common.Data.Helper;
 using ZalteDor.DalviRix.Manager.ClassHelper;
+using ZalteDor.DalviRix.Manager.ClassEcrDriver;
+using ZalteDor.DalviRix.Manager.ClassAutoDownload;
 
 namespace ZalteDor.DalviRix.Manager
 {
@@ -18,6 +20,8 @@ namespace ZalteDor.DalviRix.Manager
 		public string g_sDeptNr;
 		private MenuStrip menuMain;
 		private ArrayList m_Forms = new ArrayList();
+		private FrmEcrDriven m_Ecr;
+		private FrmAutoDownload m_Auto;
 
 		private delegate Form ModuleOpener();
 
@@ -59,6 +63,34 @@ namespace ZalteDor.DalviRix.Manager
 			AddModule("Stock", "Unload documents", delegate { return new ClassViewDocument.FrmViewDocument(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, "DOWNLOAD"); });
 			AddModule("Tools", "Backup and restore", delegate { return new ClassBackup.FrmBackup(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Debtors", "Invoices from receipts", delegate { return new ClassInvoiceFromRcpt.FrmInvoiceFromRcpt(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+		}
+
+		/// <summary>
+		/// Starts, hidden and on the bus, the ECR driver (015) that modules reserve with WM_USE_ECR,
+		/// and the automatic download (006), which reads its interval from DEPTS.
+		/// </summary>
+		protected override void OnLoad(EventArgs e)
+		{
+			base.OnLoad(e);
+			m_Ecr = new FrmEcrDriven(this, g_sConnectionString, g_sUser, 512, "", "", g_sDeptNr, "");
+			Join(m_Ecr);
+			m_Auto = new FrmAutoDownload(this, g_sConnectionString, g_sUser, 512, "", "", g_sDeptNr, "");
+			Join(m_Auto);
+		}
+
+		/// <summary>
+		/// Closes the automatic download (its timer first) and stops its wait loop, which runs inside the
+		/// message loop, then closes the driver.
+		/// </summary>
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && m_Auto != null)
+			{
+				m_Auto.Dispose();
+				m_Auto.alertMsg(this, new object[] { "WM_STOP_ECR", null, null, null, null, "0", null, null, null, null, null, null, null, null });
+				m_Ecr.Dispose();
+			}
+			base.Dispose(disposing);
 		}
 
 		/// <summary>
@@ -112,6 +144,8 @@ namespace ZalteDor.DalviRix.Manager
 		/// </summary>
 		private void Route(HelperForm from, object hwnd, object[] param)
 		{
+			if (!IsHandleCreated) return;
+			param = (object[])param.Clone();
 			BeginInvoke((MethodInvoker)delegate
 			{
 				foreach (Form form in (ArrayList)m_Forms.Clone())

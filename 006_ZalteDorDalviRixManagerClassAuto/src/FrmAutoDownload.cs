@@ -106,6 +106,12 @@ namespace ZalteDor.DalviRix.Manager.ClassAutoDownload
             this.ClientSize = new System.Drawing.Size(752, 446);
             this.Name = "FrmAutoDownload";
         }
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+                components.Dispose();
+            base.Dispose(disposing);
+        }
         public override bool alertMsg(
             object hwnd
           , params object[] param
