@@ -43,6 +43,7 @@ namespace ZalteDor.DalviRix.Manager.ClassItem
 				Thread.CurrentThread.CurrentUICulture = new CultureInfo("", false);
 			}
 			InitializeComponent();
+			InitializeHandlers();
 			if ((g_iViewmode & 0x100) == 0x100)
 			{
 				ControlBox = true;
@@ -79,6 +80,47 @@ namespace ZalteDor.DalviRix.Manager.ClassItem
 				if (!demo2)
 					g_demo = !check_key();
 			}
+		}
+
+		/// <summary>
+		/// Wires the handlers that the designer code leaves unwired: the subcodes, composition and
+		/// vendor tabs' buttons, rows and cells.
+		/// </summary>
+		private void InitializeHandlers()
+		{
+			this.celldataRowTemplate4PLUNR.ValueChanging += new Xceed.Grid.ValueChangingEventHandler(this.celldataRowTemplate4PLUNR_ValueChanging);
+			this.button9.Click += new System.EventHandler(this.button9_Click);
+			this.buttonPrice.Click += new System.EventHandler(this.buttonPrice_Click);
+			this.buttonDelete.Click += new System.EventHandler(this.buttonDelete_Click);
+			this.dataRowTemplate5.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dataRowTemplate5_KeyDown);
+			this.celldataRowTemplate5S1.ValueChanging += new Xceed.Grid.ValueChangingEventHandler(this.celldataRowTemplate5S1_ValueChanging);
+			this.insertionRow2.RowInserted += new Xceed.Grid.RowInsertedEventHandler(this.insertionRow2_RowInserted);
+			this.insertionRow2.ValidationError += new Xceed.Grid.RowValidationErrorEventHandler(this.insertionRow2_ValidationError);
+			this.insertionRow2.EndingEdit += new System.ComponentModel.CancelEventHandler(this.insertionRow2_EndingEdit);
+			this.checkComposition.CheckedChanged += new System.EventHandler(this.checkComposition_CheckedChanged);
+			this.buttonComponents.Click += new System.EventHandler(this.buttonComponents_Click);
+			this.buttonSubcodes.Click += new System.EventHandler(this.buttonSubcodes_Click);
+			this.dataRowTemplate6.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dataRowTemplate6_KeyDown);
+			this.celldataRowTemplate6COUNT_.ValueChanging += new Xceed.Grid.ValueChangingEventHandler(this.celldataRowTemplate6COUNT__ValueChanging);
+			this.cellvalueRow2VENDOR.ValueChanged += new System.EventHandler(this.cellvalueRow2VENDOR_ValueChanged);
+			this.cellvalueRow2DESC_.ValueChanged += new System.EventHandler(this.cellvalueRow2DESC__ValueChanged);
+			this.cellvalueRow2VATNR.ValueChanged += new System.EventHandler(this.cellvalueRow2VATNR_ValueChanged);
+			this.cellvalueRow2ADDRESS.ValueChanged += new System.EventHandler(this.cellvalueRow2ADDRESS_ValueChanged);
+			this.cellvalueRow2CITY.ValueChanged += new System.EventHandler(this.cellvalueRow2CITY_ValueChanged);
+			this.button10.Click += new System.EventHandler(this.button10_Click);
+			this.button11.Click += new System.EventHandler(this.button11_Click);
+			this.buttonDown.Click += new System.EventHandler(this.buttonDown_Click);
+			this.buttonUp.Click += new System.EventHandler(this.buttonUp_Click);
+			this.celldataRowTemplate8VENDOR.Click += new System.EventHandler(this.celldataRowTemplate8VENDOR_Click);
+			this.dataRowTemplate8.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dataRowTemplate8_KeyDown);
+			this.dataRowTemplate7.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dataRowTemplate7_KeyDown);
+			this.celldataRowTemplate7PRIORITY.ValueChanged += new System.EventHandler(this.celldataRowTemplate7PRIORITY_ValueChanged);
+			this.celldataRowTemplate7VENDORSSUBCODES.Click += new System.EventHandler(this.celldataRowTemplate7SUBCODES_Click);
+			this.dataRowTemplate11.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dataRowTemplate11_KeyDown);
+			this.cellinsertionRow4S1.Click += new System.EventHandler(this.cellinsertionRow4S1_Click);
+			this.cellinsertionRow4S2.Click += new System.EventHandler(this.cellinsertionRow4S2_Click);
+			this.cellinsertionRow4S3.Click += new System.EventHandler(this.cellinsertionRow4S3_Click);
+			this.cellinsertionRow4S4.Click += new System.EventHandler(this.cellinsertionRow4S4_Click);
 		}
 
 		/// <summary>

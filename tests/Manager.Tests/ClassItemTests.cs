@@ -179,5 +179,217 @@ namespace Manager.Tests
 			}
 			Assert.Equal("Clerk item", Db.Scalar("SELECT DESC_ FROM ITEMM WHERE ITEMNR = 'T18'"));
 		}
+
+		// Brings a tab to the front, as a click on its title does.
+		private static void Page(FrmItem form, string page)
+		{
+			TabPage tab = Ui.Find<TabPage>(form, page);
+			((TabControl)tab.Parent).SelectedTab = tab;
+		}
+
+		// A click on a grid cell, as the grid raises it.
+		private static void ClickCell(GridControl grid, Xceed.Grid.DataRow row, string field)
+		{
+			grid.CurrentRow = row;
+			grid.CurrentCell = row.Cells[field];
+			typeof(GridElement).GetMethod("Raise", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+				.Invoke(row.Cells[field], new object[] { "Click", EventArgs.Empty });
+		}
+
+		[Fact]
+		public void BarcodeIsAddedToTheItem()
+		{
+			Item("T20", "Barcode added", "2000000000200");
+			Db.Execute("DELETE FROM PLU WHERE PLUNR = '2000000000217'");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmItem form = Open(main);
+				Show(form, "T20", "Barcode added");
+				InsertionRow insertion = Ui.Insertion(Ui.Find<GridControl>(form, "gridItemPlu"));
+				insertion.BeginEdit();
+				insertion.Cells["PLUNR"].Value = "2000000000217";
+				insertion.EndEdit();
+				Ui.Click(form, "buttonSave");
+			}
+			Assert.Equal("T20", Db.Scalar("SELECT ITEMNR FROM PLU WHERE PLUNR = '2000000000217'"));
+		}
+
+		[Fact]
+		public void BarcodeIsDeleted()
+		{
+			Item("T21", "Barcode deleted", "2000000000224");
+			Db.Execute("UPDATE OR INSERT INTO PLU (PLUNR, ITEMNR, S1, S2, S3, S4, PRINT, REC_STATUS) VALUES ('2000000000231', 'T21', '', '', '', '', 0, ' ') MATCHING (PLUNR)");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs d = new Dialogs())
+			{
+				d.Answer = DialogResult.Yes;
+				FrmItem form = Open(main);
+				Show(form, "T21", "Barcode deleted");
+				GridControl grid = Ui.Find<GridControl>(form, "gridItemPlu");
+				Ui.Press(grid, Ui.Row(grid, "PLUNR", "2000000000231"), Keys.Delete);
+				Assert.Equal(new[] { "DEL PLU" }, d.Texts);
+			}
+			Assert.Null(Db.Scalar("SELECT ITEMNR FROM PLU WHERE PLUNR = '2000000000231'"));
+			Assert.Equal("T21", Db.Scalar("SELECT ITEMNR FROM PLU WHERE PLUNR = '2000000000224'"));
+		}
+
+		[Fact]
+		public void SettingsAreSaved()
+		{
+			Item("T22", "Settings item", "2000000000248");
+			Db.Execute("UPDATE ITEMM SET SERIALNR = 0, STOCKMETHOD = 0 WHERE ITEMNR = 'T22'");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmItem form = Open(main);
+				Show(form, "T22", "Settings item");
+				Page(form, "tabSettings");
+				Ui.Find<CheckBox>(form, "checkSerialNumber").CheckState = CheckState.Checked;
+				Ui.Find<RadioButton>(form, "radioSMFifo").Checked = true;
+				Ui.Click(form, "buttonSave");
+			}
+			Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT SERIALNR FROM ITEMM WHERE ITEMNR = 'T22'")));
+			Assert.Equal(2, Convert.ToInt32(Db.Scalar("SELECT STOCKMETHOD FROM ITEMM WHERE ITEMNR = 'T22'")));
+		}
+
+		[Fact]
+		public void VoidedItemIsSavedVoid()
+		{
+			Item("T23", "Voided item", "2000000000255");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmItem form = Open(main);
+				Show(form, "T23", "Voided item");
+				// A click on the box sets its check state.
+				Ui.Find<CheckBox>(form, "checkAvoid").CheckState = CheckState.Checked;
+				Ui.Click(form, "buttonSave");
+			}
+			Assert.Equal("A", Convert.ToString(Db.Scalar("SELECT REC_STATUS FROM ITEMM WHERE ITEMNR = 'T23'")).Trim());
+		}
+
+		[Fact]
+		public void VendorIsLinkedToTheItem()
+		{
+			Item("T24", "Vendor item", "2000000000262");
+			Db.Execute("DELETE FROM ITEMVEND WHERE ITEMNR = 'T24'");
+			Db.Execute("UPDATE OR INSERT INTO VENDORS (VENDOR, DESC_, CITY, REC_STATUS) VALUES ('V24', 'Acme supplies', 'Town', ' ') MATCHING (VENDOR)");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmItem form = Open(main);
+				Show(form, "T24", "Vendor item");
+				GridControl search = Ui.Find<GridControl>(form, "gridControlExt2");
+				foreach (Row row in search.HeaderRows)
+					if (row is ValueRow) ((ValueRow)row).Cells["DESC_"].Value = "Acme supplies";
+				ClickCell(search, Ui.Row(search, "VENDOR", "V24"), "VENDOR");
+				GridControl vendors = Ui.Find<GridControl>(form, "gridControlExt1");
+				Ui.Row(vendors, "VENDOR_ID", "V24").Cells["PRIORITY"].Value = 2;
+				Ui.Row(vendors, "VENDOR_ID", "V24").EndEdit();
+				Ui.Click(form, "buttonSave");
+			}
+			Assert.Equal(2, Convert.ToInt32(Db.Scalar("SELECT PRIORITY FROM ITEMVEND WHERE ITEMNR = 'T24' AND VENDOR = 'V24'")));
+			Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT ACTIVE_ FROM ITEMVEND WHERE ITEMNR = 'T24' AND VENDOR = 'V24'")));
+		}
+
+		[Fact]
+		public void PendingOrdersAreShown()
+		{
+			Item("T25", "Ordered item", "2000000000279");
+			Db.Execute("UPDATE OR INSERT INTO VENDORS (VENDOR, DESC_, TELP, REC_STATUS) VALUES ('V25', 'Order vendor', '555', ' ') MATCHING (VENDOR)");
+			Db.Execute("UPDATE OR INSERT INTO ORDERHDR (ONR, OYEAR, OSERIES, OTYPE, ODATE, OSUBJECT) VALUES (25, 2026, 'A', 'O', CURRENT_DATE, 'V25') MATCHING (ONR, OYEAR, OSERIES)");
+			Db.Execute("UPDATE OR INSERT INTO ORDERDET (ONR, OYEAR, OSERIES, OLINENR, OTYPE, OITEMNR, OS1, OS2, OS3, OS4, OORDER, ORECIEVED, OUMPURCH) " +
+				"VALUES (25, 2026, 'A', 1, 'O', 'T25', '', '', '', '', 10, 4, 10) MATCHING (ONR, OYEAR, OSERIES, OLINENR)");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmItem form = Open(main);
+				Show(form, "T25", "Ordered item");
+				GridControl grid = Ui.Find<GridControl>(form, "gridControlExtPO");
+				Xceed.Grid.DataRow row = Ui.Row(grid, "ONR", 25);
+				Assert.Equal("Order vendor", row.Cells["DESC_"].Value);
+				Assert.Equal(10m, Convert.ToDecimal(row.Cells["OORDER"].Value));
+				Assert.Equal(4m, Convert.ToDecimal(row.Cells["ORECIEVED"].Value));
+			}
+		}
+
+		// Opens a lookup dialog with its button and checks that the combo then lists a row added meanwhile.
+		private static void Lookup(string button, string combo, string insert, string text)
+		{
+			Item("T26", "Lookup item", "2000000000286");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs d = new Dialogs())
+			{
+				FrmItem form = Open(main);
+				Db.Execute(insert);
+				Ui.Click(form, button);
+				Assert.Single(d.Texts);
+				bool found = false;
+				foreach (object item in Ui.Find<ComboBoxExt>(form, combo).Items)
+					found |= Convert.ToString(item) == text;
+				Assert.True(found);
+			}
+		}
+
+		[Fact]
+		public void VatDialogOpensAndTheRatesReload()
+		{
+			Db.Execute("UPDATE TAX SET DESC_ = 'Rate 3' WHERE TAX = 3");
+			Lookup("button2", "comboVat", "UPDATE TAX SET DESC_ = 'Reduced' WHERE TAX = 3", "Reduced");
+		}
+
+		[Fact]
+		public void UnitsDialogOpensAndTheUnitsReload()
+		{
+			Db.Execute("DELETE FROM UNITS WHERE CODE = 77");
+			Lookup("button4", "comboUmsale", "INSERT INTO UNITS (CODE, DESC_, REC_STATUS) VALUES (77, 'Crate', ' ')", "Crate");
+		}
+
+		[Fact]
+		public void CurrencyDialogOpensAndTheCurrenciesReload()
+		{
+			Db.Execute("DELETE FROM CURRENCY WHERE CODE = 77");
+			Lookup("button7", "comboCurrency", "INSERT INTO CURRENCY (CODE, DESC_, REC_STATUS) VALUES (77, 'Dollar', ' ')", "Dollar");
+		}
+
+		[Fact]
+		public void GroupDialogOpensAndTheGroupsReload()
+		{
+			Db.Execute("DELETE FROM ITEMGRP WHERE GROUP_ = 77");
+			Lookup("button3", "comboItemgroup", "INSERT INTO ITEMGRP (GROUP_, DESC_, REC_STATUS) VALUES (77, 'Drinks', ' ')", "Drinks");
+		}
+
+		[Fact]
+		public void VariantsGetThePriceTyped()
+		{
+			Item("T27", "Variant item", "2000000000293");
+			Db.Execute("DELETE FROM ITEMS WHERE ITEMNR = 'T27'");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmItem form = Open(main);
+				Show(form, "T27", "Variant item");
+				Page(form, "tabSubcode");
+				InsertionRow insertion = Ui.Insertion(Ui.Find<GridControl>(form, "gridSubcodes"));
+				insertion.BeginEdit();
+				insertion.Cells["S1"].Value = "RED";
+				insertion.Cells["CURRENCY"].Value = "";
+				insertion.EndEdit();
+				// The price dialog is answered as a user does: the price typed, then OK.
+				Timer timer = new Timer();
+				timer.Interval = 50;
+				timer.Tick += delegate
+				{
+					foreach (Form open in Application.OpenForms)
+						if (open is ZalteDor.DalviRix.Manager.ClassInput.FrmInput)
+						{
+							timer.Stop();
+							Ui.Find<TextBox>(open, "textInput").Text = "9.90";
+							Ui.Click(open, "buttonOk");
+							break;
+						}
+				};
+				timer.Start();
+				Ui.Click(form, "buttonPrice");
+				timer.Dispose();
+			}
+			Assert.Equal(9.9m, Convert.ToDecimal(Db.Scalar("SELECT PRICE FROM ITEMS WHERE ITEMNR = 'T27' AND S1 = 'RED'")));
+			Assert.Equal(10, Convert.ToInt32(Db.Scalar("SELECT CURRENCY FROM ITEMS WHERE ITEMNR = 'T27' AND S1 = 'RED'")));
+		}
 	}
 }
