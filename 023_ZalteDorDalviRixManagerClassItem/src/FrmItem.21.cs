@@ -568,7 +568,6 @@ namespace ZalteDor.DalviRix.Manager.ClassItem
 
         private void buttonComponents_Click(object sender, System.EventArgs e)
         {
-#if PART_025
             ZalteDor.DalviRix.Manager.ClassItemSearch.FrmItemSearch salesForm;
 
             // The item type passed to the search is 8 + 512 = 520.
@@ -646,7 +645,6 @@ namespace ZalteDor.DalviRix.Manager.ClassItem
             {
                 MessageBox.Show(ex.Message);
             }
-#endif
         }
         /// <summary>
         /// This returns the item's description, or "" when the item is not found or the query

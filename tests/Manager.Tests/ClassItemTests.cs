@@ -39,10 +39,10 @@ namespace Manager.Tests
 		[Fact]
 		public void ItemsAreSearchedByDescription()
 		{
-			Item("T10", "Searched item", "2000000000101");
+			Item("T10", "Item master searched", "2000000000101");
 			using (FrmMain main = ManagerTests.StartMain())
 			{
-				GridControl grid = Search((FrmItem)main.OpenModule("Items"), "DESC_", "Searched item");
+				GridControl grid = Search((FrmItem)main.OpenModule("Items"), "DESC_", "Item master searched");
 				Assert.Equal(1, grid.DataRows.Count);
 				Assert.Equal("T10", grid.DataRows[0].Cells["ITEMNR"].Value);
 			}
