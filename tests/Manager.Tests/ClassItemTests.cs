@@ -310,7 +310,7 @@ namespace Manager.Tests
 		}
 
 		// Opens a lookup dialog with its button and checks that the combo then lists a row added meanwhile.
-		private static void Lookup(string button, string combo, string insert, string text)
+		private static void Lookup(string button, string title, string combo, string insert, string text)
 		{
 			Item("T26", "Lookup item", "2000000000286");
 			using (FrmMain main = ManagerTests.StartMain())
@@ -319,7 +319,7 @@ namespace Manager.Tests
 				FrmItem form = Open(main);
 				Db.Execute(insert);
 				Ui.Click(form, button);
-				Assert.Single(d.Texts);
+				Assert.Equal(new[] { title }, d.Texts);
 				bool found = false;
 				foreach (object item in Ui.Find<ComboBoxExt>(form, combo).Items)
 					found |= Convert.ToString(item) == text;
@@ -331,28 +331,28 @@ namespace Manager.Tests
 		public void VatDialogOpensAndTheRatesReload()
 		{
 			Db.Execute("UPDATE TAX SET DESC_ = 'Rate 3' WHERE TAX = 3");
-			Lookup("button2", "comboVat", "UPDATE TAX SET DESC_ = 'Reduced' WHERE TAX = 3", "Reduced");
+			Lookup("button2", "Vat", "comboVat", "UPDATE TAX SET DESC_ = 'Reduced' WHERE TAX = 3", "Reduced");
 		}
 
 		[Fact]
 		public void UnitsDialogOpensAndTheUnitsReload()
 		{
 			Db.Execute("DELETE FROM UNITS WHERE CODE = 77");
-			Lookup("button4", "comboUmsale", "INSERT INTO UNITS (CODE, DESC_, REC_STATUS) VALUES (77, 'Crate', ' ')", "Crate");
+			Lookup("button4", "Units", "comboUmsale", "INSERT INTO UNITS (CODE, DESC_, REC_STATUS) VALUES (77, 'Crate', ' ')", "Crate");
 		}
 
 		[Fact]
 		public void CurrencyDialogOpensAndTheCurrenciesReload()
 		{
 			Db.Execute("DELETE FROM CURRENCY WHERE CODE = 77");
-			Lookup("button7", "comboCurrency", "INSERT INTO CURRENCY (CODE, DESC_, REC_STATUS) VALUES (77, 'Dollar', ' ')", "Dollar");
+			Lookup("button7", "Currencies", "comboCurrency", "INSERT INTO CURRENCY (CODE, DESC_, REC_STATUS) VALUES (77, 'Dollar', ' ')", "Dollar");
 		}
 
 		[Fact]
 		public void GroupDialogOpensAndTheGroupsReload()
 		{
 			Db.Execute("DELETE FROM ITEMGRP WHERE GROUP_ = 77");
-			Lookup("button3", "comboItemgroup", "INSERT INTO ITEMGRP (GROUP_, DESC_, REC_STATUS) VALUES (77, 'Drinks', ' ')", "Drinks");
+			Lookup("button3", "Item grp", "comboItemgroup", "INSERT INTO ITEMGRP (GROUP_, DESC_, REC_STATUS) VALUES (77, 'Drinks', ' ')", "Drinks");
 		}
 
 		[Fact]
@@ -371,25 +371,127 @@ namespace Manager.Tests
 				insertion.Cells["CURRENCY"].Value = "";
 				insertion.EndEdit();
 				// The price dialog is answered as a user does: the price typed, then OK.
-				Timer timer = new Timer();
-				timer.Interval = 50;
-				timer.Tick += delegate
+				using (Answer<ZalteDor.DalviRix.Manager.ClassInput.FrmInput>(delegate(Form input)
 				{
-					foreach (Form open in Application.OpenForms)
-						if (open is ZalteDor.DalviRix.Manager.ClassInput.FrmInput)
-						{
-							timer.Stop();
-							Ui.Find<TextBox>(open, "textInput").Text = "9.90";
-							Ui.Click(open, "buttonOk");
-							break;
-						}
-				};
-				timer.Start();
-				Ui.Click(form, "buttonPrice");
-				timer.Dispose();
+					Ui.Find<TextBox>(input, "textInput").Text = "9.90";
+					Ui.Click(input, "buttonOk");
+				}))
+					Ui.Click(form, "buttonPrice");
 			}
 			Assert.Equal(9.9m, Convert.ToDecimal(Db.Scalar("SELECT PRICE FROM ITEMS WHERE ITEMNR = 'T27' AND S1 = 'RED'")));
 			Assert.Equal(10, Convert.ToInt32(Db.Scalar("SELECT CURRENCY FROM ITEMS WHERE ITEMNR = 'T27' AND S1 = 'RED'")));
+		}
+
+		// Answers the next dialog of the type given as a user does, while the form waits for it.
+		private static Timer Answer<T>(Action<Form> act) where T : Form
+		{
+			Timer timer = new Timer();
+			timer.Interval = 50;
+			timer.Tick += delegate
+			{
+				foreach (Form open in Application.OpenForms)
+					if (open is T && open.Modal)
+					{
+						timer.Stop();
+						act(open);
+						break;
+					}
+			};
+			timer.Start();
+			return timer;
+		}
+
+		[Fact]
+		public void ComponentIsAddedThroughTheSearch()
+		{
+			Item("T28", "Composed item", "2000000000309");
+			Item("T29", "Component item", "2000000000316");
+			Db.Execute("DELETE FROM ITEMC WHERE ITEMNR = 'T28'");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmItem form = Open(main);
+				Show(form, "T28", "Composed item");
+				Page(form, "tabComposition");
+				Ui.Find<CheckBox>(form, "checkComposition").CheckState = CheckState.Checked;
+				// In the item search the component's barcode is typed into the filter row.
+				using (Answer<ZalteDor.DalviRix.Manager.ClassItemSearch.FrmItemSearch>(delegate(Form search)
+				{
+					foreach (Row row in Ui.Find<GridControl>(search, "gridItem").FixedHeaderRows)
+						if (row is ValueRow) ((ValueRow)row).Cells["PLUNR"].Value = "2000000000316";
+				}))
+					Ui.Click(form, "buttonComponents");
+				Assert.NotNull(Ui.Row(Ui.Find<GridControl>(form, "gridComposition"), "PLUCODE", "2000000000316"));
+				Ui.Click(form, "buttonSave");
+			}
+			Assert.Equal(1m, Convert.ToDecimal(Db.Scalar("SELECT COUNT_ FROM ITEMC WHERE ITEMNR = 'T28' AND PLUCODE = '2000000000316' AND POS = 1")));
+			Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COMPONENTS FROM ITEMM WHERE ITEMNR = 'T28'")));
+		}
+
+		[Fact]
+		public void ComponentIsDeleted()
+		{
+			Item("T30", "Composed item 2", "2000000000323");
+			Item("T31", "Component item 2", "2000000000330");
+			Db.Execute("UPDATE ITEMM SET COMPONENTS = 1 WHERE ITEMNR = 'T30'");
+			Db.Execute("UPDATE OR INSERT INTO ITEMC (ITEMNR, POS, PLUCODE, COUNT_, REC_STATUS) VALUES ('T30', 1, '2000000000330', 2, ' ') MATCHING (ITEMNR, POS)");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs d = new Dialogs())
+			{
+				d.Answer = DialogResult.Yes;
+				FrmItem form = Open(main);
+				Show(form, "T30", "Composed item 2");
+				Page(form, "tabComposition");
+				GridControl grid = Ui.Find<GridControl>(form, "gridComposition");
+				Ui.Press(grid, Ui.Row(grid, "PLUCODE", "2000000000330"), Keys.Delete);
+				Assert.Equal(new[] { "DEL SINGLE ITEMS" }, d.Texts);
+				Assert.Equal(0, grid.DataRows.Count);
+			}
+			Assert.Null(Db.Scalar("SELECT POS FROM ITEMC WHERE ITEMNR = 'T30'"));
+		}
+
+		[Fact]
+		public void SubcodeSetFillsTheVariants()
+		{
+			Item("T32", "Set item", "2000000000347");
+			Db.Execute("UPDATE OR INSERT INTO SUBSET (SUBSET, DESC_, REC_STATUS) VALUES (912, 'Item sizes', ' ') MATCHING (SUBSET)");
+			Db.Execute("DELETE FROM SUBSETD WHERE SUBSET = 912");
+			Db.Execute("INSERT INTO SUBSETD (SUBSET, S1, S2, S3, S4, CURRENCY, REC_STATUS) VALUES (912, 'S', '', '', '', 10, ' ')");
+			Db.Execute("INSERT INTO SUBSETD (SUBSET, S1, S2, S3, S4, CURRENCY, REC_STATUS) VALUES (912, 'M', '', '', '', 10, ' ')");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmItem form = Open(main);
+				Show(form, "T32", "Set item");
+				Page(form, "tabSubcode");
+				// In the subcode dialog the set is chosen, then OK.
+				using (Answer<ZalteDor.DalviRix.Manager.ClassSubcodes.FrmSubcodes>(delegate(Form picker)
+				{
+					GridControl sets = Ui.Find<GridControl>(picker, "gridSubset");
+					sets.SelectedRows.Clear();
+					sets.SelectedRows.Add(Ui.Row(sets, "SUBSET", 912));
+					Ui.Click(picker, "buttonOk");
+				}))
+					Ui.Click(form, "button9");
+				GridControl grid = Ui.Find<GridControl>(form, "gridSubcodes");
+				Assert.Equal(2, grid.DataRows.Count);
+				Assert.NotNull(Ui.Row(grid, "S1", "S"));
+				Assert.NotNull(Ui.Row(grid, "S1", "M"));
+			}
+		}
+
+		[Fact]
+		public void VariationsDialogOpens()
+		{
+			Item("T33", "Variations item", "2000000000354");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs d = new Dialogs())
+			{
+				FrmItem form = Open(main);
+				Show(form, "T33", "Variations item");
+				foreach (string mask in new[] { "maskPrice", "maskPrice2", "maskListprice", "maskStockMin", "maskStockMax" })
+					Ui.Find<MaskEdit>(form, mask).Text = "1";
+				Ui.Click(form, "buttonVariations");
+				Assert.Equal(new[] { "Variations" }, d.Texts);
+			}
 		}
 	}
 }
