@@ -61,10 +61,10 @@
                               paramsUpd_PLU[3].Value = DateTime.Now;
                               paramsUpd_PLU[4].Value = pluRow["PLUNR"];
                               paramsUpd_PLU[5].Value = textItemnr.Text;
-                              paramsUpd_PLU[6].Value = skey;
-                              paramsUpd_PLU[7].Value = sub1;
-                              paramsUpd_PLU[8].Value = sub2;
-                              paramsUpd_PLU[9].Value = sub3;
+                              paramsUpd_PLU[6].Value = pluRow["S1"];
+                              paramsUpd_PLU[7].Value = pluRow["S2"];
+                              paramsUpd_PLU[8].Value = pluRow["S3"];
+                              paramsUpd_PLU[9].Value = pluRow["S4"];
                               paramsUpd_PLU[10].Value = "";
                               // A fixed date of 1 January 1900 is passed as the date value. The
                               // string is parsed with the current culture.

@@ -493,5 +493,67 @@ namespace Manager.Tests
 				Assert.Equal(new[] { "Variations" }, d.Texts);
 			}
 		}
+
+		[Fact]
+		public void ComponentIsSplitIntoItsVariants()
+		{
+			Item("T34", "Split item", "2000000000361");
+			Item("T35", "Split component", "2000000000378");
+			Db.Execute("DELETE FROM ITEMC WHERE ITEMNR = 'T34'");
+			Db.Execute("DELETE FROM ITEMS WHERE ITEMNR = 'T35'");
+			Db.Execute("UPDATE ITEMM SET COMPONENTS = 1 WHERE ITEMNR = 'T34'");
+			Db.Execute("INSERT INTO ITEMC (ITEMNR, POS, PLUCODE, COUNT_, REC_STATUS) VALUES ('T34', 1, '2000000000378', 1, ' ')");
+			Db.Execute("INSERT INTO ITEMS (ITEMNR, S1, S2, S3, S4, PRICE, REC_STATUS) VALUES ('T35', 'S', '', '', '', 1, ' ')");
+			Db.Execute("INSERT INTO ITEMS (ITEMNR, S1, S2, S3, S4, PRICE, REC_STATUS) VALUES ('T35', 'M', '', '', '', 1, ' ')");
+			Db.Execute("UPDATE OR INSERT INTO PLU (PLUNR, ITEMNR, S1, S2, S3, S4, PRINT, REC_STATUS) VALUES ('2000000000385', 'T35', 'S', '', '', '', 0, ' ') MATCHING (PLUNR)");
+			Db.Execute("UPDATE OR INSERT INTO PLU (PLUNR, ITEMNR, S1, S2, S3, S4, PRINT, REC_STATUS) VALUES ('2000000000392', 'T35', 'M', '', '', '', 0, ' ') MATCHING (PLUNR)");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmItem form = Open(main);
+				Show(form, "T34", "Split item");
+				Page(form, "tabComposition");
+				GridControl grid = Ui.Find<GridControl>(form, "gridComposition");
+				Xceed.Grid.DataRow component = Ui.Row(grid, "PLUCODE", "2000000000378");
+				grid.CurrentRow = component;
+				grid.CurrentCell = component.Cells["PLUCODE"];
+				// In the subcodes dialog a quantity is typed for size M, which is chosen, then OK.
+				using (Answer<ZalteDor.DalviRix.Manager.ClassSubcodesFromLoad.FrmSubcodesFromLoad>(delegate(Form subcodes)
+				{
+					GridControl variants = Ui.Find<GridControl>(subcodes, "gridItems");
+					Xceed.Grid.DataRow m = Ui.Row(variants, "S1", "M");
+					m.Cells["QT"].Value = 3m;
+					m.EndEdit();
+					variants.SelectedRows.Clear();
+					variants.SelectedRows.Add(m);
+					Ui.Click(subcodes, "buttonOk");
+				}))
+					Ui.Click(form, "buttonSubcodes");
+				Assert.Equal(1, grid.DataRows.Count);
+				Assert.Equal(3m, Convert.ToDecimal(Ui.Row(grid, "PLUCODE", "2000000000392").Cells["COUNT_"].Value));
+				Ui.Find<TextBox>(form, "textSkey").Text = "K4";
+				Ui.Click(form, "buttonSave");
+			}
+			Assert.Equal(3m, Convert.ToDecimal(Db.Scalar("SELECT COUNT_ FROM ITEMC WHERE ITEMNR = 'T34' AND PLUCODE = '2000000000392'")));
+			Assert.Null(Db.Scalar("SELECT POS FROM ITEMC WHERE ITEMNR = 'T34' AND PLUCODE = '2000000000378'"));
+		}
+
+		[Fact]
+		public void EditedBarcodeKeepsItsSubcodes()
+		{
+			Item("T36", "Print item", "2000000000408");
+			Db.Execute("UPDATE PLU SET S1 = 'XL', PRINT = 0 WHERE PLUNR = '2000000000408'");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmItem form = Open(main);
+				Show(form, "T36", "Print item");
+				Xceed.Grid.DataRow row = Ui.Row(Ui.Find<GridControl>(form, "gridItemPlu"), "PLUNR", "2000000000408");
+				row.Cells["PRINT"].Value = true;
+				row.EndEdit();
+				Ui.Find<TextBox>(form, "textSkey").Text = "K5";
+				Ui.Click(form, "buttonSave");
+			}
+			Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT PRINT FROM PLU WHERE PLUNR = '2000000000408'")));
+			Assert.Equal("XL", Db.Scalar("SELECT S1 FROM PLU WHERE PLUNR = '2000000000408'"));
+		}
 	}
 }
