@@ -178,12 +178,12 @@ namespace ZalteDor.DalviRix.Manager.ClassItem
                     using(System.Data.IDbConnection cn = dh.CreateConnection(g_sConnectionString))
                     {
 
-                        System.Data.IDbDataParameter[] paraminfos = dh.DeriveParameters(cn,"SP_DEL_ITEMS",false);
+                        System.Data.IDbDataParameter[] paraminfos = dh.DeriveParameters(cn,"SP_DEL_ALL_ITEMS",false);
                                                 
                         if(cn.State == ConnectionState.Closed)
                             cn.Open();
                         System.Data.IDbTransaction tr = cn.BeginTransaction();                                                        
-                        System.Data.IDbCommand cm = dh.CreateCommand(tr,"SP_DEL_ITEMS",paraminfos);        
+                        System.Data.IDbCommand cm = dh.CreateCommand(tr,"SP_DEL_ALL_ITEMS",paraminfos);        
                         
                         (paraminfos[0] as System.Data.IDataParameter).Value = this.textItemnr.Text;
     

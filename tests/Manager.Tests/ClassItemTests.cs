@@ -338,21 +338,21 @@ namespace Manager.Tests
 		public void UnitsDialogOpensAndTheUnitsReload()
 		{
 			Db.Execute("DELETE FROM UNITS WHERE CODE = 77");
-			Lookup("button4", "Units", "comboUmsale", "INSERT INTO UNITS (CODE, DESC_, REC_STATUS) VALUES (77, 'Crate', ' ')", "Crate");
+			Lookup("button4", "Units", "comboUmsale", "INSERT INTO UNITS (CODE, DESC_, REC_STATUS) VALUES (77, 'Lookup unit', ' ')", "Lookup unit");
 		}
 
 		[Fact]
 		public void CurrencyDialogOpensAndTheCurrenciesReload()
 		{
 			Db.Execute("DELETE FROM CURRENCY WHERE CODE = 77");
-			Lookup("button7", "Currencies", "comboCurrency", "INSERT INTO CURRENCY (CODE, DESC_, REC_STATUS) VALUES (77, 'Dollar', ' ')", "Dollar");
+			Lookup("button7", "Currencies", "comboCurrency", "INSERT INTO CURRENCY (CODE, DESC_, REC_STATUS) VALUES (77, 'Lookup currency', ' ')", "Lookup currency");
 		}
 
 		[Fact]
 		public void GroupDialogOpensAndTheGroupsReload()
 		{
 			Db.Execute("DELETE FROM ITEMGRP WHERE GROUP_ = 77");
-			Lookup("button3", "Item grp", "comboItemgroup", "INSERT INTO ITEMGRP (GROUP_, DESC_, REC_STATUS) VALUES (77, 'Drinks', ' ')", "Drinks");
+			Lookup("button3", "Item grp", "comboItemgroup", "INSERT INTO ITEMGRP (GROUP_, DESC_, REC_STATUS) VALUES (77, 'Lookup group', ' ')", "Lookup group");
 		}
 
 		[Fact]
@@ -554,6 +554,27 @@ namespace Manager.Tests
 			}
 			Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT PRINT FROM PLU WHERE PLUNR = '2000000000408'")));
 			Assert.Equal("XL", Db.Scalar("SELECT S1 FROM PLU WHERE PLUNR = '2000000000408'"));
+		}
+
+		[Fact]
+		public void VariantsAreDeleted()
+		{
+			Item("T37", "Variants deleted", "2000000000415");
+			Db.Execute("DELETE FROM ITEMS WHERE ITEMNR = 'T37'");
+			Db.Execute("INSERT INTO ITEMS (ITEMNR, S1, S2, S3, S4, PRICE, REC_STATUS) VALUES ('T37', 'S', '', '', '', 1, ' ')");
+			Db.Execute("INSERT INTO ITEMS (ITEMNR, S1, S2, S3, S4, PRICE, REC_STATUS) VALUES ('T37', 'M', '', '', '', 1, ' ')");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs d = new Dialogs())
+			{
+				d.Answer = DialogResult.Yes;
+				FrmItem form = Open(main);
+				Show(form, "T37", "Variants deleted");
+				Page(form, "tabSubcode");
+				Ui.Click(form, "buttonDelete");
+				Assert.Equal(new[] { "DEL SUBCODES" }, d.Texts);
+			}
+			Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM ITEMS WHERE ITEMNR = 'T37'")));
+			Assert.Equal("T37", Db.Scalar("SELECT ITEMNR FROM PLU WHERE PLUNR = '2000000000415'"));
 		}
 	}
 }
