@@ -5,6 +5,7 @@ using Common.Data.Helper;
 using ZalteDor.DalviRix.Manager.ClassHelper;
 using ZalteDor.DalviRix.Manager.ClassEcrDriver;
 using ZalteDor.DalviRix.Manager.ClassAutoDownload;
+using ZalteDor.DalviRix.Manager.ClassStationPrg;
 
 namespace ZalteDor.DalviRix.Manager
 {
@@ -22,6 +23,7 @@ namespace ZalteDor.DalviRix.Manager
 		private ArrayList m_Forms = new ArrayList();
 		private FrmEcrDriven m_Ecr;
 		private FrmAutoDownload m_Auto;
+		private ClassAgent m_Agent;
 
 		private delegate Form ModuleOpener();
 
@@ -67,7 +69,8 @@ namespace ZalteDor.DalviRix.Manager
 
 		/// <summary>
 		/// Starts, hidden and on the bus, the ECR driver (015) that modules reserve with WM_USE_ECR,
-		/// and the automatic download (006), which reads its interval from DEPTS.
+		/// the automatic download (006), which reads its interval from DEPTS, and the agent (042) that
+		/// runs the transfers asked for with WM_PROGRAM_ECR.
 		/// </summary>
 		protected override void OnLoad(EventArgs e)
 		{
@@ -76,6 +79,7 @@ namespace ZalteDor.DalviRix.Manager
 			Join(m_Ecr);
 			m_Auto = new FrmAutoDownload(this, g_sConnectionString, g_sUser, 512, "", "", g_sDeptNr, "");
 			Join(m_Auto);
+			Join(m_Agent = new ClassAgent(this, g_sConnectionString, g_sUser, 512, "", "", g_sDeptNr, ""));
 		}
 
 		/// <summary>
@@ -89,6 +93,7 @@ namespace ZalteDor.DalviRix.Manager
 				m_Auto.Dispose();
 				m_Auto.alertMsg(this, new object[] { "WM_STOP_ECR", null, null, null, null, "0", null, null, null, null, null, null, null, null });
 				m_Ecr.Dispose();
+				m_Agent.Dispose();
 			}
 			base.Dispose(disposing);
 		}
@@ -148,6 +153,11 @@ namespace ZalteDor.DalviRix.Manager
 			param = (object[])param.Clone();
 			BeginInvoke((MethodInvoker)delegate
 			{
+				// MAINFORM messages of the automatic download: it lets the agent go and asks for it again.
+				if ("MAINFORM".Equals(param[0]) && "WM_DISPOSE_ECR".Equals(param[1]))
+					m_Agent.Dispose();
+				if ("MAINFORM".Equals(param[0]) && "WM_CREATE_ECR".Equals(param[1]) && m_Agent.IsDisposed)
+					Join(m_Agent = new ClassAgent(this, g_sConnectionString, g_sUser, 512, "", "", g_sDeptNr, ""));
 				foreach (Form form in (ArrayList)m_Forms.Clone())
 				{
 					HelperForm helperForm = form as HelperForm;

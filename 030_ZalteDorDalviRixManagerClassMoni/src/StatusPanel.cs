@@ -38,7 +38,7 @@ namespace ZalteDor.DalviRix.Manager.ClassMonitor
 		private int machines;
 		private ResourceManager m_ResourceManager = new ResourceManager("ClassMonitor.Localize",Assembly.GetExecutingAssembly());
 		private string op="";
-		private string initpath=Assembly.GetExecutingAssembly().Location.ToString();
+		private string initpath=Assembly.GetExecutingAssembly().Location.ToString().Replace('\\','/');
 		private bool work=true;
 		private System.Threading.Thread timer=null;
 		/// <summary>
@@ -444,7 +444,7 @@ namespace ZalteDor.DalviRix.Manager.ClassMonitor
 			}
 			// Removes everything from the last backslash onward, leaving the folder of the running
 			// assembly. The station log files are looked up under its Winstore subfolder.
-			string path = initpath.Remove(initpath.LastIndexOf("\\"),initpath.Length-initpath.LastIndexOf("\\"));
+			string path = initpath.Remove(initpath.LastIndexOf("/"),initpath.Length-initpath.LastIndexOf("/"));
 			string f = "";
 			string[] atr;
 			char separator=Convert.ToChar("|"); 
@@ -465,7 +465,7 @@ namespace ZalteDor.DalviRix.Manager.ClassMonitor
 					LogWindow.AppendText(log[1].ToString()+"\r");
 					// The file name is log[1] and log[2] joined with no separator, followed by
 					// log.txt, directly in Winstore.
-					f=	path+"\\"+"Winstore"	+	"\\"	+	log[1]+log[2]+"log.txt";
+					f=	path+"/"+"Winstore"	+	"/"	+	log[1]+log[2]+"log.txt";
 					FileInfo obte2 = new FileInfo(f); 
 				if(obte2.Exists)
 				{
@@ -487,7 +487,7 @@ namespace ZalteDor.DalviRix.Manager.ClassMonitor
 					LogWindow.AppendText(m_ResourceManager.GetString(log[2].ToString())+"\r");
 
 					//Obrim el fitxer del Log que ens ha mostrat o que referenciava l'operació que ha fallat
-					f=	path+"\\"+"Winstore"	+	"\\"	+	log[1]+"\\"+log[2]+".log";
+					f=	path+"/"+"Winstore"	+	"/"	+	log[1]+"/"+log[2]+".log";
 					FileInfo obte3 = new FileInfo(f);
 					//Si existeix mostrem el seu contingut al LogWindow
 					if(obte3.Exists)
@@ -512,9 +512,9 @@ namespace ZalteDor.DalviRix.Manager.ClassMonitor
 					LogWindow.AppendText(m_ResourceManager.GetString(log[2].ToString())+"\r");
 
 					//Obrim el fitxer del Log que ens ha mostrat o que referenciava el grup que ha fallat
-					f=	path+"\\"+"Winstore"	+	"\\"	+	log[1]+"\\Group.log";
-					string f1=	path+"\\"+"Winstore"	+	"\\"	+	log[1]+"\\EcrOper.log";
-					string f2=	path+"\\"+"Winstore"	+	"\\"	+	log[1]+"\\EcrDetail.log";
+					f=	path+"/"+"Winstore"	+	"/"	+	log[1]+"/Group.log";
+					string f1=	path+"/"+"Winstore"	+	"/"	+	log[1]+"/EcrOper.log";
+					string f2=	path+"/"+"Winstore"	+	"/"	+	log[1]+"/EcrDetail.log";
 					FileInfo obte = new FileInfo(f); 
 					//Si existeix mostrem el seu contingut al LogWindow
 					if(obte.Exists)

@@ -87,7 +87,7 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 		private ArrayList name= new ArrayList();
 
 		//inner debug section
-		private ArrayList log = new ArrayList();
+		private ArrayList log = new ArrayList(new string[] { "", "", "" });
 
 		//external debug section
 		private ArrayList mov2db= new ArrayList();
@@ -98,7 +98,7 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 
 		// per reperire la directory di lavoro
 
-		private string initpath = Assembly.GetExecutingAssembly().Location.ToString();
+		private string initpath = Assembly.GetExecutingAssembly().Location.ToString().Replace('\\','/');
 
 		private string module = "";
 		//data/ora apertura scontrino gestito dalla write elaboration
@@ -355,7 +355,7 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 					dtW.Clear();
 					dsW.Clear();
 					DataHelper helper = Common.Data.Helper.DataHelperFactory.GetHelper(Common.Data.Helper.DataHelperType.SqlHelper);
-					string query =string.Format("SELECT st.COMPUTERNAME,st.ID_TIPO_ECR,st.STATION,st.IP,st.ID_STATION as posto, st.flag ,DWLDMOV,DWLDCLS,UPLDITM,ITMCHANGE,UPLDOFR,OFRCHANGE, ALL_ FROM WIN_USERCONTROL A INNER JOIN station ST on A.STATION=ST.STATION WHERE a.REC_STATUS<>'A' AND FLAG='D' AND a.AUTODWLD=0");
+					string query =string.Format("SELECT st.COMPUTERNAME,st.ID_TIPO_ECR,st.STATION,st.IP,st.ID_STATION as posto, st.flag ,DWLDMOV,DWLDCLS,UPLDITM,ITMCHANGE,UPLDOFR,OFRCHANGE, ALL_ FROM WIN_USERCONTROL A INNER JOIN station ST on A.STATION=ST.STATION WHERE a.REC_STATUS<>'A' AND FLAG='D' AND st.ID_STATION IS NOT NULL AND a.AUTODWLD=0");
 					helper.FillDataset(g_sConnectionString , System.Data.CommandType.Text, query, dsW, new string [] {"WORK"});
 					dtW = dsW.Tables["WORK"];
 				} catch( Exception ex ) {
@@ -368,7 +368,7 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 					dtW.Clear();
 					dsW.Clear();
 					DataHelper helper = Common.Data.Helper.DataHelperFactory.GetHelper(Common.Data.Helper.DataHelperType.SqlHelper);
-					string query =string.Format("SELECT st.COMPUTERNAME,st.IP, st.ID_TIPO_ECR,st.STATION,st.ID_STATION as POSTO, st.flag, DWLDMOV,DWLDCLS,UPLDITM,DWLDITM,ITMCHANGE,UPLDOFR,DWLDOFR,OFRCHANGE,UPLDMEM,DWLDMEM,USRCHANGE,DWLDSET,UPLDSET,SETCHANGE,UPLDOPT,DWLDOPT,DWLDVAT,UPLDVAT,VATCHANGE,DWLDGRP,UPLDGRP,GRPCHANGE,DWLDLNS,UPLDLNS, ALL_,UPLDKEY,DWLDKEY FROM WIN_ADMINCONTROL A INNER JOIN station ST on A.STATION=ST.STATION WHERE a.REC_STATUS<>'A' AND FLAG='D' AND AUTODWLD=0");
+					string query =string.Format("SELECT st.COMPUTERNAME,st.IP, st.ID_TIPO_ECR,st.STATION,st.ID_STATION as POSTO, st.flag, DWLDMOV,DWLDCLS,UPLDITM,DWLDITM,ITMCHANGE,UPLDOFR,DWLDOFR,OFRCHANGE,UPLDMEM,DWLDMEM,USRCHANGE,DWLDSET,UPLDSET,SETCHANGE,UPLDOPT,DWLDOPT,DWLDVAT,UPLDVAT,VATCHANGE,DWLDGRP,UPLDGRP,GRPCHANGE,DWLDLNS,UPLDLNS, ALL_,UPLDKEY,DWLDKEY FROM WIN_ADMINCONTROL A INNER JOIN station ST on A.STATION=ST.STATION WHERE a.REC_STATUS<>'A' AND FLAG='D' AND st.ID_STATION IS NOT NULL AND AUTODWLD=0");
 					helper.FillDataset(g_sConnectionString , System.Data.CommandType.Text, query, dsW, new string [] {"WORK"});
 					dtW = dsW.Tables["WORK"];
 				} catch( Exception ex ) {
@@ -382,7 +382,7 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 					dtW.Clear();
 					dsW.Clear();
 					DataHelper helper = Common.Data.Helper.DataHelperFactory.GetHelper(Common.Data.Helper.DataHelperType.SqlHelper);
-					string query =string.Format("SELECT st.COMPUTERNAME,st.IP, st.ID_TIPO_ECR,st.STATION,st.ID_STATION as POSTO, st.flag, DWLDMOV,DWLDCLS,UPLDITM,DWLDITM,ITMCHANGE,UPLDOFR,DWLDOFR,OFRCHANGE,UPLDMEM,DWLDMEM,USRCHANGE,DWLDSET,UPLDSET,SETCHANGE,UPLDOPT,DWLDOPT,DWLDVAT,UPLDVAT,VATCHANGE,DWLDGRP,UPLDGRP,GRPCHANGE,DWLDLNS,UPLDLNS, ALL_,UPLDKEY,DWLDKEY  FROM WIN_ADMINCONTROL A INNER JOIN station ST on A.STATION=ST.STATION WHERE a.REC_STATUS<>'A' AND FLAG='D' AND AUTODWLD=1");
+					string query =string.Format("SELECT st.COMPUTERNAME,st.IP, st.ID_TIPO_ECR,st.STATION,st.ID_STATION as POSTO, st.flag, DWLDMOV,DWLDCLS,UPLDITM,DWLDITM,ITMCHANGE,UPLDOFR,DWLDOFR,OFRCHANGE,UPLDMEM,DWLDMEM,USRCHANGE,DWLDSET,UPLDSET,SETCHANGE,UPLDOPT,DWLDOPT,DWLDVAT,UPLDVAT,VATCHANGE,DWLDGRP,UPLDGRP,GRPCHANGE,DWLDLNS,UPLDLNS, ALL_,UPLDKEY,DWLDKEY  FROM WIN_ADMINCONTROL A INNER JOIN station ST on A.STATION=ST.STATION WHERE a.REC_STATUS<>'A' AND FLAG='D' AND st.ID_STATION IS NOT NULL AND AUTODWLD=1");
 					helper.FillDataset(g_sConnectionString , System.Data.CommandType.Text, query, dsW, new string [] {"WORK"});
 					dtW = dsW.Tables["WORK"];
 				} catch( Exception ex ) {
@@ -527,13 +527,12 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 		}
 
 		/// <summary>
-		/// Raises inWaitAnswer before dispatching. The UI-thread handler clears it, and WaitAnswer
-		/// blocks the caller until then. If no panel is subscribed the flag stays up and the caller
-		/// waits the full 30 seconds.
+		/// Raises inWaitAnswer before dispatching when a panel is subscribed. The UI-thread handler
+		/// clears it, and WaitAnswer blocks the caller until then.
 		/// </summary>
 		public bool SignalRefresh(object sender, ArrayList list)
 		{
-			inWaitAnswer = true;
+			inWaitAnswer = RefreshAllComp != null;
 			bool ok = SignalRefreshWait(sender, list);
 			WaitAnswer();
 			return ok;
@@ -569,7 +568,7 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 		/// </summary>
 		public bool LogRefresh(object sender, ArrayList list)
 		{
-			inWaitAnswer = true;
+			inWaitAnswer = RefreshLog != null;
 			bool ok = LogRefreshWait(sender, list);
 			WaitAnswer();
 			return ok;
@@ -610,8 +609,8 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 			}
             else{
                 if (param[0].ToString().Trim().Equals("WM_PROGRAM_ECR"))
-                    if (param[13].ToString().Trim().Equals("US") || param[13].ToString().Trim().Equals("SU") || param[13].ToString().Trim().Equals("AD")) {
-                    schedulingwork(param[13].ToString().Trim());
+                    if (Convert.ToString(param[13]).Trim().Equals("US") || Convert.ToString(param[13]).Trim().Equals("SU") || Convert.ToString(param[13]).Trim().Equals("AD")) {
+                    schedulingwork(Convert.ToString(param[13]).Trim());
                     return true;}
                 // A block request with param[5] "0" asks the automatic run to stop. With no run
                 // open it is acknowledged at once. Otherwise the caller waits until autodownload
@@ -1352,9 +1351,9 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 					// skipped. A granted slot means no download is writing that register's file
 					// while it is loaded.
 					if (!(critical_section[i].Equals("")) && setEcrinDwld(i,true)==true) {
-						// File name from the one-based register number: slot 2 gives "3mov.txt",
+						// File name from the one-based register number: slot 2 gives "3Mov.txt",
 						// which txt_elaboration looks for under the Winstore folder.
-						nome = (i+1) + "mov.txt";
+						nome = (i+1) + "Mov.txt";
 						txt_elaboration(i+1, nome);
 						setEcrinDwld(i, false);
 					}
@@ -1381,11 +1380,11 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 
 			// Cuts the assembly file name from its path. For example, ...\Bin\app.dll gives
 			// ...\Bin\Winstore\3totals.txt for register 3.
-			string loaddatapath = initpath.Remove(initpath.LastIndexOf("\\"), initpath.Length - initpath.LastIndexOf("\\"));
-			if (!loaddatapath.EndsWith("\\"))
-				loaddatapath += "\\";
+			string loaddatapath = initpath.Remove(initpath.LastIndexOf("/"), initpath.Length - initpath.LastIndexOf("/"));
+			if (!loaddatapath.EndsWith("/"))
+				loaddatapath += "/";
 
-			string def = loaddatapath+"Winstore\\"+posAttuale+"totals.txt";
+			string def = loaddatapath+"Winstore/"+posAttuale+"totals.txt";
 			FileInfo totFile = new FileInfo(def);
 			if (totFile.Exists) totFile.Delete();
 			return true;
@@ -1407,12 +1406,12 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 			bool continua = false;
 
 
-			string loaddatapath = initpath.Remove(initpath.LastIndexOf("\\"), initpath.Length - initpath.LastIndexOf("\\"));
-			if (!loaddatapath.EndsWith("\\"))
-				loaddatapath += "\\";
+			string loaddatapath = initpath.Remove(initpath.LastIndexOf("/"), initpath.Length - initpath.LastIndexOf("/"));
+			if (!loaddatapath.EndsWith("/"))
+				loaddatapath += "/";
 
-			string def = loaddatapath+"Winstore\\"+posAttuale+"totals.txt";
-			string def2 = loaddatapath+"Winstore\\App"+posAttuale+"totals.txt";
+			string def = loaddatapath+"Winstore/"+posAttuale+"totals.txt";
+			string def2 = loaddatapath+"Winstore/App"+posAttuale+"totals.txt";
 			FileInfo totFile = new FileInfo(def);
 			if (totFile.Exists){
 				StreamReader finclude = new StreamReader(def);
@@ -1446,6 +1445,88 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 			mov2db[2] = "";
 			mov2db[3] = "";
 			return  ok;
+		}
+
+		/// <summary>
+		/// Splits a comma-separated driver reply into fields appended to param, in order. A comma
+		/// inside a single-quoted run is kept as text, and the quotes themselves are dropped. With
+		/// bSepareTextAndValue set, a field like "#3#NAME=ABC" becomes "NAME=ABC": the text after
+		/// the last '#' before '=' is kept as the key. An empty line still adds one empty field.
+		/// </summary>
+		private void splitline(string line,ref ArrayList param, bool bSepareTextAndValue)
+		{
+			string campo="";
+			char fine = Convert.ToChar("'");
+			char sep=Convert.ToChar(",");
+			bool finecar=false;
+			for (int i=0;i<line.Length;i++) 
+			{
+				char c = Convert.ToChar(line.Substring(i,1));
+				if (c.Equals(sep) && !finecar) 
+				{
+					int eqidx=campo.IndexOf("=");
+
+					if (bSepareTextAndValue && eqidx > 0)
+					{
+						string sVal = campo.Substring(eqidx+1, (campo.Length-eqidx-1));
+						string sTxt = "";
+						int ridx = campo.LastIndexOf("#");
+						if (eqidx > ridx)
+							sTxt = campo.Substring(ridx + 1, eqidx - ridx - 1);
+
+						campo = sTxt + "=" + sVal;
+
+
+					}
+
+
+					param.Add(campo);
+					campo="";
+				}
+				else if (i+1 < line.Length)
+				{
+					// aggiunto per escape carattere ' sulle stringhe
+					
+					if (c.Equals(fine))
+						if (finecar==false || (finecar==true && (
+									  Convert.ToChar(line.Substring(i+1,1)).Equals(sep)
+									||Convert.ToChar(line.Substring(i+1,1)).Equals('\n')//aggiunto per la print che termina xxxx'\n
+							                           )
+									) 
+							) 
+						{
+							finecar = !finecar;
+							continue;
+						}
+					campo += c;
+
+				}	// fine aggiunto
+				else if (c.Equals(fine) && !finecar)//se viene passato il seleziona conto senza nome
+					finecar = !finecar;
+				else
+					campo += c;
+
+			
+			}
+			// l'ultimo
+
+			int eqidx2=campo.IndexOf("=");
+
+			if (bSepareTextAndValue && eqidx2 > 0)
+			{
+				string sVal = campo.Substring(eqidx2+1, (campo.Length-eqidx2-1));
+				string sTxt = "";
+				int ridx = campo.LastIndexOf("#");
+				if (eqidx2 > ridx)
+					sTxt = campo.Substring(ridx + 1, eqidx2 - ridx - 1);
+
+				campo = sTxt + "=" + sVal;
+
+
+			}
+
+			param.Add(campo);
+	
 		}
 
 		private bool store_total_line (int postazione, string line) {
@@ -1718,14 +1799,14 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 				mov2db[3] = "PROCESS";
 			}
 
-			string loaddatapath = initpath.Remove(initpath.LastIndexOf("\\"), initpath.Length - initpath.LastIndexOf("\\"));
-			if (!loaddatapath.EndsWith("\\"))
-				loaddatapath += "\\";
+			string loaddatapath = initpath.Remove(initpath.LastIndexOf("/"), initpath.Length - initpath.LastIndexOf("/"));
+			if (!loaddatapath.EndsWith("/"))
+				loaddatapath += "/";
 
-			string def = loaddatapath+"Winstore\\Hist"+mov_to_load;
-			string def1 = loaddatapath+"Winstore\\"+mov_to_load;
-			string def2 = loaddatapath+"Winstore\\App"+mov_to_load;
-			string defloader = loaddatapath+"Winstore\\Scontrino"+mov_to_load;
+			string def = loaddatapath+"Winstore/Hist"+mov_to_load;
+			string def1 = loaddatapath+"Winstore/"+mov_to_load;
+			string def2 = loaddatapath+"Winstore/App"+mov_to_load;
+			string defloader = loaddatapath+"Winstore/Scontrino"+mov_to_load;
 
 			bool ok = true;
 			FileInfo movFile = new FileInfo(def1);
@@ -1858,11 +1939,11 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 			ArrayList scont = new ArrayList();
 			bool ok = true;
 			splitline(line, ref scont, false);
-			string loaddatapath = initpath.Remove(initpath.LastIndexOf("\\"), initpath.Length - initpath.LastIndexOf("\\"));
-			if (!loaddatapath.EndsWith("\\"))
-				loaddatapath += "\\";
+			string loaddatapath = initpath.Remove(initpath.LastIndexOf("/"), initpath.Length - initpath.LastIndexOf("/"));
+			if (!loaddatapath.EndsWith("/"))
+				loaddatapath += "/";
 
-			string defloader = loaddatapath+"Winstore\\Scontrino"+postazione;
+			string defloader = loaddatapath+"Winstore/Scontrino"+postazione;
 			switch(scont[0].ToString())
 			{
 				case "15":
@@ -1901,8 +1982,8 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 				tphnew[3].Value = scont[0].ToString();
 				tphnew[4].Value = rcptdate;
 				tphnew[9].Value = type_doc;
-				tphnew[5].Value = Convert.ToInt32(scont[3]);
-				tphnew[6].Value = Convert.ToInt32(scont[4]);
+				tphnew[5].Value = Convert.ToInt32(scont[2]);
+				tphnew[6].Value = Convert.ToInt32(scont[3]);
 				winoperator= Convert.ToInt32(scont[3]);
 				if (scont.Count>5) {
 					tphnew[7].Value = scont[5];

@@ -36,7 +36,7 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore {
                                 Assembly.GetExecutingAssembly());
         protected string initpath=
             System.Reflection.Assembly.GetExecutingAssembly().
-            Location.ToString();
+            Location.ToString().Replace('\\','/');
         /// <summary>
         /// Fourteen slots, the same size as the message array that the register callbacks exchange.
         /// </summary>
@@ -48,7 +48,7 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore {
             this.posizione=posizione;
             // Keeps only the file name of the executing assembly; it identifies this module in
             // register messages.
-            moduleName=initpath.Remove(0,initpath.LastIndexOf("\\")+1);
+            moduleName=initpath.Remove(0,initpath.LastIndexOf("/")+1);
         }
         //***modifica datasource della stringa di connessione***/
         protected void setting_datasource(ref string newconn, string ip) {
@@ -76,9 +76,9 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore {
             // Cuts a fixed 17 characters off the assembly path to reach the parent folder, so the
             // result depends on the length of the assembly file name.
             Directory.CreateDirectory(initpath.Substring(0,initpath.Length-17)+
-                                      "WinStore\\"+station+"\\");
+                                      "Winstore/"+station+"/");
             string WORKDIR= initpath.Substring(0,initpath.Length-17)+
-                            "WinStore\\"+station+"\\";
+                            "Winstore/"+station+"/";
             string SQLString="";
             string header="";
             string footer="";
@@ -190,9 +190,9 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore {
             DataSet detailDataSet= new DataSet();
             DataTable detailDataTable= new DataTable();
             Directory.CreateDirectory(initpath.Substring(0,initpath.Length-17)+
-                                      "WinStore\\"+station+"\\");
+                                      "Winstore/"+station+"/");
             string WORKDIR= initpath.Substring(0,initpath.Length-17)+
-                            "WinStore\\"+station+"\\";
+                            "Winstore/"+station+"/";
             string SQLString="";
             string header="";
             string footer="";
@@ -351,7 +351,7 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore {
 
 
             Directory.CreateDirectory(initpath.Substring(0,initpath.Length-17)+
-                "WinStore\\"+station+"\\");
+                "Winstore/"+station+"/");
             string support="";
             String split_char=Convert.ToChar("|").ToString();
             insertDataSet.Clear();

@@ -27,10 +27,10 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore
 
         public ClassEcrDwldMov(string station,string conn, int type, int posizione) : base(station,conn,posizione) {
             this.type=type;
-            // Drops the file name to get the executable's folder, always ending with a backslash.
-            g_sAppPath = initpath.Remove(initpath.LastIndexOf("\\"),
-                            initpath.Length-initpath.LastIndexOf("\\"));
-            if(!g_sAppPath.EndsWith("\\")) g_sAppPath+="\\";
+            // Drops the file name to get the executable's folder, always ending with a slash.
+            g_sAppPath = initpath.Remove(initpath.LastIndexOf("/"),
+                            initpath.Length-initpath.LastIndexOf("/"));
+            if(!g_sAppPath.EndsWith("/")) g_sAppPath+="/";
         }
 
         /// <summary>

@@ -7,8 +7,8 @@ using System.Windows.Forms;
 using Common.Data;
 using Common.Data.Helper;
 using System.Threading;
-using ZalteDor.DalviRix.Manager.ClassScaleParser;
-using ZalteDor.DalviRix.Manager.ClassLanguage;
+//using ZalteDor.DalviRix.Manager.ClassScaleParser;
+//using ZalteDor.DalviRix.Manager.ClassLanguage;
 using ZalteDor.DalviRix.Manager.ClassEcrDriver;
 
 
@@ -45,15 +45,15 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore
 
             // Full path of the running assembly; the folder part becomes g_sAppPath and the file
             // name becomes module.
-            String Module = System.Reflection.Assembly.GetExecutingAssembly().Location.ToString();
+            String Module = initpath;
             g_sAppPath = Module;
-            g_sAppPath = g_sAppPath.Remove(g_sAppPath.LastIndexOf(@"\"), g_sAppPath.Length - g_sAppPath.LastIndexOf(@"\"));
-            if (!g_sAppPath.EndsWith(@"\"))
-                g_sAppPath += @"\";
+            g_sAppPath = g_sAppPath.Remove(g_sAppPath.LastIndexOf("/"), g_sAppPath.Length - g_sAppPath.LastIndexOf("/"));
+            if (!g_sAppPath.EndsWith("/"))
+                g_sAppPath += "/";
 
             // Driver replies are matched against this file name, so it must be the same value that
             // claim_driver sends in slot 3.
-            module = Module.Remove(0, Module.LastIndexOf(@"\") + 1);
+            module = Module.Remove(0, Module.LastIndexOf("/") + 1);
 
 		}
 		// #( procedure claim_driver

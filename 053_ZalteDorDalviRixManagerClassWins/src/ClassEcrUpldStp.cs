@@ -10,8 +10,8 @@ using System.Globalization;
 using System.IO;
 using System.Threading;
 using System.Text.RegularExpressions;
-using ZalteDor.DalviRix.Manager.ClassScaleParser;
-using ZalteDor.DalviRix.Manager.ClassLanguage;
+//using ZalteDor.DalviRix.Manager.ClassScaleParser;
+//using ZalteDor.DalviRix.Manager.ClassLanguage;
 using ZalteDor.DalviRix.Manager.ClassEcrDriver;
 
 
@@ -48,8 +48,8 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore
 
 			// The 17 characters cut from the end of initpath are assumed to be a fixed suffix; a
 			// shorter initpath makes Substring throw.
-			System.IO.Directory.CreateDirectory(initpath.Substring(0, initpath.Length - 17) + "WinStore\\" + station + @"\");
-			string path = initpath.Substring(0, initpath.Length - 17) + @"WinStore\" + station + @"\";
+			System.IO.Directory.CreateDirectory(initpath.Substring(0, initpath.Length - 17) + "Winstore/" + station + "/");
+			string path = initpath.Substring(0, initpath.Length - 17) + "Winstore/" + station + "/";
 			string currentpath = System.IO.Directory.GetCurrentDirectory();
 			string select = "";
 			string select_owner = "";
@@ -161,13 +161,13 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore
 		{
 			this.type = type;
 
-            string Module = System.Reflection.Assembly.GetExecutingAssembly().Location.ToString();
+            string Module = initpath;
             g_sAppPath = Module;
-            g_sAppPath = g_sAppPath.Remove(g_sAppPath.LastIndexOf(@"\"), g_sAppPath.Length - g_sAppPath.LastIndexOf(@"\"));
-            if (!g_sAppPath.EndsWith(@"\"))
-                g_sAppPath += @"\";
+            g_sAppPath = g_sAppPath.Remove(g_sAppPath.LastIndexOf("/"), g_sAppPath.Length - g_sAppPath.LastIndexOf("/"));
+            if (!g_sAppPath.EndsWith("/"))
+                g_sAppPath += "/";
 
-            module = Module.Remove(0, Module.LastIndexOf(@"\") + 1);
+            module = Module.Remove(0, Module.LastIndexOf("/") + 1);
 
 		}
 		// #( Procedure upldMemory
@@ -400,20 +400,18 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore
 				if (iRet == 0)
 					if (drivingEcr.CatchEcr())
 					{
-						// These checks are relative to the working folder while ecr_detail writes
-						// under initpath, so they can miss files that exist. iRet keeps only the
-						// last send's code, so an earlier failure is hidden.
-						if (System.IO.File.Exists("Winstore\\" + station + "\\EcrDetail.txt"))
+						// iRet keeps only the last send's code, so an earlier failure is hidden.
+						if (System.IO.File.Exists(g_sAppPath + "Winstore/" + station + "/EcrDetail.txt"))
 						{
 							lcmd = "@ Winstore\\" + station + @"\EcrDetail.txt, Winstore\" + station + @"\EcrDetail.log";
 							iRet = drivingEcr.EcrCmd(lcmd, ref lres);
 						}
-						if (System.IO.File.Exists("Winstore\\" + station + "\\Group.txt"))
+						if (System.IO.File.Exists(g_sAppPath + "Winstore/" + station + "/Group.txt"))
 						{
 							lcmd = "@ Winstore\\" + station + @"\Group.txt, Winstore\" + station + @"\Group.log";
 							iRet = drivingEcr.EcrCmd(lcmd, ref lres);
 						}
-						if (System.IO.File.Exists("Winstore\\" + station + "\\EcrOper.txt"))
+						if (System.IO.File.Exists(g_sAppPath + "Winstore/" + station + "/EcrOper.txt"))
 						{
 							lcmd = "@ Winstore\\" + station + @"\EcrOper.txt, Winstore\" + station + @"\EcrOper.log";
 							iRet = drivingEcr.EcrCmd(lcmd, ref lres);

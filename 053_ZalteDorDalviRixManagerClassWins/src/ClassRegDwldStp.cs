@@ -2,7 +2,7 @@ using System.Windows.Forms;
 //using Common.Library;
 using Common.Data;
 using Common.Data.Helper;
-using ZalteDor.DalviRix.Manager.ClassLanguage;
+//using ZalteDor.DalviRix.Manager.ClassLanguage;
 
 
 namespace ZalteDor.DalviRix.Manager.ClassWinstore

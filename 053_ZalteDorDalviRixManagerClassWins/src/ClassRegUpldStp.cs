@@ -2,8 +2,8 @@ using System.Windows.Forms;
 //using Common.Library;		
 using Common.Data;
 using Common.Data.Helper;  
-using ZalteDor.DalviRix.Manager.ClassScaleParser;
-using ZalteDor.DalviRix.Manager.ClassLanguage;
+//using ZalteDor.DalviRix.Manager.ClassScaleParser;
+//using ZalteDor.DalviRix.Manager.ClassLanguage;
 using System.Drawing.Printing;
 
 

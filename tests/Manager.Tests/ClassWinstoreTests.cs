@@ -1,0 +1,52 @@
+using System;
+using System.IO;
+using Xunit;
+using ZalteDor.DalviRix.Manager;
+using ZalteDor.DalviRix.Manager.ClassEcrDriver;
+using ZalteDor.DalviRix.Manager.ClassWinstore;
+
+namespace Manager.Tests
+{
+	/// <summary>
+	/// The register workers (053), put on the main window's message bus as the agent (042) does.
+	/// </summary>
+	public class ClassWinstoreTests
+	{
+		/// <summary>
+		/// The driver's Winstore/, where the workers (053), the agent (042) and its panel (030) find it too: beside
+		/// their DLLs, one folder in an install. The test runner loads a shadow copy of each DLL from a folder of its
+		/// own, so their Winstore/ is replaced by a link to the driver's.
+		/// </summary>
+		public static string Winstore()
+		{
+			string ecr = Path.Combine(Path.GetDirectoryName(typeof(FrmEcrDriven).Assembly.Location), "Winstore");
+			Directory.CreateDirectory(ecr);
+			foreach (string dll in new string[] { "ClassWinstore", "ClassStationPrg", "ClassMonitor" })
+			{
+				string ws = Path.Combine(Path.GetDirectoryName(System.Reflection.Assembly.Load(dll).Location), "Winstore");
+				if (ws != ecr)
+					System.Diagnostics.Process.Start("sh", "-c '[ -L \"$1\" ] || { rm -rf \"$1\"; ln -s \"$0\" \"$1\"; }' \"" + ecr + "\" \"" + ws + "\"").WaitForExit();
+			}
+			return ecr;
+		}
+
+		[Fact]
+		public void ItemsUploadWritesTheItemsForTheStation()
+		{
+			Db.Execute("UPDATE OR INSERT INTO ITEMM (ITEMNR, DESC_, PRICE, REC_STATUS) VALUES ('WS1', 'Winstore item', 2.5, ' ') MATCHING (ITEMNR)");
+			string file = Path.Combine(Winstore(), "91", "Item.txt");
+			File.Delete(file);
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				ClassEcrUpldAng upld = new ClassEcrUpldAng("91", ManagerTests.Conn, 1, 3);
+				main.Join(upld);
+				Assert.True(upld.claim_driver());
+				Assert.True(upld.upldItem(false));
+				upld.Dispose();
+			}
+			string[] lines = File.ReadAllLines(file);
+			Assert.Equal("#ITEM", lines[0]);
+			Assert.Contains("WS1;Winstore item;2.50", lines);
+		}
+	}
+}
