@@ -2544,3 +2544,17 @@ END^
 
 SET TERM ; ^
 COMMIT;
+
+/* 031 FrmMonitorEcr (ClassMonitorEcr): a register's status value as a number. */
+SET TERM ^ ;
+
+CREATE PROCEDURE SP_ECRVALUE_TO_NUM (VALUE_ VARCHAR(40))
+RETURNS (NUM NUMERIC(15,2))
+AS
+BEGIN
+	NUM = CAST(NULLIF(TRIM(:VALUE_), '') AS NUMERIC(15,2));
+	SUSPEND;
+END^
+
+SET TERM ; ^
+COMMIT;

@@ -1104,7 +1104,7 @@ namespace ZalteDor.DalviRix.Manager.ClassMonitorEcr {
 						dsW.Clear();
 						DataHelper	m_objHelper= DataHelperFactory.GetHelper(DataHelperType.SqlServer);
 						
-						string strSQL=string.Format("SELECT ID_STATION as POSTOFROM FROM station WHERE REC_STATUS<>'A' AND FLAG='D'");
+						string strSQL=string.Format("SELECT ID_STATION as POSTOFROM FROM station WHERE REC_STATUS<>'A' AND FLAG='D' AND ID_STATION IS NOT NULL");
 						
 						SqlParameter[] myArrayParam=new SqlParameter[0];
 						m_objHelper.FillDataset(g_sConnectionString, CommandType.Text,strSQL, dsW,

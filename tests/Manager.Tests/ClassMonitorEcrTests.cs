@@ -1,0 +1,60 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using Xunit;
+using ZalteDor.DalviRix.Manager;
+using ZalteDor.DalviRix.Manager.ClassHelper;
+using ZalteDor.DalviRix.Manager.ClassMonitorEcr;
+
+namespace Manager.Tests
+{
+	public class ClassMonitorEcrTests
+	{
+		// On the bus: keeps the driver's answer to a reservation.
+		class Module : HelperForm
+		{
+			public object Granted;
+
+			public override bool alertMsg(object hwnd, params object[] param)
+			{
+				if ("WM_RESULT_ECR".Equals(param[0]) && "WM_USE_ECR".Equals(param[1]) && "T".Equals(param[3]))
+					Granted = param[2];
+				return true;
+			}
+		}
+
+		// Pumps messages until done or the seconds have passed.
+		static void Pump(Func<bool> done, double seconds = 15)
+		{
+			for (DateTime end = DateTime.Now.AddSeconds(seconds); !done() && DateTime.Now < end; System.Threading.Thread.Sleep(20))
+				Application.DoEvents();
+		}
+
+		[Fact]
+		public void MonitorHoldsTheDriverListsTheRegistersAndFreesItOnClose()
+		{
+			Db.Execute("UPDATE OR INSERT INTO STATION (STATION, COMPUTERNAME, FLAG, ID_STATION, ID_TIPO_ECR, REC_STATUS) VALUES (923, 'ECR923', 'D', 23, 1, ' ') MATCHING (STATION)");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				Module other = new Module();
+				main.Join(other);
+				FrmMonitorEcr form = (FrmMonitorEcr)main.OpenModule("ECR monitor");
+				DataTable rows = (DataTable)Ui.Find<DataGrid>(form, "dataGrid1").DataSource;
+				Pump(delegate { return rows.Select("Ecr = 23").Length == 1; });
+				Assert.Single(rows.Select("Ecr = 23"));
+				Pump(delegate { return false; }, 1.5);
+
+				other.OnCallBack(other, new object[] { "WM_USE_ECR", null, null, "T", "", null, null, null, null, null, null, null, null, "ECRDRIVER" });
+				Pump(delegate { return other.Granted != null; });
+				Assert.Equal(false, other.Granted);
+
+				Ui.Click(form, "buttonClose");
+				other.Granted = null;
+				other.OnCallBack(other, new object[] { "WM_USE_ECR", null, null, "T", "", null, null, null, null, null, null, null, null, "ECRDRIVER" });
+				Pump(delegate { return other.Granted != null; });
+				Assert.Equal(true, other.Granted);
+			}
+		}
+	}
+}
