@@ -20,7 +20,7 @@ using Common.Data.Helper;
 namespace ZalteDor.DalviRix.Manager.ClassWinstore {
     /// <summary>
     /// Base form for register jobs: holds the station, the register position and the connection
-    /// string, and builds per-station files under a WinStore folder next to the executable.
+    /// string, and builds per-station files under a Winstore folder next to this assembly.
     /// </summary>
     public class ClassBase : HelperForm {
         protected string station;
