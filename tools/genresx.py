@@ -115,7 +115,7 @@ def text_width(s):
 
 RM_DECL = re.compile(r'(\w+)\s*=\s*new\s+(?:[\w.]*\.)?(?:Component)?ResourceManager\s*\(\s*(?:typeof\s*\(\s*([\w.]+)\s*\)|"([^"]+)")')
 CALL = re.compile(r'\b(\w+)\s*\.\s*(GetObject|GetString|ApplyResources)\s*\(\s*')
-CAST = re.compile(r'\(\s*([\w.]+)\s*\)\s*\(?\s*$')
+CAST = re.compile(r'\(\s*(?:global::)?([\w.]+)\s*\)\s*\(?\s*$')
 NEW = re.compile(r'(?<![\w.])(?:this\s*\.\s*)?(\w+)\s*=\s*new\s+([\w.]+)\s*\(')
 ADD = re.compile(r'(?:(?:this\s*\.\s*)?(\w+)\s*\.\s*)?(?:Controls|TabPages)\s*\.\s*Add\s*\(\s*(?:this\s*\.\s*)?(\w+)\s*\)')
 ADDR = re.compile(r'(?:(?:this\s*\.\s*)?(\w+)\s*\.\s*)?(?:Controls|TabPages)\s*\.\s*AddRange\s*\(\s*new\s+[\w.]+\s*\[\s*\]\s*\{([^}]*)\}')

@@ -40,6 +40,7 @@ namespace ZalteDor.DalviRix.Manager.ClassWinOffers
       this.radioItem.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("radioItem.TextAlign")));
       this.radioItem.Visible = ((bool)(resources.GetObject("radioItem.Visible")));
       this.radioItem.CheckedChanged += new System.EventHandler(this.radioItem_CheckedChanged);
+      this.radioItemGroup.CheckedChanged += new System.EventHandler(this.radioItemGroup_CheckedChanged);
       // 
       // textOffer
       // 

@@ -3,6 +3,7 @@ using System.Data;
 using System.Data.OleDb;
 using System.Windows.Forms;
 using Xceed.Grid;
+using DataRow = System.Data.DataRow;
 using Xceed.Grid.Editors;
 using Xceed.Editors;
 using Xceed.Core;
@@ -106,6 +107,26 @@ namespace ZalteDor.DalviRix.Manager.ClassWinOffers
 			tabGeneral.Selected	= true;
 			// Re-runs the date handler so whatever state it derives is refreshed for the new
 			// selection.
+			this.dateValidfrom_ValueChanged(sender,e);
+		}
+
+		/// <summary>
+		/// Same page swap as for items, showing the item group page (taken from 033's form).
+		/// </summary>
+		private void radioItemGroup_CheckedChanged(object sender, System.EventArgs e)
+		{
+			for(int i=tabOffers.TabPages.Count;i>1;i--)
+			{
+				tabControl1.TabPages.Add(tabOffers.TabPages[i-1]);	
+				tabOffers.TabPages.Remove(tabOffers.TabPages[i-1]);
+			} 
+			tabOffers.TabPages.Add(tabControl1.TabPages[pagItemgrp]);	
+			tabControl1.TabPages.Remove(tabControl1.TabPages[pagItemgrp]);
+			Crownwood.Magic.Controls.TabPage tabGeneral	= this.tabOffers.TabPages[pagGeneral];
+			tabGeneral.Selected				= true;
+			radioDiscperc.Checked			= true;
+			label7.Visible					= false;
+			textBoxZ.Visible				= false;
 			this.dateValidfrom_ValueChanged(sender,e);
 		}
 

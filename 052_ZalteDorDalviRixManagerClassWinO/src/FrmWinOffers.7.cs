@@ -139,6 +139,14 @@ namespace ZalteDor.DalviRix.Manager.ClassWinOffers
 						{
 							para[7].Value = 0;
 						}
+						if (this.radioItemGroup.Checked == true)
+						{
+							para[7].Value = 1;
+						}
+						if (this.radioMgs.Checked == true)
+						{
+							para[7].Value = 2;
+						}
 
 						//main offer types
 						int basis_idx = 0;
@@ -209,11 +217,7 @@ namespace ZalteDor.DalviRix.Manager.ClassWinOffers
 
 						try
 						{
-							// The decimal point is turned into a comma before Convert.ToDecimal,
-							// which parses with the current culture, so input is read as if the
-							// comma were the decimal separator. The rewritten text is also written
-							// back into the box.
-							textBoxX.Text = textBoxX.Text.Replace(".",",");
+							// Convert.ToDecimal reads the number in the current culture.
 							// An empty box is sent as DBNull, not zero, so the stored procedure
 							// sees "not set".
 							para[13].Value = (textBoxX.Text.Trim().Length > 0) ? Convert.ToDecimal(textBoxX.Text) : Convert.DBNull;
@@ -227,7 +231,6 @@ namespace ZalteDor.DalviRix.Manager.ClassWinOffers
 						}	
 						try
 						{
-							textBoxY.Text = textBoxY.Text.Replace(".",",");
 							para[14].Value = (textBoxY.Text.Trim().Length > 0) ? Convert.ToDecimal(textBoxY.Text) : Convert.DBNull;
 						}
 						catch
@@ -239,7 +242,6 @@ namespace ZalteDor.DalviRix.Manager.ClassWinOffers
 						}	
 						try
 						{
-							textBoxZ.Text = textBoxZ.Text.Replace(".",",");
 							para[12].Value = (textBoxZ.Text.Trim().Length > 0) ? Convert.ToDecimal(textBoxZ.Text) : Convert.DBNull;
 						}
 						catch
@@ -251,7 +253,6 @@ namespace ZalteDor.DalviRix.Manager.ClassWinOffers
 						}	
 						try
 						{
-							textMax.Text = textMax.Text.Replace(".",",");
 							para[20].Value = (textMax.Text.Trim().Length > 0) ? Convert.ToDecimal(textMax.Text) : Convert.DBNull;
 						}
 						catch
@@ -631,7 +632,9 @@ namespace ZalteDor.DalviRix.Manager.ClassWinOffers
 			int iMode = 512;
 			// The mode passed to the filter dialog is 8 plus the flag 512. Afterwards the item
 			// grid is reloaded from the database, showing what the dialog stored.
+#if PART_051
 			FrmWinFilter FrmFilter = new FrmWinFilter(this, g_sConnectionString, g_sUser, 8+iMode, "", "", g_sDeptNr, textOffer.Text);
+#endif
 			fillOfItem(textOffer.Text);
 		}
 
