@@ -6,6 +6,7 @@ using System.Resources;
 
 using Common.Data.Helper;
 using Xceed.Grid;
+using DataRow = System.Data.DataRow;
 using Xceed.Grid.Collections;
 using ZalteDor.DalviRix.Manager.ClassCommon;
 using ZalteDor.DalviRix.Manager.ClassHelper;
@@ -647,7 +648,7 @@ namespace ZalteDor.DalviRix.Manager.ClassFilter
                             helper = DataHelperFactory.GetHelper(DataHelperType.SqlServer);
                             ds = new DataSet();
                             query = "";
-                            query = String.Format("SELECT * FROM OFFER_SUBJECT WHERE OFFER = '{0}' AND ITEMNR = '{1}' AND S1 = '{2}' AND S2 = '{3}' AND S3 = '{4}' AND S4 = '{5}' ", sqlText(g_sFirstField), sqlText(r.Cells["ITEMNR"].Value.ToString()), sqlText(r.Cells["S1"].Value.ToString()), sqlText(r.Cells["S2"].Value.ToString()), sqlText(r.Cells["S3"].Value.ToString()), sqlText(r.Cells["S4"].Value.ToString()));
+                            query = String.Format("SELECT * FROM OFFER_SUBJECT WHERE OFFER = '{0}' AND SUBJECT_TYPE = '1' AND SUBJECT = '{1}' AND S1 = '{2}' AND S2 = '{3}' AND S3 = '{4}' AND S4 = '{5}' ", sqlText(g_sFirstField), sqlText(r.Cells["ITEMNR"].Value.ToString()), sqlText(r.Cells["S1"].Value.ToString()), sqlText(r.Cells["S2"].Value.ToString()), sqlText(r.Cells["S3"].Value.ToString()), sqlText(r.Cells["S4"].Value.ToString()));
                             helper.FillDataset(g_sConnectionString, CommandType.Text, query, ds, new string[] { "OFFER_SUBJECT" });
                             dt = ds.Tables["OFFER_SUBJECT"];
                         }

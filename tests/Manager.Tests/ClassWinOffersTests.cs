@@ -14,7 +14,7 @@ namespace Manager.Tests
 	public class ClassWinOffersTests
 	{
 		// Offer 9101, the first by its text, on item O1; main group 81 with group 1 and subgroup 1.
-		private static void SetUpOffer()
+		internal static void SetUpOffer()
 		{
 			Db.Execute("UPDATE OR INSERT INTO ITEMM (ITEMNR, DESC_, REC_STATUS) VALUES ('O1', 'Offer item', ' ') MATCHING (ITEMNR)");
 			Db.Execute("DELETE FROM OFITEM WHERE OFFER = 9101");
@@ -27,8 +27,15 @@ namespace Manager.Tests
 			Db.Execute("UPDATE OR INSERT INTO S (HCODE, GCODE, CODE, DESC_, REC_STATUS) VALUES ('81', '1', 1, 'Offer subgroup', ' ') MATCHING (HCODE, GCODE, CODE)");
 		}
 
-		// Runs the action in the first modal form of type T that opens, then closes that form.
-		private static void InDialog<T>(Action<T> act) where T : Form
+		// Runs the action in the first modal form of type T that opens, then closes that form; a failing action
+		// leaves the test's checks unmet.
+		internal static void InDialog<T>(Action<T> act) where T : Form
+		{
+			InDialog<T>(act, true);
+		}
+
+		// With answer false, message boxes are left to the caller: a dialog the action opens stays open for it.
+		internal static void InDialog<T>(Action<T> act, bool answer) where T : Form
 		{
 			Timer timer = new Timer();
 			timer.Interval = 50;
@@ -38,7 +45,12 @@ namespace Manager.Tests
 				{
 					if (!(form is T) || !form.Modal) continue;
 					timer.Stop();
-					act((T)form);
+					// Message boxes the dialog shows meanwhile are answered; the dialog itself was open before.
+					using (Dialogs dialogs = answer ? new Dialogs() : null)
+					{
+						try { act((T)form); }
+						catch (Exception) { }
+					}
 					if (form.Visible) form.Close();
 					return;
 				}
