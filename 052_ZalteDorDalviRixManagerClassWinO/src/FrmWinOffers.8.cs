@@ -309,7 +309,7 @@ namespace ZalteDor.DalviRix.Manager.ClassWinOffers {
 							filter +=col.FieldName + " = '" + SqlText(((CellRow) valueRow1).Cells[col.Index].Value) + "' ";
 						}
 						else if (col.FormatSpecifier.ToString()=="A") {
-							filter +=col.FieldName + " LIKE '*" + SqlText(((CellRow) valueRow1).Cells[col.Index].Value) + "*' ";
+							filter +=col.FieldName + " LIKE '%" + SqlText(((CellRow) valueRow1).Cells[col.Index].Value) + "%' ";
 						}						
 						else if (col.FormatSpecifier.ToString()=="a") {
 							filter +=col.FieldName + " CONTAINING '" + SqlText(((CellRow) valueRow1).Cells[col.Index].Value) + "' ";

@@ -81,6 +81,51 @@ namespace Manager.Tests
 		}
 
 		[Fact]
+		public void SearchesOffersByText()
+		{
+			SetUpOffer();
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmWinOffers form = (FrmWinOffers)main.OpenModule("Offers");
+				GridControl grid = Ui.Find<GridControl>(form, "gridOffer");
+				foreach (Row row in grid.HeaderRows)
+					if (row is ValueRow) ((ValueRow)row).Cells["TXT"].Value = "0 Spring offer";
+				Assert.Equal(1, grid.DataRows.Count);
+				Assert.Equal("9101", Convert.ToString(grid.DataRows[0].Cells["OFFER"].Value));
+			}
+		}
+
+		[Fact]
+		public void BrowsesToTheNextOffer()
+		{
+			SetUpOffer();
+			Db.Execute("UPDATE OR INSERT INTO OFFERS (OFFER, TXT, REC_STATUS, IGH, TYPE_, CONDTYPE, ALLDAYS) VALUES (9103, '0 Summer offer', ' ', 0, 6, 0, 1) MATCHING (OFFER)");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmWinOffers form = (FrmWinOffers)main.OpenModule("Offers");
+				Ui.Click(form, "buttonNext");
+				Assert.Equal("9103", Ui.Find<TextBox>(form, "textOffer").Text);
+				Assert.Equal("0 Summer offer", Ui.Find<TextBox>(form, "textBoxTxt").Text);
+			}
+		}
+
+		[Fact]
+		public void NewOfferTakesTheNextNumber()
+		{
+			SetUpOffer();
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmWinOffers form = (FrmWinOffers)main.OpenModule("Offers");
+				Ui.Click(form, "buttonAdd");
+				Assert.Equal(Convert.ToString(Db.Scalar("SELECT MAX(OFFER) + 1 FROM OFFERS")), Ui.Find<TextBox>(form, "textOffer").Text);
+				Assert.Equal("", Ui.Find<TextBox>(form, "textBoxTxt").Text);
+			}
+		}
+
+		[Fact]
 		public void SavingIsRefusedWithoutALicence()
 		{
 			SetUpOffer();
