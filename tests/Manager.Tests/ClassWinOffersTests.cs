@@ -13,12 +13,13 @@ namespace Manager.Tests
 {
 	public class ClassWinOffersTests
 	{
-		// Offer 9101, the first by its text, on item O1; main group 81 with group 1 and subgroup 1.
+		// Offer 9101, the first by its text, on item O1 and nothing else; main group 81 with group 1 and subgroup 1.
 		internal static void SetUpOffer()
 		{
 			Db.Execute("UPDATE OR INSERT INTO ITEMM (ITEMNR, DESC_, REC_STATUS) VALUES ('O1', 'Offer item', ' ') MATCHING (ITEMNR)");
 			Db.Execute("DELETE FROM OFITEM WHERE OFFER = 9101");
 			Db.Execute("DELETE FROM OFHGS WHERE OFFER = 9101");
+			Db.Execute("DELETE FROM OFGRP WHERE OFFER = 9101");
 			Db.Execute("UPDATE OR INSERT INTO OFFERS (OFFER, TXT, REC_STATUS, VALIDFROM, VALIDUNTIL, IGH, TYPE_, CONDTYPE, X, ALLDAYS, DAYS) " +
 				"VALUES (9101, '0 Spring offer', ' ', '2026-01-01', '2026-12-31', 0, 6, 0, 10, 1, '1111111') MATCHING (OFFER)");
 			Db.Execute("INSERT INTO OFITEM (OFFER, ITEMNR, S1, S2, S3, S4, REC_STATUS) VALUES (9101, 'O1', '', '', '', '', ' ')");
@@ -156,6 +157,28 @@ namespace Manager.Tests
 				Assert.Null(Ui.Row(grid, "ITEMNR", "O1"));
 			}
 			Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM OFITEM WHERE OFFER = 9101")));
+		}
+
+		[Fact]
+		public void DeletesAnItemGroupAndAGroupOfTheOffer()
+		{
+			SetUpOffer();
+			Db.Execute("UPDATE OR INSERT INTO ITEMGRP (GROUP_, DESC_, REC_STATUS) VALUES (1, 'Food', ' ') MATCHING (GROUP_)");
+			Db.Execute("INSERT INTO OFGRP (OFFER, GROUP_) VALUES (9101, 1)");
+			Db.Execute("INSERT INTO OFHGS (OFFER, H, G, S) VALUES (9101, 81, 1, 1)");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				dialogs.Answer = DialogResult.Yes;
+				FrmWinOffers form = (FrmWinOffers)main.OpenModule("Offers");
+				GridControl groups = Ui.Find<GridControl>(form, "gridOfgrp");
+				Ui.Press(groups, Ui.Row(groups, "GROUP_", 1), Keys.Delete);
+				GridControl mgs = Ui.Find<GridControl>(form, "gridMGS");
+				Ui.Press(mgs, Ui.Row(mgs, "H", 81), Keys.Delete);
+				Assert.Equal(new string[] { "DEL ITEMGRP", "DEL OFHGS" }, dialogs.Texts);
+			}
+			Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM OFGRP WHERE OFFER = 9101")));
+			Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM OFHGS WHERE OFFER = 9101")));
 		}
 
 		[Fact]
