@@ -41,6 +41,7 @@ namespace ZalteDor.DalviRix.Manager
 			AddModule("Drawers", "Cash drawers", delegate { return new ClassDrawers.FormDrawers(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Drawers", "Drawer totals", delegate { return new ClassDrawerMng.FrmDrawerMng(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Items", "Items", delegate { return new ClassItem.FrmItem(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+			AddModule("Items", "Import items", delegate { return new ClassImport.FrmImport(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Items", "Item groups", delegate { return new ClassItemgrp.FrmItemGrp(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Register", "Menu pages", delegate { return new ClassMenuPag.FrmMenuPag(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Tables", "Groups and subgroups", delegate { return new ClassMGS.FrmMGS(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
@@ -57,6 +58,9 @@ namespace ZalteDor.DalviRix.Manager
 			AddModule("Stock", "Stock list", delegate { return new ClassDDT.FrmDDT(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Stock", "Load documents", delegate { return new ClassViewDocument.FrmViewDocument(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, "LOAD"); });
 			AddModule("Stock", "Unload documents", delegate { return new ClassViewDocument.FrmViewDocument(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, "DOWNLOAD"); });
+			AddModule("Stock", "Stock out", delegate { return new ClassDownloadMS.FrmDownloadMS(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+			AddModule("Stock", "Change stock out", delegate { return new ClassDownloadUpdMS.FrmDownloadUpdMS(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+			AddModule("Stock", "Stock count", delegate { return new ClassInventory.FrmInventory(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 		}
 
 		/// <summary>

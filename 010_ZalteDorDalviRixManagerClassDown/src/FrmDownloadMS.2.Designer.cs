@@ -68,7 +68,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDownloadMS
             this.maskTotal.Multiline = ((bool)(resources.GetObject("maskTotal.Multiline")));
             this.maskTotal.Name = "maskTotal";
             this.maskTotal.PasswordChar = ((char)(resources.GetObject("maskTotal.PasswordChar")));
-            this.maskTotal.RegExPattern = ZalteDor.Components.MaskEdit.RegularExpressionModes.NotUsed;
+            this.maskTotal.RegExPattern = ZalteDor.Components.MaskEdit.RegularExpressionModes.None;
             this.maskTotal.RightToLeft = ((RightToLeft)(resources.GetObject("maskTotal.RightToLeft")));
             this.maskTotal.ScrollBars = ((ScrollBars)(resources.GetObject("maskTotal.ScrollBars")));
             this.maskTotal.ShowErrorIcon = false;
@@ -77,7 +77,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDownloadMS
             this.maskTotal.Text = resources.GetString("maskTotal.Text");
             this.maskTotal.TextAlign = ((HorizontalAlignment)(resources.GetObject("maskTotal.TextAlign")));
             this.toolTip.SetToolTip(this.maskTotal, resources.GetString("maskTotal.ToolTip"));
-            this.maskTotal.ValidationMode = ZalteDor.Components.MaskEdit.ValidationModes.NotRestricted;
+            this.maskTotal.ValidationMode = ZalteDor.Components.MaskEdit.ValidationModes.None;
             this.maskTotal.ValidText = "0123456789.,";
             this.maskTotal.Visible = ((bool)(resources.GetObject("maskTotal.Visible")));
             this.maskTotal.WordWrap = ((bool)(resources.GetObject("maskTotal.WordWrap")));
@@ -125,7 +125,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDownloadMS
             this.maskPieces.Multiline = ((bool)(resources.GetObject("maskPieces.Multiline")));
             this.maskPieces.Name = "maskPieces";
             this.maskPieces.PasswordChar = ((char)(resources.GetObject("maskPieces.PasswordChar")));
-            this.maskPieces.RegExPattern = ZalteDor.Components.MaskEdit.RegularExpressionModes.NotUsed;
+            this.maskPieces.RegExPattern = ZalteDor.Components.MaskEdit.RegularExpressionModes.None;
             this.maskPieces.RightToLeft = ((RightToLeft)(resources.GetObject("maskPieces.RightToLeft")));
             this.maskPieces.ScrollBars = ((ScrollBars)(resources.GetObject("maskPieces.ScrollBars")));
             this.maskPieces.ShowErrorIcon = false;
@@ -134,7 +134,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDownloadMS
             this.maskPieces.Text = resources.GetString("maskPieces.Text");
             this.maskPieces.TextAlign = ((HorizontalAlignment)(resources.GetObject("maskPieces.TextAlign")));
             this.toolTip.SetToolTip(this.maskPieces, resources.GetString("maskPieces.ToolTip"));
-            this.maskPieces.ValidationMode = ZalteDor.Components.MaskEdit.ValidationModes.NotRestricted;
+            this.maskPieces.ValidationMode = ZalteDor.Components.MaskEdit.ValidationModes.None;
             this.maskPieces.ValidText = "0123456789.,";
             this.maskPieces.Visible = ((bool)(resources.GetObject("maskPieces.Visible")));
             this.maskPieces.WordWrap = ((bool)(resources.GetObject("maskPieces.WordWrap")));

@@ -3,12 +3,10 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data;
-using ZalteDor.DalviRix.Manager.GridControlExt;
-using ZalteDor.DalviRix.Manager.ComboBoxExt;
 using ZalteDor.DalviRix.Manager.ClassHelper;
 using ZalteDor.DalviRix.Manager.ClassItemSearch;
 using Xceed.Grid;
-using ZalteDor.Components.MaskEdit ;
+using ZalteDor.Components;
 
 namespace ZalteDor.DalviRix.Manager.ClassDownloadMS
 {

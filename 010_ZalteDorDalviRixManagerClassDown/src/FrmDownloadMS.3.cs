@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.SqlClient;
 
 using ZalteDor.DalviRix.Manager.ClassHelper;
-using ZalteDor.DalviRix.ScreenHelper;
 using Xceed.Grid;
 using Xceed.Grid.Editors;
 using Xceed.Editors;
@@ -629,8 +628,8 @@ public partial class FrmDownloadMS : ZalteDor.DalviRix.Manager.ClassHelper.Helpe
             this.comboBoxExt5.AccessibleName = __ResourceManager.GetString("comboBoxExt5.AccessibleName");
             this.comboBoxExt5.Anchor = ((System.Windows.Forms.AnchorStyles)(__ResourceManager.GetObject("comboBoxExt5.Anchor")));
             this.comboBoxExt5.BackgroundImage = ((System.Drawing.Image)(__ResourceManager.GetObject("comboBoxExt5.BackgroundImage")));
-            this.comboBoxExt5.DataSource = this.dll_info1;
-            this.comboBoxExt5.DisplayMember = "DLL_INFO.MODEL_BRAND_DESC";
+            this.comboBoxExt5.DataSource = this.dll_info1.DLL_INFO;
+            this.comboBoxExt5.DisplayMember = "MODEL_BRAND_DESC";
             this.comboBoxExt5.Dock = ((System.Windows.Forms.DockStyle)(__ResourceManager.GetObject("comboBoxExt5.Dock")));
             this.comboBoxExt5.Enabled = ((bool)(__ResourceManager.GetObject("comboBoxExt5.Enabled")));
             this.comboBoxExt5.Font = ((System.Drawing.Font)(__ResourceManager.GetObject("comboBoxExt5.Font")));

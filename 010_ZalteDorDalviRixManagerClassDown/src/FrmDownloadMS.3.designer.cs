@@ -520,7 +520,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDownloadMS
 
 
 			string path=System.Reflection.Assembly.GetExecutingAssembly().Location.ToString();
-			path = path.Remove(path.LastIndexOf("\\"),path.Length-path.LastIndexOf("\\"));
+			path = path.Remove(path.LastIndexOf(System.IO.Path.DirectorySeparatorChar),path.Length-path.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
 
 			System.IO.Directory.SetCurrentDirectory(path);
 			System.Reflection.Assembly curAssembly = System.Reflection.Assembly.LoadFrom(dll_name);

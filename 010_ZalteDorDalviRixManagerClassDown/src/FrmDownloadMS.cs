@@ -10,6 +10,7 @@ using ZalteDor.Components;
 using ZalteDor.DalviRix.Manager.ClassHelper;
 using ZalteDor.DalviRix.Manager.ClassDownload;
 using ZalteDor.DalviRix.Manager.ClassSubcodesFromLoad; 
+using ZalteDor.DalviRix.Manager.ClassGenericImport;
 
 namespace ZalteDor.DalviRix.Manager.ClassDownloadMS 
 {
@@ -226,8 +227,8 @@ namespace ZalteDor.DalviRix.Manager.ClassDownloadMS
 			this.comboBox2.AccessibleName = resources.GetString("comboBox2.AccessibleName");
 			this.comboBox2.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("comboBox2.Anchor")));
 			this.comboBox2.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("comboBox2.BackgroundImage")));
-			this.comboBox2.DataSource = this.dsStore1;
-			this.comboBox2.DisplayMember = "STORE.DESCRIPTION";
+			this.comboBox2.DataSource = this.dsStore1.STORE;
+			this.comboBox2.DisplayMember = "DESCRIPTION";
 			this.comboBox2.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("comboBox2.Dock")));
 			this.comboBox2.Enabled = ((bool)(resources.GetObject("comboBox2.Enabled")));
 			this.comboBox2.Font = ((System.Drawing.Font)(resources.GetObject("comboBox2.Font")));

@@ -434,9 +434,9 @@ namespace ZalteDor.DalviRix.Manager.ClassDownloadUpdMS
 						{
 							if(myRow.RowState == DataRowState.Modified || myRow.RowState == DataRowState.Added)
 							{
-								// Before an added row is inserted, SP_CANCEL_MOVEMENTS is called
-								// with mode "A" and the row's IDMOV.
-								if(myRow.RowState == DataRowState.Added)
+								// Before a changed row is inserted again, SP_CANCEL_MOVEMENTS is
+								// called with mode "A" and the row's IDMOV.
+								if(myRow.RowState == DataRowState.Modified)
 								{
 									myParams3[0].Value = "A";
 									myParams3[1].Value = this.g_sUser;
@@ -582,7 +582,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDownloadUpdMS
 								myParams[36].Value = row++;  
 								myParams[37].Value =  dateDate.Value;
 								//31/05/2007 AGGIUNTO NOME DELLA DLL
-								myParams[40].Value =  "ClassDownloadUpd.dll";
+								myParams[40].Value =  "ClassDownloadUpdMS.dll";
 
 								myHelper.ExecuteNonQuery(transaction, CommandType.StoredProcedure, "SP_NEW_MOVEMENTS_SD", myParams).ToString();
 							}

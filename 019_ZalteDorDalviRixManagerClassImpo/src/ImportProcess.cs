@@ -83,17 +83,17 @@ namespace ZalteDor.DalviRix.Manager.ClassImport
                 IDbCommand cmd = DL.CreateCommand(idbTr, "SP_IMPORT_FROM_WINSTORE", p);
 
 
-                // One session id is shared by all rows of this run and passed as p[22]. p[2] calls
-                // GetIdSession again for each row, which is one extra query per row.
+                // One session id is shared by all rows of this run and passed as p[22].
                 int tmpSession = GetIdSession();
 
 				foreach (Record record in recordsList)
 				{
 					tot ++;
-                    
+                    // Cleared for each row, so an empty optional field doesn't keep the previous row's value.
+                    foreach (IDataParameter q in p) q.Value = DBNull.Value;
                     ((IDataParameter)p[0]).Value = " ";
                     ((IDataParameter)p[1]).Value = g_sUser;
-                    ((IDataParameter)p[2]).Value = GetIdSession();
+                    ((IDataParameter)p[2]).Value = ipAddress;
                     ((IDataParameter)p[3]).Value = DateTime.Now;
                     ((IDataParameter)p[4]).Value = record.BarCode;
 

@@ -6,6 +6,8 @@ using System.Data;
 
 using ZalteDor.DalviRix.Manager.ClassHelper;
 using Xceed.Grid;
+using ZalteDor.DalviRix.Manager.ClassInventory.Dataset;
+using ZalteDor.DalviRix.Manager.ClassGenericImport;
 
 namespace ZalteDor.DalviRix.Manager.ClassInventory
 {
@@ -140,8 +142,8 @@ namespace ZalteDor.DalviRix.Manager.ClassInventory
 			this.comboBoxExt1.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("comboBoxExt1.Anchor")));
 			this.comboBoxExt1.BackColor = System.Drawing.SystemColors.Menu;
 			this.comboBoxExt1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("comboBoxExt1.BackgroundImage")));
-			this.comboBoxExt1.DataSource = this.dll_info1;
-			this.comboBoxExt1.DisplayMember = "DLL_INFO.MODEL_BRAND_DESC";
+			this.comboBoxExt1.DataSource = this.dll_info1.DLL_INFO;
+			this.comboBoxExt1.DisplayMember = "MODEL_BRAND_DESC";
 			this.comboBoxExt1.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("comboBoxExt1.Dock")));
 			this.comboBoxExt1.Enabled = ((bool)(resources.GetObject("comboBoxExt1.Enabled")));
 			this.comboBoxExt1.Font = ((System.Drawing.Font)(resources.GetObject("comboBoxExt1.Font")));

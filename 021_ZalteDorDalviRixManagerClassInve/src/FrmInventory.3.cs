@@ -141,10 +141,10 @@ namespace ZalteDor.DalviRix.Manager.ClassInventory
 			if (!controlloAttivazione()) // controllo modulo
 				return;
 			string PathWithFileName = Assembly.GetExecutingAssembly().Location.ToString();
-			// Cuts the assembly path at its last backslash, so "C:\app\lib.dll" gives "C:\app".
+			// Cuts the assembly path at its last directory separator, so "C:\app\lib.dll" gives "C:\app".
 			// The current directory is set so a relative reader DLL name resolves beside this
 			// assembly.
-			String path=PathWithFileName.Remove(PathWithFileName.LastIndexOf("\\"),PathWithFileName.Length-PathWithFileName.LastIndexOf("\\"));			
+			String path=PathWithFileName.Remove(PathWithFileName.LastIndexOf(Path.DirectorySeparatorChar),PathWithFileName.Length-PathWithFileName.LastIndexOf(Path.DirectorySeparatorChar));			
 			Directory.SetCurrentDirectory(path);
 			Assembly assemblyDLL=Assembly.LoadFrom(dll_name);
 			Type serviceType = null;
@@ -283,35 +283,35 @@ namespace ZalteDor.DalviRix.Manager.ClassInventory
 				return("");
 			else
 				if((valueRow1.Cells["BARCODE"].Value).ToString()!=""){
-					where=where+string.Format(" PLU.PLUNR CONTAINING '{0}' OR PLU.PLUNR CONTAINING UPPER('{0}')",escapeSql((valueRow1.Cells["BARCODE"].Value).ToString()));
+					where=where+string.Format(" (PLU.PLUNR CONTAINING '{0}' OR PLU.PLUNR CONTAINING UPPER('{0}'))",escapeSql((valueRow1.Cells["BARCODE"].Value).ToString()));
 					and=" AND ";
 				}
 			if((valueRow1.Cells["ITEMNR"].Value).ToString()=="*")
 				return("");
 			else
 				if((valueRow1.Cells["ITEMNR"].Value).ToString()!=""){
-					where=where+and+string.Format(" PLU.ITEMNR CONTAINING '{0}' OR PLU.ITEMNR CONTAINING UPPER('{0}')",escapeSql((valueRow1.Cells["ITEMNR"].Value).ToString()));
+					where=where+and+string.Format(" (PLU.ITEMNR CONTAINING '{0}' OR PLU.ITEMNR CONTAINING UPPER('{0}'))",escapeSql((valueRow1.Cells["ITEMNR"].Value).ToString()));
 					and=" AND ";
 				}
 			if((valueRow1.Cells["ITEM_DESC"].Value).ToString()=="*")
 				return("");
 			else
 				if((valueRow1.Cells["ITEM_DESC"].Value).ToString()!=""){
-					where=where+and+string.Format(" ITEMM.DESC_ CONTAINING '{0}' OR ITEMM.DESC_ CONTAINING UPPER('{0}')",escapeSql((valueRow1.Cells["ITEM_DESC"].Value).ToString()));
+					where=where+and+string.Format(" (ITEMM.DESC_ CONTAINING '{0}' OR ITEMM.DESC_ CONTAINING UPPER('{0}'))",escapeSql((valueRow1.Cells["ITEM_DESC"].Value).ToString()));
 					and=" AND ";
 				}
 			if((valueRow1.Cells["S1"].Value).ToString()=="*")
 				return("");
 			else
 				if((valueRow1.Cells["S1"].Value).ToString()!=""){
-					where=where+and+string.Format(" PLU.S1 CONTAINING '{0}' OR PLU.S1 CONTAINING UPPER('{0}')",escapeSql((valueRow1.Cells["S1"].Value).ToString()));
+					where=where+and+string.Format(" (PLU.S1 CONTAINING '{0}' OR PLU.S1 CONTAINING UPPER('{0}'))",escapeSql((valueRow1.Cells["S1"].Value).ToString()));
 					and=" AND ";
 				}
 			if((valueRow1.Cells["S2"].Value).ToString()=="*")
 				return("");
 			else
 				if((valueRow1.Cells["S2"].Value).ToString()!=""){
-					where=where+and+string.Format(" PLU.S2 CONTAINING '{0}' OR PLU.S2 CONTAINING UPPER('{0}')",escapeSql((valueRow1.Cells["S2"].Value).ToString()));
+					where=where+and+string.Format(" (PLU.S2 CONTAINING '{0}' OR PLU.S2 CONTAINING UPPER('{0}'))",escapeSql((valueRow1.Cells["S2"].Value).ToString()));
 					and=" AND ";
 				}
 
@@ -319,21 +319,21 @@ namespace ZalteDor.DalviRix.Manager.ClassInventory
 				return("");
 			else
 				if((valueRow1.Cells["S3"].Value).ToString()!=""){
-					where=where+and+string.Format(" PLU.S3 CONTAINING '{0}' OR PLU.S3 CONTAINING UPPER('{0}')",escapeSql((valueRow1.Cells["S3"].Value).ToString()));
+					where=where+and+string.Format(" (PLU.S3 CONTAINING '{0}' OR PLU.S3 CONTAINING UPPER('{0}'))",escapeSql((valueRow1.Cells["S3"].Value).ToString()));
 					and=" AND ";
 				}
 			if((valueRow1.Cells["S4"].Value).ToString()=="*")
 				return("");
 			else
 				if((valueRow1.Cells["S4"].Value).ToString()!=""){
-					where=where+and+string.Format(" PLU.S4 CONTAINING '{0}' OR PLU.S4 CONTAINING UPPER('{0}')",escapeSql((valueRow1.Cells["S4"].Value).ToString()));
+					where=where+and+string.Format(" (PLU.S4 CONTAINING '{0}' OR PLU.S4 CONTAINING UPPER('{0}'))",escapeSql((valueRow1.Cells["S4"].Value).ToString()));
 					and=" AND ";
 				}
 			if((valueRow1.Cells["GROUP_DESC"].Value).ToString()=="*")
 				return("");
 			else
 				if((valueRow1.Cells["GROUP_DESC"].Value).ToString()!=""){
-					where=where+and+string.Format(" ITEMGRP.DESC_ CONTAINING '{0}' OR ITEMGRP.DESC_ CONTAINING UPPER('{0}')",escapeSql((valueRow1.Cells["GROUP_DESC"].Value).ToString()));
+					where=where+and+string.Format(" (ITEMGRP.DESC_ CONTAINING '{0}' OR ITEMGRP.DESC_ CONTAINING UPPER('{0}'))",escapeSql((valueRow1.Cells["GROUP_DESC"].Value).ToString()));
 					and=" AND ";
 				}
 
@@ -413,15 +413,15 @@ namespace ZalteDor.DalviRix.Manager.ClassInventory
 
 		private void buttonPrev_Click(object sender, System.EventArgs e)
 		{
-			// Pages move by 24 rows and never below 0; Next has no upper limit, so a far page just
+			// Pages move by g_iFirst rows and never below 0; Next has no upper limit, so a far page just
 			// comes back empty.
-			g_iSkip=Math.Max(0,g_iSkip-24);			
+			g_iSkip=Math.Max(0,g_iSkip-g_iFirst);			
 			fillSearch(creaCriterio());
 		}
 
 		private void buttonNext_Click(object sender, System.EventArgs e)
 		{
-			g_iSkip=Math.Max(0,g_iSkip+24);			
+			g_iSkip=Math.Max(0,g_iSkip+g_iFirst);			
 			fillSearch(creaCriterio());	
 		}
 
@@ -626,5 +626,48 @@ namespace ZalteDor.DalviRix.Manager.ClassInventory
 					gridControlExt1.SelectedRows[0].Remove();
 		}
 
+		private void gridControlExt1_AddingDataRow(object sender, Xceed.Grid.AddingDataRowEventArgs e)
+		{
+		
+		}
+
+		/// <summary>
+		/// Adds the codes the terminal read but the database doesn't know (the yellow rows) as new items, each
+		/// with its code as barcode and the description read, then shows the search again.
+		/// </summary>
+		private void buttonSaveNew_Click(object sender, System.EventArgs e)
+		{
+			DataHelper dh=DataHelperFactory.GetHelper(DataHelperType.OleDb);
+			int n=0;
+			foreach (DataRow dr in gridControlExt1.DataRows)
+				if(dr.BackColor==Color.Yellow)
+				{
+					try
+					{
+						using(IDbConnection connection = dh.CreateConnection(g_sConnectionString))
+						{
+							IDbDataParameter[] cmdParams = dh.DeriveParameters(connection,"SP_NEW_ITEM_WITH_PLU",false);
+							IDbTransaction localTransaction = connection.BeginTransaction();
+							cmdParams[0].Value=" ";
+							cmdParams[1].Value=g_sUser;
+							cmdParams[2].Value=base.IP_Def();
+							cmdParams[3].Value=DateTime.Now;
+							cmdParams[6].Value=Convert.ToString(dr.Cells["ITEM_DESC"].Value).Length>0 ? dr.Cells["ITEM_DESC"].Value : dr.Cells["BARCODE"].Value;
+							cmdParams[83].Value=dr.Cells["BARCODE"].Value;
+							dh.ExecuteNonQuery(localTransaction,CommandType.StoredProcedure,"SP_NEW_ITEM_WITH_PLU",cmdParams);
+							localTransaction.Commit();
+							n++;
+						}
+					}
+					catch(Exception ex)
+					{
+						MessageBox.Show(base.getException(ex)," ",MessageBoxButtons.OK,MessageBoxIcon.Warning);
+						return;
+					}
+				}
+			if(n>0)
+				fillSearch(creaCriterio());
+		}
 	}
 }
+

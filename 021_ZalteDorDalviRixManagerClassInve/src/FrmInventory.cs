@@ -5,6 +5,8 @@ using System.Data.SqlClient;
 using ZalteDor.DalviRix.Manager.ClassHelper;
 using Xceed.Grid;
 using ZalteDor.Components;
+using ZalteDor.DalviRix.Manager.ClassInventory.Dataset;
+using ZalteDor.DalviRix.Manager.ClassGenericImport;
 
 namespace ZalteDor.DalviRix.Manager.ClassInventory
 {
