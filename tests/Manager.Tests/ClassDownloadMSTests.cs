@@ -115,5 +115,40 @@ namespace Manager.Tests
 				}
 			}
 		}
+		[Fact]
+		public void VariantLinesAreAddedFromTheSubcodeDialog()
+		{
+			Item("DWN10V", "2010000000060");
+			Db.Execute("UPDATE ITEMM SET SUBCODES = 1 WHERE ITEMNR = 'DWN10V'");
+			Db.Execute("DELETE FROM ITEMS WHERE ITEMNR = 'DWN10V'");
+			Db.Execute("INSERT INTO ITEMS (ITEMNR, S1, S2, S3, S4, REC_STATUS) VALUES ('DWN10V', 'RED', '', '', '', ' ')");
+			Db.Execute("INSERT INTO ITEMS (ITEMNR, S1, S2, S3, S4, REC_STATUS) VALUES ('DWN10V', 'BLUE', '', '', '', ' ')");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				Form form = main.OpenModule("Stock out");
+				Timer timer = new Timer();
+				timer.Interval = 50;
+				timer.Tick += delegate
+				{
+					foreach (Form open in Application.OpenForms)
+						if (open.Name == "FrmSubcodesFromLoad" && open.Visible)
+						{
+							timer.Stop();
+							GridControl variants = Ui.Find<GridControl>(open, "gridItems");
+							Ui.Row(variants, "S1", "BLUE").Cells["QT"].Value = 2m;
+							Ui.Click(open, "buttonOk");
+							return;
+						}
+				};
+				timer.Start();
+				AddLine(form, "2010000000060", "1");
+				timer.Dispose();
+				GridControl grid = Ui.Find<GridControl>(form, "grid");
+				Xceed.Grid.DataRow row = Ui.Row(grid, "S1", "BLUE");
+				Assert.Equal("DWN10V", row.Cells["ITEMNR"].Value);
+				Assert.Equal(2m, Convert.ToDecimal(row.Cells["QT"].Value));
+				Assert.Null(Ui.Row(grid, "S1", "RED"));
+			}
+		}
 	}
 }
