@@ -47,6 +47,7 @@ namespace ZalteDor.DalviRix.Manager
 			AddModule("Tables", "Subcodes", delegate { return new ClassSubcodes.FrmSubcodes(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr); });
 			AddModule("Tables", "Subcode sets", delegate { return new ClassSingleSubcode.FrmSingleSubcode(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Debtors", "Due register", delegate { return new ClassDueRegister.FrmDueRegister(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+			AddModule("Debtors", "Debtors", delegate { return new ClassDebtors.FrmDebtors(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Tables", "Document numbers", delegate { return new ClassNumberGen.FrmNumberGen(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Tables", "Seasons", delegate { return new ClassSeason.FrmSeason(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Tables", "Users", delegate { return new ClassUsers.FrmUsers(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });

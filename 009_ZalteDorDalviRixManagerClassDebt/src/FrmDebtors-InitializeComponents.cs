@@ -7,8 +7,8 @@ using System.Windows.Forms;
 using System.Resources;
 using System.Globalization;
 
-using ZalteDor.Components.GridControl;
-using ZalteDor.Components.ComboBox;
+//using ZalteDor.Components.GridControl;
+//using ZalteDor.Components.ComboBox;
 using ZalteDor.DalviRix.Manager.ClassHelper;
 using Xceed.Grid.Editors;
 using Xceed.Grid;

@@ -9,6 +9,7 @@ using Xceed.Grid;
 using ZalteDor.DalviRix.Manager.ClassEcrDriver;
 using ZalteDor.DalviRix.Manager.ClassHelper;
 using ZalteDor.DalviRix.Manager.ClassViewReports;
+using DataRow = System.Data.DataRow;
 
 namespace ZalteDor.DalviRix.Manager.ClassDebtors
 {

@@ -6,8 +6,8 @@ using System.Windows.Forms;
 using Common.Data.Helper;
 using Crownwood.Magic.Controls;
 using Crownwood.Magic.Docking;
-using ZalteDor.Components.DropDownCombo;
-using ZalteDor.Components.MaskEdit;
+//using ZalteDor.Components.DropDownCombo;
+using static ZalteDor.Components.MaskEdit;
 using ZalteDor.DalviRix.Manager.ClassHelper;
 using Xceed.Grid;
 using Xceed.Utils.Collections;
@@ -497,7 +497,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
 						}
 						else if(column.FormatSpecifier.ToString() == "A") 	
 						{
-							g_sFilter +=  column.FieldName + " LIKE '*" + escapeSql(((CellRow)this.valueRow1).Cells[column.Index].Value) + "*' " ;
+							g_sFilter +=  column.FieldName + " LIKE '%" + escapeSql(((CellRow)this.valueRow1).Cells[column.Index].Value) + "%' " ;
 						}
 						else if(column.FormatSpecifier.ToString() == "a") 	
 						{	

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using System.Resources;
 
 using ZalteDor.DalviRix.Manager.ClassHelper;
+using DataRow = System.Data.DataRow;
 
 namespace ZalteDor.DalviRix.Manager.ClassDebtors
 {

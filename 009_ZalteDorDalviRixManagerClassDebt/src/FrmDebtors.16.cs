@@ -120,7 +120,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
             int ind_station = comboBoxStation.SelectedIndex;
             Int32 idStation = Convert.ToInt32((dSStation1.Tables["STATION"].Rows[ind_station])["ID_STATION"]);
             // Only the exact text TRUE turns on fixed decimals.
-            string formatDecimals = (dSStation1.Tables["STATION"].Rows[ind_station])["FIXED_DECIMALS"].ToString();
+            string formatDecimals = (dSStation1.Tables["STATION"].Rows[ind_station])["FIXED_DECIMAL"].ToString();
             try
             {
                 	

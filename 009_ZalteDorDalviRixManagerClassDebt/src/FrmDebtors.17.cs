@@ -496,9 +496,9 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
                     // characters.
                     String cadnr=String.Format(prtcode+(increment+1).ToString().PadLeft(5,'0'));
                     myParam1[0].Value=cadnr;
-                    // SP_MAKE_EAN13 runs on the same transaction. Its scalar result is appended to
-                    // the number as the final digits.
-                    int cad=Convert.ToInt32(oDataHelper.ExecuteScalar( myCommand1,myParam1 )) ;
+                    // SP_MAKE_EAN13 runs on the same transaction. The last digit of the code it returns
+                    // is appended to the number as its check digit.
+                    int cad=Convert.ToInt32(oDataHelper.ExecuteScalar( myCommand1,myParam1 ).ToString().Substring(12)) ;
                     cadnr+=cad.ToString();
                     
                     

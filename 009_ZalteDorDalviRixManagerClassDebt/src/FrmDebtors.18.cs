@@ -85,7 +85,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
 						// supplies the check digit, which is appended as the 13th character.
 						cardnr = string.Format(prefix + (cont +1).ToString().PadLeft(5,'0'));
 						((IDataParameter)(parameters[0])).Value = cardnr;
-						int checkDigit = Convert.ToInt32(dataHelper.ExecuteScalar(dbCommand, parameters));
+						int checkDigit = Convert.ToInt32(dataHelper.ExecuteScalar(dbCommand, parameters).ToString().Substring(12));
 
 						cardnr += checkDigit.ToString();
 						this.textBoxFc.Text = cardnr;
@@ -96,7 +96,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
 						// "0000123" + "00042" before the check digit is added.
 						cardnr = string.Format(prefix+this.textBoxFc.Text.PadLeft(5,'0'));
 						((IDataParameter)(parameters[0])).Value = cardnr;
-						int checkDigit = Convert.ToInt32(dataHelper.ExecuteScalar(dbCommand, parameters));
+						int checkDigit = Convert.ToInt32(dataHelper.ExecuteScalar(dbCommand, parameters).ToString().Substring(12));
 						cardnr += checkDigit.ToString();
 						this.textBoxFc.Text = cardnr;
 					}
@@ -741,7 +741,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
 
 					prefix = string.Format(prefix + (cont + 1).ToString().PadLeft(5,'0'));
 					((IDataParameter)(parameters[0])).Value = prefix;
-					int checkDigit = Convert.ToInt32(dataHelper.ExecuteScalar(dbCommand, parameters));
+					int checkDigit = Convert.ToInt32(dataHelper.ExecuteScalar(dbCommand, parameters).ToString().Substring(12));
 					prefix += checkDigit.ToString();
 					// For "0000123000427", Substring(7,5) gives "00042". buttonNewFc later re-adds
 					// the prefix and a fresh check digit to this value.

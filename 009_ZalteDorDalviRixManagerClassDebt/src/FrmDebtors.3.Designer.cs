@@ -4,28 +4,28 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
 
     using System.Windows.Forms;
 
-    using Magic.Localization;
+    //using Magic.Localization;
 
-    using ZalteDor.DalviRix.Manager.ClassArticle;
-    using ZalteDor.DalviRix.Manager.ClassBank;
-    using ZalteDor.DalviRix.Manager.ClassCardType;
-    using ZalteDor.DalviRix.Manager.ClassConsumer;
-    using ZalteDor.DalviRix.Manager.ClassED;
-    using ZalteDor.DalviRix.Manager.ClassEcr;
+    //using ZalteDor.DalviRix.Manager.ClassArticle;
+    //using ZalteDor.DalviRix.Manager.ClassBank;
+    //using ZalteDor.DalviRix.Manager.ClassCardType;
+    //using ZalteDor.DalviRix.Manager.ClassConsumer;
+    //using ZalteDor.DalviRix.Manager.ClassED;
+    //using ZalteDor.DalviRix.Manager.ClassEcr;
     using ZalteDor.DalviRix.Manager.ClassEcrDriver;
     using ZalteDor.DalviRix.Manager.ClassHelper;
-    using ZalteDor.DalviRix.Manager.ClassPluList;
-    using ZalteDor.DalviRix.Manager.ClassProcessCard;
-    using ZalteDor.DalviRix.Manager.ClassRights;
-    using ZalteDor.DalviRix.Manager.ClassRowOrders;
-    using ZalteDor.DalviRix.Manager.ClassSale;
-    using ZalteDor.DalviRix.Manager.ClassSizeEdit;
-    using ZalteDor.DalviRix.Manager.ClassSizeGroup;
-    using ZalteDor.DalviRix.Manager.ClassSubsidiary;
-    using ZalteDor.DalviRix.Manager.ClassTax;
-    using ZalteDor.DalviRix.Manager.ClassTender;
-    using ZalteDor.DalviRix.Manager.ClassUpload;
-    using ZalteDor.DalviRix.Manager.ClassUser;
+    //using ZalteDor.DalviRix.Manager.ClassPluList;
+    //using ZalteDor.DalviRix.Manager.ClassProcessCard;
+    //using ZalteDor.DalviRix.Manager.ClassRights;
+    //using ZalteDor.DalviRix.Manager.ClassRowOrders;
+    //using ZalteDor.DalviRix.Manager.ClassSale;
+    //using ZalteDor.DalviRix.Manager.ClassSizeEdit;
+    //using ZalteDor.DalviRix.Manager.ClassSizeGroup;
+    //using ZalteDor.DalviRix.Manager.ClassSubsidiary;
+    //using ZalteDor.DalviRix.Manager.ClassTax;
+    //using ZalteDor.DalviRix.Manager.ClassTender;
+    //using ZalteDor.DalviRix.Manager.ClassUpload;
+    //using ZalteDor.DalviRix.Manager.ClassUser;
     using ZalteDor.DalviRix.Manager.ClassViewReports;
 
     #endregion

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using ZalteDor.DalviRix.Manager.ClassHelper;
 using System.Data.OleDb;
 using Xceed.Grid;
-using ZalteDor.Ecr3000;
+//using ZalteDor.Ecr3000;
 
 namespace ZalteDor.DalviRix.Manager.ClassDebtors{
     public partial class FrmDebtors : HelperForm{

@@ -4,7 +4,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
     {
         private void InitializeComponentPart6() {
             System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(FrmDebtors));
-            label24.ID = "14166";
+            //label24.ID = "14166";
             label24.AccessibleName = resources.GetString("label24.AccessibleName");
             label24.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("label24.Anchor")));
             label24.AutoSize = ((bool)(resources.GetObject("label24.AutoSize")));
@@ -24,7 +24,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
             label24.Text = resources.GetString("label24.Text");
             label24.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("label24.TextAlign")));
             label24.Visible = ((bool)(resources.GetObject("label24.Visible")));
-            label15.ID = "14162";
+            //label15.ID = "14162";
             label15.AccessibleDescription = resources.GetString("label15.AccessibleDescription");
             label15.AccessibleName = resources.GetString("label15.AccessibleName");
             label15.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("label15.Anchor")));
@@ -45,7 +45,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
             label15.Text = resources.GetString("label15.Text");
             label15.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("label15.TextAlign")));
             label15.Visible = ((bool)(resources.GetObject("label15.Visible")));
-            label23.ID = "14232";
+            //label23.ID = "14232";
             label23.AccessibleDescription = resources.GetString("label23.AccessibleDescription");
             label23.AccessibleName = resources.GetString("label23.AccessibleName");
             label23.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("label23.Anchor")));
@@ -66,9 +66,9 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
             label23.Text = resources.GetString("label23.Text");
             label23.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("label23.TextAlign")));
             label23.Visible = ((bool)(resources.GetObject("label23.Visible")));
-            textRagSoc.DBColumn = "RagioneSociale";
-            textRagSoc.DBTable = "BilDebitori2";
-            textRagSoc.ID = "14175";
+            //textRagSoc.DBColumn = "RagioneSociale";
+            //textRagSoc.DBTable = "BilDebitori2";
+            //textRagSoc.ID = "14175";
             textRagSoc.AccessibleDescription = resources.GetString("textRagSoc.AccessibleDescription");
             textRagSoc.AccessibleName = resources.GetString("textRagSoc.AccessibleName");
             textRagSoc.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("textRagSoc.Anchor")));
@@ -92,7 +92,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
             textRagSoc.Visible = ((bool)(resources.GetObject("textRagSoc.Visible")));
             textRagSoc.WordWrap = ((bool)(resources.GetObject("textRagSoc.WordWrap")));
             textRagSoc.TextChanged += new System.EventHandler(this.textDebtor_TextChanged);
-            label4.ID = "56";
+            //label4.ID = "56";
             label4.AccessibleDescription = resources.GetString("label4.AccessibleDescription");
             label4.AccessibleName = resources.GetString("label4.AccessibleName");
             label4.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("label4.Anchor")));
@@ -113,7 +113,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
             label4.Text = resources.GetString("label4.Text");
             label4.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("label4.TextAlign")));
             label4.Visible = ((bool)(resources.GetObject("label4.Visible")));
-            label18.ID = "5235";
+            //label18.ID = "5235";
             label18.AccessibleDescription = resources.GetString("label18.AccessibleDescription");
             label18.AccessibleName = resources.GetString("label18.AccessibleName");
             label18.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("label18.Anchor")));
@@ -134,9 +134,9 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
             label18.Text = resources.GetString("label18.Text");
             label18.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("label18.TextAlign")));
             label18.Visible = ((bool)(resources.GetObject("label18.Visible")));
-            textVat.DBColumn = "PartitaIva";
-            textVat.DBTable = "BilDebitori2";
-            textVat.ID = "16554";
+            //textVat.DBColumn = "PartitaIva";
+            //textVat.DBTable = "BilDebitori2";
+            //textVat.ID = "16554";
             textVat.AccessibleDescription = resources.GetString("textVat.AccessibleDescription");
             textVat.AccessibleName = resources.GetString("textVat.AccessibleName");
             textVat.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("textVat.Anchor")));
@@ -161,7 +161,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
             textVat.WordWrap = ((bool)(resources.GetObject("textVat.WordWrap")));
             textVat.TextChanged += new System.EventHandler(this.textDebtor_TextChanged);
             textVat.Leave += new System.EventHandler(this.textVat_Leave_1);
-            label12.ID = "14177";
+            //label12.ID = "14177";
             label12.AccessibleDescription = resources.GetString("label12.AccessibleDescription");
             label12.AccessibleName = resources.GetString("label12.AccessibleName");
             label12.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("label12.Anchor")));
@@ -182,9 +182,9 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
             label12.Text = resources.GetString("label12.Text");
             label12.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("label12.TextAlign")));
             label12.Visible = ((bool)(resources.GetObject("label12.Visible")));
-            textFax.DBColumn = "Fax";
-            textFax.DBTable = "BilDebitori2";
-            textFax.ID = "14182";
+            //textFax.DBColumn = "Fax";
+            //textFax.DBTable = "BilDebitori2";
+            //textFax.ID = "14182";
             textFax.AccessibleDescription = resources.GetString("textFax.AccessibleDescription");
             textFax.AccessibleName = resources.GetString("textFax.AccessibleName");
             textFax.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("textFax.Anchor")));
@@ -208,7 +208,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
             textFax.Visible = ((bool)(resources.GetObject("textFax.Visible")));
             textFax.WordWrap = ((bool)(resources.GetObject("textFax.WordWrap")));
             textFax.TextChanged += new System.EventHandler(this.textDebtor_TextChanged);
-            label11.ID = "14233";
+            //label11.ID = "14233";
             label11.AccessibleDescription = resources.GetString("label11.AccessibleDescription");
             label11.AccessibleName = resources.GetString("label11.AccessibleName");
             label11.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("label11.Anchor")));
@@ -229,9 +229,9 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
             label11.Text = resources.GetString("label11.Text");
             label11.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("label11.TextAlign")));
             label11.Visible = ((bool)(resources.GetObject("label11.Visible")));
-            textMail.DBColumn = "LibAtt";
-            textMail.DBTable = "BilDebitori2";
-            textMail.ID = "5240";
+            //textMail.DBColumn = "LibAtt";
+            //textMail.DBTable = "BilDebitori2";
+            //textMail.ID = "5240";
             textMail.AccessibleDescription = resources.GetString("textMail.AccessibleDescription");
             textMail.AccessibleName = resources.GetString("textMail.AccessibleName");
             textMail.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("textMail.Anchor")));
@@ -255,7 +255,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
             textMail.Visible = ((bool)(resources.GetObject("textMail.Visible")));
             textMail.WordWrap = ((bool)(resources.GetObject("textMail.WordWrap")));
             textMail.TextChanged += new System.EventHandler(this.textDebtor_TextChanged);
-            label10.ID = "14243";
+            //label10.ID = "14243";
             label10.AccessibleDescription = resources.GetString("label10.AccessibleDescription");
             label10.AccessibleName = resources.GetString("label10.AccessibleName");
             label10.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("label10.Anchor")));
@@ -276,7 +276,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
             label10.Text = resources.GetString("label10.Text");
             label10.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("label10.TextAlign")));
             label10.Visible = ((bool)(resources.GetObject("label10.Visible")));
-            label9.ID = "5236";
+            //label9.ID = "5236";
             label9.AccessibleDescription = resources.GetString("label9.AccessibleDescription");
             label9.AccessibleName = resources.GetString("label9.AccessibleName");
             label9.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("label9.Anchor")));
@@ -297,7 +297,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
             label9.Text = resources.GetString("label9.Text");
             label9.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("label9.TextAlign")));
             label9.Visible = ((bool)(resources.GetObject("label9.Visible")));
-            textWork.ID = "14185";
+            //textWork.ID = "14185";
             textWork.AccessibleDescription = resources.GetString("textWork.AccessibleDescription");
             textWork.AccessibleName = resources.GetString("textWork.AccessibleName");
             textWork.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("textWork.Anchor")));
@@ -321,9 +321,9 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
             textWork.Visible = ((bool)(resources.GetObject("textWork.Visible")));
             textWork.WordWrap = ((bool)(resources.GetObject("textWork.WordWrap")));
             textWork.TextChanged += new System.EventHandler(this.textDebtor_TextChanged);
-            textPrivate.DBColumn = "TelAbi";
-            textPrivate.DBTable = "BilDebitori2";
-            textPrivate.ID = "5239";
+            //textPrivate.DBColumn = "TelAbi";
+            //textPrivate.DBTable = "BilDebitori2";
+            //textPrivate.ID = "5239";
             textPrivate.AccessibleDescription = resources.GetString("textPrivate.AccessibleDescription");
             textPrivate.AccessibleName = resources.GetString("textPrivate.AccessibleName");
             textPrivate.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("textPrivate.Anchor")));
@@ -366,7 +366,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
             comboCountry.TabIndex = ((int)(resources.GetObject("comboCountry.TabIndex")));
             comboCountry.Text = resources.GetString("comboCountry.Text");
             comboCountry.Visible = ((bool)(resources.GetObject("comboCountry.Visible")));
-            label8.ID = "175";
+            //label8.ID = "175";
             label8.AccessibleDescription = resources.GetString("label8.AccessibleDescription");
             label8.AccessibleName = resources.GetString("label8.AccessibleName");
             label8.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("label8.Anchor")));
@@ -387,7 +387,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
             label8.Text = resources.GetString("label8.Text");
             label8.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("label8.TextAlign")));
             label8.Visible = ((bool)(resources.GetObject("label8.Visible")));
-            labelVendor.ID = "14173";
+            //labelVendor.ID = "14173";
             labelVendor.AccessibleDescription = resources.GetString("labelVendor.AccessibleDescription");
             labelVendor.AccessibleName = resources.GetString("labelVendor.AccessibleName");
             labelVendor.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("labelVendor.Anchor")));
@@ -408,9 +408,9 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
             labelVendor.Text = resources.GetString("labelVendor.Text");
             labelVendor.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("labelVendor.TextAlign")));
             labelVendor.Visible = ((bool)(resources.GetObject("labelVendor.Visible")));
-            textCity.DBColumn = "LibComuneParziale";
-            textCity.DBTable = "BilDebitori2";
-            textCity.ID = "14180";
+            //textCity.DBColumn = "LibComuneParziale";
+            //textCity.DBTable = "BilDebitori2";
+            //textCity.ID = "14180";
             textCity.AccessibleDescription = resources.GetString("textCity.AccessibleDescription");
             textCity.AccessibleName = resources.GetString("textCity.AccessibleName");
             textCity.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("textCity.Anchor")));
@@ -434,7 +434,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
             textCity.Visible = ((bool)(resources.GetObject("textCity.Visible")));
             textCity.WordWrap = ((bool)(resources.GetObject("textCity.WordWrap")));
             textCity.TextChanged += new System.EventHandler(this.textDebtor_TextChanged);
-            label3.ID = "14172";
+            //label3.ID = "14172";
             label3.AccessibleDescription = resources.GetString("label3.AccessibleDescription");
             label3.AccessibleName = resources.GetString("label3.AccessibleName");
             label3.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("label3.Anchor")));
@@ -455,9 +455,9 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
             label3.Text = resources.GetString("label3.Text");
             label3.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("label3.TextAlign")));
             label3.Visible = ((bool)(resources.GetObject("label3.Visible")));
-            textZip.DBColumn = "CAPStradaNumCivico";
-            textZip.DBTable = "BilDebitori2";
-            textZip.ID = "14179";
+            //textZip.DBColumn = "CAPStradaNumCivico";
+            //textZip.DBTable = "BilDebitori2";
+            //textZip.ID = "14179";
             textZip.AccessibleDescription = resources.GetString("textZip.AccessibleDescription");
             textZip.AccessibleName = resources.GetString("textZip.AccessibleName");
             textZip.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("textZip.Anchor")));
@@ -481,9 +481,9 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
             textZip.Visible = ((bool)(resources.GetObject("textZip.Visible")));
             textZip.WordWrap = ((bool)(resources.GetObject("textZip.WordWrap")));
             textZip.TextChanged += new System.EventHandler(this.textDebtor_TextChanged);
-            textAddress.DBColumn = "LibCAPStradaNumCivico";
-            textAddress.DBTable = "BilDebitori2";
-            textAddress.ID = "14178";
+            //textAddress.DBColumn = "LibCAPStradaNumCivico";
+            //textAddress.DBTable = "BilDebitori2";
+            //textAddress.ID = "14178";
             textAddress.AccessibleDescription = resources.GetString("textAddress.AccessibleDescription");
             textAddress.AccessibleName = resources.GetString("textAddress.AccessibleName");
             textAddress.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("textAddress.Anchor")));
@@ -507,9 +507,9 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
             textAddress.Visible = ((bool)(resources.GetObject("textAddress.Visible")));
             textAddress.WordWrap = ((bool)(resources.GetObject("textAddress.WordWrap")));
             textAddress.TextChanged += new System.EventHandler(this.textDebtor_TextChanged);
-            textContact.DBColumn = "Interlo";
-            textContact.DBTable = "BilDebitori2";
-            textContact.ID = "14176";
+            //textContact.DBColumn = "Interlo";
+            //textContact.DBTable = "BilDebitori2";
+            //textContact.ID = "14176";
             textContact.AccessibleDescription = resources.GetString("textContact.AccessibleDescription");
             textContact.AccessibleName = resources.GetString("textContact.AccessibleName");
             textContact.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("textContact.Anchor")));
@@ -534,7 +534,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
             textContact.Visible = ((bool)(resources.GetObject("textContact.Visible")));
             textContact.WordWrap = ((bool)(resources.GetObject("textContact.WordWrap")));
             textContact.TextChanged += new System.EventHandler(this.textDebtor_TextChanged);
-            label6.ID = "7027";
+            //label6.ID = "7027";
             label6.AccessibleDescription = resources.GetString("label6.AccessibleDescription");
             label6.AccessibleName = resources.GetString("label6.AccessibleName");
             label6.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("label6.Anchor")));
@@ -555,7 +555,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
             label6.Text = resources.GetString("label6.Text");
             label6.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("label6.TextAlign")));
             label6.Visible = ((bool)(resources.GetObject("label6.Visible")));
-            textFname.ID = "14168";
+            //textFname.ID = "14168";
             textFname.AccessibleDescription = resources.GetString("textFname.AccessibleDescription");
             textFname.AccessibleName = resources.GetString("textFname.AccessibleName");
             textFname.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("textFname.Anchor")));

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using ZalteDor.Components.MaskEdit;
+using static ZalteDor.Components.MaskEdit;
 using ZalteDor.DalviRix.Manager.ClassHelper;
 
 namespace ZalteDor.DalviRix.Manager.ClassDebtors

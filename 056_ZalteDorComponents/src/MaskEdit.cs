@@ -951,6 +951,14 @@ namespace ZalteDor.Components
         public enum ValidationModes
         {
             None = 0,
+            Money = 0x10000,
+            Disabled = 0x20000,
+            Float = 0x40000,
+            IgnoreMasked = 0x80000,
+            isInteger = 0x100000,
+            AddExclSecRule = 0x200000,
+            AddOnlyRight = 0x400000,
+            RemoveExclSecRule = 0x800000,
             ValidCharacters,
             InvalidCharacters,
             Letters,
@@ -967,6 +975,8 @@ namespace ZalteDor.Components
         public enum RegularExpressionModes
         {
             Custom = 0,
+            NoPattern = 0x100,
+            Quantities = 0x200,
             None,
             Email,
             Url,
