@@ -571,7 +571,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
 		{
 			// The file is overwritten on each call, so it only ever holds the label for the latest
 			// card.
-			string fileName = this.sAppPath + "\\etichette.txt";
+			string fileName = this.sAppPath + "etichette.txt";
 			StreamWriter objReader = new StreamWriter(fileName);
 			//stampa numero di righe se presenti in mask offset
             if(this.maskOffset.Text.Trim().Length >0)
@@ -608,7 +608,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
 		{
 			//stampa reportistica con crystal-->stampa etichette per tesserino
 			string reportName = "Etichette_SELF.rpt";
-			string fileName = this.sAppPath+@"Reports\"+reportName;
+			string fileName = this.sAppPath+"Reports"+Path.DirectorySeparatorChar+reportName;
 
 			//creazione del file . Si possono caricare pi di una riga in questo file di appoggio
 			creazione_file(cardnr, descrizione);

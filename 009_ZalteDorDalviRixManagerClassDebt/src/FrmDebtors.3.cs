@@ -437,8 +437,8 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
             this.comboBoxExt1.AccessibleName = resources.GetString("comboBoxExt1.AccessibleName");
             this.comboBoxExt1.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("comboBoxExt1.Anchor")));
             this.comboBoxExt1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("comboBoxExt1.BackgroundImage")));
-            this.comboBoxExt1.DataSource = this.dsTendersList4;
-            this.comboBoxExt1.DisplayMember = "TENDERS.DESCRIPTION";
+            this.comboBoxExt1.DataSource = this.dsTendersList4.Tables["TENDERS"];
+            this.comboBoxExt1.DisplayMember = "DESCRIPTION";
             this.comboBoxExt1.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("comboBoxExt1.Dock")));
             this.comboBoxExt1.Enabled = ((bool)(resources.GetObject("comboBoxExt1.Enabled")));
             this.comboBoxExt1.Font = ((System.Drawing.Font)(resources.GetObject("comboBoxExt1.Font")));
@@ -453,7 +453,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
             this.comboBoxExt1.Size = ((System.Drawing.Size)(resources.GetObject("comboBoxExt1.Size")));
             this.comboBoxExt1.TabIndex = ((int)(resources.GetObject("comboBoxExt1.TabIndex")));
             this.comboBoxExt1.Text = resources.GetString("comboBoxExt1.Text");
-            this.comboBoxExt1.ValueMember = "TENDERS.TENDERS";
+            this.comboBoxExt1.ValueMember = "TENDERS";
             this.comboBoxExt1.Visible = ((bool)(resources.GetObject("comboBoxExt1.Visible")));
             // 
             // dsTendersList4

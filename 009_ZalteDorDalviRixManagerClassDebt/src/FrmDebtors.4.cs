@@ -130,8 +130,8 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
 			((System.Windows.Forms.Control)(this.comboBoxStation)).AccessibleName = resources.GetString("comboBoxStation.AccessibleName");
 			((System.Windows.Forms.Control)(this.comboBoxStation)).Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("comboBoxStation.Anchor")));
 			((System.Windows.Forms.Control)(this.comboBoxStation)).BackgroundImage = ((System.Drawing.Image)(resources.GetObject("comboBoxStation.BackgroundImage")));
-			((System.Windows.Forms.ListControl)(this.comboBoxStation)).DataSource = this.dSStation1;
-			((System.Windows.Forms.ListControl)(this.comboBoxStation)).DisplayMember = "STATION.DESCRIPTION";
+			((System.Windows.Forms.ListControl)(this.comboBoxStation)).DataSource = this.dSStation1.Tables["STATION"];
+			((System.Windows.Forms.ListControl)(this.comboBoxStation)).DisplayMember = "DESCRIPTION";
 			((System.Windows.Forms.Control)(this.comboBoxStation)).Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("comboBoxStation.Dock")));
 			((System.Windows.Forms.Control)(this.comboBoxStation)).Enabled = ((bool)(resources.GetObject("comboBoxStation.Enabled")));
 			((System.Windows.Forms.Control)(this.comboBoxStation)).Font = ((System.Drawing.Font)(resources.GetObject("comboBoxStation.Font")));
@@ -153,8 +153,8 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
 			((System.Windows.Forms.Control)(this.comboBox2)).AccessibleName = resources.GetString("comboBox2.AccessibleName");
 			((System.Windows.Forms.Control)(this.comboBox2)).Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("comboBox2.Anchor")));
 			((System.Windows.Forms.Control)(this.comboBox2)).BackgroundImage = ((System.Drawing.Image)(resources.GetObject("comboBox2.BackgroundImage")));
-			((System.Windows.Forms.ListControl)(this.comboBox2)).DataSource = this.dsTendersList1;
-			((System.Windows.Forms.ListControl)(this.comboBox2)).DisplayMember = "TENDERS.DESCRIPTION";
+			((System.Windows.Forms.ListControl)(this.comboBox2)).DataSource = this.dsTendersList1.Tables["TENDERS"];
+			((System.Windows.Forms.ListControl)(this.comboBox2)).DisplayMember = "DESCRIPTION";
 			((System.Windows.Forms.Control)(this.comboBox2)).Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("comboBox2.Dock")));
 			((System.Windows.Forms.Control)(this.comboBox2)).Enabled = ((bool)(resources.GetObject("comboBox2.Enabled")));
 			((System.Windows.Forms.Control)(this.comboBox2)).Font = ((System.Drawing.Font)(resources.GetObject("comboBox2.Font")));

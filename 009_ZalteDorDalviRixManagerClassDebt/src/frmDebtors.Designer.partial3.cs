@@ -88,8 +88,8 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
             this.comboBox3.AccessibleName = resources.GetString("comboBox3.AccessibleName");
             this.comboBox3.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("comboBox3.Anchor")));
             this.comboBox3.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("comboBox3.BackgroundImage")));
-            this.comboBox3.DataSource = this.dsTendersList2;
-            this.comboBox3.DisplayMember = "TENDERS.DESCRIPTION";
+            this.comboBox3.DataSource = this.dsTendersList2.Tables["TENDERS"];
+            this.comboBox3.DisplayMember = "DESCRIPTION";
             this.comboBox3.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("comboBox3.Dock")));
             this.comboBox3.Enabled = ((bool)(resources.GetObject("comboBox3.Enabled")));
             this.comboBox3.Font = ((System.Drawing.Font)(resources.GetObject("comboBox3.Font")));
@@ -111,8 +111,8 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
             this.comboBox4.AccessibleName = resources.GetString("comboBox4.AccessibleName");
             this.comboBox4.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("comboBox4.Anchor")));
             this.comboBox4.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("comboBox4.BackgroundImage")));
-            this.comboBox4.DataSource = this.dsTendersList3;
-            this.comboBox4.DisplayMember = "TENDERS.DESCRIPTION";
+            this.comboBox4.DataSource = this.dsTendersList3.Tables["TENDERS"];
+            this.comboBox4.DisplayMember = "DESCRIPTION";
             this.comboBox4.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("comboBox4.Dock")));
             this.comboBox4.Enabled = ((bool)(resources.GetObject("comboBox4.Enabled")));
             this.comboBox4.Font = ((System.Drawing.Font)(resources.GetObject("comboBox4.Font")));

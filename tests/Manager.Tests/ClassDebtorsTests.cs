@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -54,6 +55,50 @@ namespace Manager.Tests
 			Filter(grid).Cells[0].Value = debtor;
 			ClickCell(grid, Ui.Row(grid, "D.DEBTOR", debtor), "D.DEBTOR");
 			return form;
+		}
+
+		// The tenders the card combos offer: 91 money, 92 points (TYPE_ 10).
+		private static void CardTenders()
+		{
+			Db.Execute("UPDATE OR INSERT INTO TENDERS (TENDERID, DESC_, TYPE_, CURRENCY, REC_STATUS) VALUES (91, 'Card money', 1, 10, ' ') MATCHING (TENDERID)");
+			Db.Execute("UPDATE OR INSERT INTO TENDERS (TENDERID, DESC_, TYPE_, CURRENCY, REC_STATUS) VALUES (92, 'Card points', 10, 10, ' ') MATCHING (TENDERID)");
+		}
+
+		// Selects the combo's item of the tender given.
+		private static void Tender(ComboBox combo, int tender)
+		{
+			for (int i = 0; i < combo.Items.Count; i++)
+			{
+				combo.SelectedIndex = i;
+				if (Convert.ToInt32(((System.Data.DataRowView)combo.SelectedItem)["TENDERS"]) == tender)
+					return;
+			}
+		}
+
+		// A loyalty card of the debtor, with 10 of money and 5 points.
+		private static void LoyaltyCard(string debtor, string cardnr)
+		{
+			Db.Execute("DELETE FROM DEBTCREDIT_SALDO WHERE CARDNR = @p0", cardnr);
+			Db.Execute("DELETE FROM DEBTCREDIT_ANAG WHERE CARDNR = @p0", cardnr);
+			Db.Execute("INSERT INTO DEBTCREDIT_ANAG (CARDNR, CARDTYPE, CARDCOUNTER, DEPTNR, DEBTOR, DESC_, STARTVALIDITY, ENDVALIDITY, REC_STATUS) VALUES (@p0, 'T2', 1, 1, @p1, 'Old card', '2026-01-01', '1900-01-01', ' ')", cardnr, debtor);
+			Db.Execute("INSERT INTO DEBTCREDIT_SALDO (CARDNR, CARDTYPE, CARDCOUNTER, DEPTNR, TENDERID, AMOUNT) VALUES (@p0, 'T2', 1, 1, 91, 10)", cardnr);
+			Db.Execute("INSERT INTO DEBTCREDIT_SALDO (CARDNR, CARDTYPE, CARDCOUNTER, DEPTNR, TENDERID, AMOUNT) VALUES (@p0, 'T2', 1, 1, 92, 5)", cardnr);
+		}
+
+		// Opens the debtor's loyalty card page, its cards listed.
+		private static FrmDebtors Loyalty(FrmMain main, string debtor)
+		{
+			FrmDebtors form = Show(main, debtor);
+			Ui.Find<Crownwood.Magic.Controls.TabControl>(form, "tabDebtors").SelectedIndex = 3;
+			Ui.Click(form, "button7");
+			return form;
+		}
+
+		// Selects the card's row in the loyalty card list.
+		private static void SelectCard(FrmDebtors form, string cardnr)
+		{
+			GridControlExt cards = Ui.Find<GridControlExt>(form, "gridControlExt1");
+			cards.SelectDataRow(Ui.Row(cards, "CARDNR", cardnr));
 		}
 
 		[Fact]
@@ -236,6 +281,138 @@ namespace Manager.Tests
 				Assert.Equal(80m, Convert.ToDecimal(Ui.Row(due, "NRDOC", "OPEN1").Cells["AMOUNT"].Value));
 				Assert.Empty(dialogs.Texts);
 			}
+		}
+
+		[Fact]
+		public void NewLoyaltyCardIsSavedWithItsCheckDigitAndCredit()
+		{
+			Debtor("D9020", "Loyal 9020", "12345678920");
+			CardTenders();
+			Db.Execute("DELETE FROM DEBTCREDIT_SALDO WHERE CARDNR IN (SELECT CARDNR FROM DEBTCREDIT_ANAG WHERE DEBTOR = 'D9020')");
+			Db.Execute("DELETE FROM DEBTCREDIT_ANAG WHERE DEBTOR = 'D9020'");
+			Db.Execute("UPDATE GENERAL_OPTIONS SET PRFX_CLNTCRD = 2000000");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmDebtors form = Loyalty(main, "D9020");
+				Ui.Click(form, "button3");
+				Ui.Find<TextBox>(form, "textBoxFc").Text = "";
+				Ui.Find<RadioButton>(form, "radioButtonFc2").Checked = true;
+				Ui.Find<TextBox>(form, "textBoxFcDesc").Text = "New card";
+				Ui.Find<ZalteDor.Components.MaskEdit>(form, "textBoxFcValue").Text = "20";
+				Ui.Find<ZalteDor.Components.MaskEdit>(form, "textBoxFcPoints").Text = "50";
+				Tender(Ui.Find<ComboBox>(form, "comboBox3"), 91);
+				Tender(Ui.Find<ComboBox>(form, "comboBox4"), 92);
+				Ui.Click(form, "buttonSaveFidelity");
+				Assert.Contains("OK SAVE FC", dialogs.Texts);
+			}
+			string cardnr = (string)Db.Scalar("SELECT CARDNR FROM DEBTCREDIT_ANAG WHERE DEBTOR = 'D9020' AND CARDTYPE = 'T2' AND REC_STATUS <> 'A'");
+			Assert.Equal(13, cardnr.Length);
+			Assert.StartsWith("2000000", cardnr);
+			int sum = 0;
+			for (int i = 0; i < 12; i++)
+				sum += (cardnr[i] - '0') * (i % 2 == 0 ? 1 : 3);
+			Assert.Equal((10 - sum % 10) % 10, cardnr[12] - '0');
+			Assert.Equal("New card", Db.Scalar("SELECT DESC_ FROM DEBTCREDIT_ANAG WHERE CARDNR = @p0", cardnr));
+			Assert.Equal(20m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = @p0 AND TENDERID = 91", cardnr)));
+			Assert.Equal(50m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = @p0 AND TENDERID = 92", cardnr)));
+			Assert.Equal("CS", Db.Scalar("SELECT TYPE_MOV FROM DEBTCREDIT WHERE CARDNR = @p0 AND TENDERID = 91", cardnr));
+		}
+
+		[Fact]
+		public void EditedLoyaltyCardIsSaved()
+		{
+			Debtor("D9021", "Loyal 9021", "12345678921");
+			CardTenders();
+			LoyaltyCard("D9021", "2000000099014");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmDebtors form = Loyalty(main, "D9021");
+				SelectCard(form, "2000000099014");
+				Assert.Equal("Old card", Ui.Find<TextBox>(form, "textBoxFcDesc").Text);
+				Ui.Find<TextBox>(form, "textBoxFcDesc").Text = "Edited card";
+				Ui.Click(form, "buttonSaveFidelity");
+				Assert.DoesNotContain("GENERIC DB ERR", dialogs.Texts);
+			}
+			Assert.Equal("Edited card", Db.Scalar("SELECT DESC_ FROM DEBTCREDIT_ANAG WHERE CARDNR = '2000000099014'"));
+		}
+
+		[Fact]
+		public void ReplacedLoyaltyCardKeepsItsBalance()
+		{
+			Debtor("D9022", "Loyal 9022", "12345678922");
+			CardTenders();
+			Db.Execute("DELETE FROM DEBTCREDIT_SALDO WHERE CARDNR IN (SELECT CARDNR FROM DEBTCREDIT_ANAG WHERE DEBTOR = 'D9022')");
+			Db.Execute("DELETE FROM DEBTCREDIT_ANAG WHERE DEBTOR = 'D9022'");
+			LoyaltyCard("D9022", "2000000099021");
+			Db.Execute("UPDATE GENERAL_OPTIONS SET PRFX_CLNTCRD = 2000000");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				dialogs.Answer = DialogResult.Yes;
+				FrmDebtors form = Loyalty(main, "D9022");
+				SelectCard(form, "2000000099021");
+				Ui.Click(form, "buttonCFc");
+				Assert.Contains("OK SAVE FC", dialogs.Texts);
+			}
+			Assert.Equal("A", Db.Scalar("SELECT TRIM(REC_STATUS) FROM DEBTCREDIT_ANAG WHERE CARDNR = '2000000099021'"));
+			string cardnr = (string)Db.Scalar("SELECT CARDNR FROM DEBTCREDIT_ANAG WHERE DEBTOR = 'D9022' AND REC_STATUS <> 'A'");
+			Assert.StartsWith("2000000", cardnr);
+			Assert.Equal(13, cardnr.Length);
+			Assert.Equal(10m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = @p0 AND TENDERID = 91", cardnr)));
+			Assert.Equal(5m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = @p0 AND TENDERID = 92", cardnr)));
+		}
+
+		[Fact]
+		public void DeletedLoyaltyCardIsCancelled()
+		{
+			Debtor("D9023", "Loyal 9023", "12345678923");
+			CardTenders();
+			LoyaltyCard("D9023", "2000000099038");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				dialogs.Answer = DialogResult.Yes;
+				FrmDebtors form = Loyalty(main, "D9023");
+				SelectCard(form, "2000000099038");
+				Ui.Click(form, "buttonDelFc");
+				Assert.Equal(new[] { "DEL FC q", "OK DEL FC" }, dialogs.Texts);
+				Assert.Null(Ui.Row(Ui.Find<GridControlExt>(form, "gridControlExt1"), "CARDNR", "2000000099038"));
+			}
+			Assert.Equal("A", Db.Scalar("SELECT TRIM(REC_STATUS) FROM DEBTCREDIT_ANAG WHERE CARDNR = '2000000099038'"));
+		}
+
+		[Fact]
+		public void CardLabelIsWrittenAndPrinted()
+		{
+			Debtor("D9024", "Loyal 9024", "12345678924");
+			CardTenders();
+			LoyaltyCard("D9024", "2000000099045");
+			string folder = Path.GetDirectoryName(typeof(FrmDebtors).Assembly.Location);
+			Directory.CreateDirectory(Path.Combine(folder, "Reports"));
+			File.WriteAllText(Path.Combine(folder, "Reports", "Etichette_SELF.rpt"), "");
+			Form window = null;
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmDebtors form = Loyalty(main, "D9024");
+				SelectCard(form, "2000000099045");
+				Ui.Find<ZalteDor.Components.MaskEdit>(form, "maskOffset").Text = "2";
+				Ui.Click(form, "button2");
+				foreach (Form open in Application.OpenForms)
+					if (open.Text == "Report - Etichette_SELF.rpt")
+						window = open;
+				Assert.Empty(dialogs.Texts);
+			}
+			using (window)
+			{
+				Assert.NotNull(window);
+			}
+			string[] lines = File.ReadAllLines(Path.Combine(folder, "etichette.txt"));
+			Assert.Equal(3, lines.Length);
+			Assert.Equal("", lines[0]);
+			Assert.Equal("0    2000000099045", lines[2].Substring(0, 18));
 		}
 	}
 }
