@@ -1,4 +1,6 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -6,6 +8,7 @@ using Xunit;
 using Xceed.Grid;
 using ZalteDor.DalviRix.Manager;
 using ZalteDor.DalviRix.Manager.ClassDebtors;
+using ZalteDor.DalviRix.Manager.ClassHelper;
 using ZalteDor.DalviRix.Manager.ClassViewReports;
 
 namespace Manager.Tests
@@ -99,6 +102,50 @@ namespace Manager.Tests
 		{
 			GridControlExt cards = Ui.Find<GridControlExt>(form, "gridControlExt1");
 			cards.SelectDataRow(Ui.Row(cards, "CARDNR", cardnr));
+		}
+
+		// A chip card of the debtor (C2), with 10 of money and 5 points.
+		private static void ChipCard(string debtor, string cardnr)
+		{
+			Db.Execute("DELETE FROM DEBTCREDIT_SALDO WHERE CARDNR IN (SELECT CARDNR FROM DEBTCREDIT_ANAG WHERE DEBTOR = @p0)", debtor);
+			Db.Execute("DELETE FROM DEBTCREDIT_ANAG WHERE DEBTOR = @p0 OR CARDNR = @p1", debtor, cardnr);
+			Db.Execute("INSERT INTO DEBTCREDIT_ANAG (CARDNR, CARDTYPE, CARDCOUNTER, DEPTNR, DEBTOR, DESC_, STARTVALIDITY, ENDVALIDITY, REC_STATUS) VALUES (@p0, 'C2', 1, 1, @p1, 'Chip', '2026-01-01', '1900-01-01', ' ')", cardnr, debtor);
+			Db.Execute("INSERT INTO DEBTCREDIT_SALDO (CARDNR, CARDTYPE, CARDCOUNTER, DEPTNR, TENDERID, AMOUNT) VALUES (@p0, 'C2', 1, 1, 91, 10)", cardnr);
+			Db.Execute("INSERT INTO DEBTCREDIT_SALDO (CARDNR, CARDTYPE, CARDCOUNTER, DEPTNR, TENDERID, AMOUNT) VALUES (@p0, 'C2', 1, 1, 92, 5)", cardnr);
+		}
+
+		// Opens the debtor's chip card page, its cards listed, the card given selected.
+		private static FrmDebtors Chip(FrmMain main, string debtor, string cardnr)
+		{
+			FrmDebtors form = Show(main, debtor);
+			Ui.Find<Crownwood.Magic.Controls.TabControl>(form, "tabDebtors").SelectedIndex = 4;
+			Ui.Click(form, "button8");
+			if (cardnr != null)
+			{
+				GridControl cards = Ui.Find<GridControl>(form, "gridControl5");
+				Xceed.Grid.DataRow row = Ui.Row(cards, "CARDNR", cardnr);
+				cards.SelectedRows.Clear();
+				cards.SelectedRows.Add(row);
+			}
+			return form;
+		}
+
+		// A module on the main window's message bus in the ECR driver's place: it keeps the messages
+		// it gets and answers the driver requests WM_USE_ECR and WM_OPEN_ECR with the results given.
+		class Driver : HelperForm
+		{
+			public List<object[]> Got = new List<object[]>();
+			public bool Use = true;
+			public bool Open = false;
+
+			public override bool alertMsg(object hwnd, params object[] param)
+			{
+				Got.Add((object[])param.Clone());
+				string command = Convert.ToString(param[0]);
+				if (command == "WM_USE_ECR" || command == "WM_OPEN_ECR")
+					OnCallBack(this, new object[] { "WM_RESULT_ECR", command, command == "WM_USE_ECR" ? Use : Open, param[3], "", "", "", "", "", "", "", "", "", "ECRDRIVER" });
+				return true;
+			}
 		}
 
 		[Fact]
@@ -413,6 +460,132 @@ namespace Manager.Tests
 			Assert.Equal(3, lines.Length);
 			Assert.Equal("", lines[0]);
 			Assert.Equal("0    2000000099045", lines[2].Substring(0, 18));
+		}
+
+		[Fact]
+		public void NewChipCardWithoutTheRegisterIsSaved()
+		{
+			Debtor("D9031", "Chip 9031", "12345678931");
+			CardTenders();
+			ChipCard("D9031", "CC9031OLD");
+			Db.Execute("DELETE FROM DEBTCREDIT_SALDO WHERE CARDNR = 'CC9031'");
+			Db.Execute("DELETE FROM DEBTCREDIT_ANAG WHERE CARDNR = 'CC9031'");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmDebtors form = Chip(main, "D9031", null);
+				Ui.Click(form, "button6");
+				Ui.Find<CheckBox>(form, "checkBoxECR").Checked = false;
+				Ui.Find<RadioButton>(form, "radioButtonCc").Checked = true;
+				Ui.Find<TextBox>(form, "textBoxCard").Text = "CC9031";
+				Ui.Find<TextBox>(form, "textBoxCCdesc").Text = "New chip";
+				Ui.Find<ZalteDor.Components.MaskEdit>(form, "textBoxInit_val").Text = "15";
+				Ui.Find<ZalteDor.Components.MaskEdit>(form, "textBoxInit_v").Text = "30";
+				Tender(Ui.Find<ComboBox>(form, "comboBox2"), 91);
+				Tender(Ui.Find<ComboBox>(form, "comboBoxExt1"), 92);
+				Ui.Click(form, "buttonNewCard");
+				Assert.Contains("OK SAVE CC", dialogs.Texts);
+			}
+			Assert.Equal("C2", Db.Scalar("SELECT CARDTYPE FROM DEBTCREDIT_ANAG WHERE CARDNR = 'CC9031' AND DEBTOR = 'D9031'"));
+			Assert.Equal(15m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = 'CC9031' AND TENDERID = 91")));
+			Assert.Equal(30m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = 'CC9031' AND TENDERID = 92")));
+		}
+
+		[Fact]
+		public void NewChipCardOnTheRegisterAsksTheDriverOnTheBus()
+		{
+			Debtor("D9032", "Chip 9032", "12345678932");
+			CardTenders();
+			ChipCard("D9032", "CC9032OLD");
+			Db.Execute("UPDATE OR INSERT INTO STATION (STATION, COMPUTERNAME, FLAG, ID_STATION, ID_TIPO_ECR, REC_STATUS) VALUES (9032, 'ECR 9032', 'D', 9032, 1, ' ') MATCHING (STATION)");
+			Db.Execute("UPDATE OR INSERT INTO LISTAPARAMECR (IDOBJ, TAB, TITLE, DEFAULT_) VALUES (1, 9032, 'Decimali Fissi', '0') MATCHING (IDOBJ, TAB, TITLE)");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Driver driver = new Driver())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				main.Join(driver);
+				dialogs.Answer = DialogResult.Yes;
+				FrmDebtors form = Chip(main, "D9032", null);
+				Ui.Click(form, "button6");
+				Assert.True(Ui.Find<CheckBox>(form, "checkBoxECR").Checked);
+				Ui.Find<TextBox>(form, "textBoxCard").Text = "CC9032";
+				Ui.Click(form, "buttonNewCard");
+				Assert.Equal("WM_USE_ECR", driver.Got[0][0]);
+				Assert.Equal("ClassDebtors.dll", driver.Got[0][3]);
+				Assert.Equal("ECRDRIVER", driver.Got[0][13]);
+				Assert.Equal("WM_OPEN_ECR", driver.Got[1][0]);
+				Assert.Equal(new object[] { 0, false, true, true, true, false, true }, new ArrayList(driver.Got[1]).GetRange(6, 7).ToArray());
+				Assert.Contains("Movements", dialogs.Texts);
+				Assert.Contains("DRIVER BUSY", dialogs.Texts);
+			}
+			Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM DEBTCREDIT_ANAG WHERE CARDNR = 'CC9032'")));
+		}
+
+		[Fact]
+		public void DeletedChipCardIsCancelled()
+		{
+			Debtor("D9033", "Chip 9033", "12345678933");
+			CardTenders();
+			ChipCard("D9033", "CC9033");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				dialogs.Answer = DialogResult.Yes;
+				FrmDebtors form = Chip(main, "D9033", "CC9033");
+				Ui.Find<CheckBox>(form, "checkBoxECR").Checked = false;
+				Ui.Click(form, "buttonDelCC");
+				Assert.Contains("DEL CC q", dialogs.Texts);
+				Assert.Contains("OK DEL CC", dialogs.Texts);
+			}
+			Assert.Equal("A", Db.Scalar("SELECT TRIM(REC_STATUS) FROM DEBTCREDIT_ANAG WHERE CARDNR = 'CC9033'"));
+		}
+
+		[Fact]
+		public void ReplacedChipCardTakesTheNumberAsked()
+		{
+			Debtor("D9034", "Chip 9034", "12345678934");
+			CardTenders();
+			ChipCard("D9034", "CC9034");
+			Db.Execute("DELETE FROM DEBTCREDIT_SALDO WHERE CARDNR = 'CC9034NEW'");
+			Db.Execute("DELETE FROM DEBTCREDIT_ANAG WHERE CARDNR = 'CC9034NEW'");
+			List<string> texts = new List<string>();
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Timer timer = new Timer())
+			{
+				// The dialog takes the new number and OK; the questions are answered Yes.
+				timer.Interval = 50;
+				timer.Tick += delegate
+				{
+					foreach (Form open in new List<Form>(EnumerateOpen()))
+					{
+						if (!open.Modal) continue;
+						if (open is ChangeCardForm)
+						{
+							Ui.Find<TextBox>(open, "textCard").Text = "CC9034NEW";
+							Ui.Click(open, "buttonOk");
+							continue;
+						}
+						texts.Add((string)open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(open));
+						open.DialogResult = DialogResult.Yes;
+						open.Close();
+					}
+				};
+				timer.Start();
+				FrmDebtors form = Chip(main, "D9034", "CC9034");
+				Ui.Find<CheckBox>(form, "checkBoxECR").Checked = false;
+				Ui.Click(form, "buttonChangeCC");
+				timer.Stop();
+			}
+			Assert.DoesNotContain("GENERIC DB ERR", texts);
+			Assert.Equal("A", Db.Scalar("SELECT TRIM(REC_STATUS) FROM DEBTCREDIT_ANAG WHERE CARDNR = 'CC9034'"));
+			Assert.Equal("D9034", Db.Scalar("SELECT DEBTOR FROM DEBTCREDIT_ANAG WHERE CARDNR = 'CC9034NEW' AND REC_STATUS <> 'A'"));
+			Assert.Equal(10m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = 'CC9034NEW' AND TENDERID = 91")));
+		}
+
+		private static IEnumerable<Form> EnumerateOpen()
+		{
+			foreach (Form form in Application.OpenForms)
+				yield return form;
 		}
 	}
 }
