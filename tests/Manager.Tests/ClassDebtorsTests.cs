@@ -1,0 +1,591 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using Xceed.Grid;
+using ZalteDor.DalviRix.Manager;
+using ZalteDor.DalviRix.Manager.ClassDebtors;
+using ZalteDor.DalviRix.Manager.ClassHelper;
+using ZalteDor.DalviRix.Manager.ClassViewReports;
+
+namespace Manager.Tests
+{
+	public class ClassDebtorsTests
+	{
+		// A debtor whose name sorts first (the form opens on it).
+		private static void Debtor(string debtor, string desc, string vat)
+		{
+			Db.Execute("UPDATE OR INSERT INTO DEBTORS (DEBTOR, DESC_, LNAME, FNAME, VATNR, CITY, REC_STATUS) VALUES (@p0, @p1, @p1, 'Anna', @p2, 'Roma', ' ') MATCHING (DEBTOR)",
+				debtor, desc, vat);
+		}
+
+		private static FrmDebtors Open(FrmMain main)
+		{
+			return (FrmDebtors)main.OpenModule("Debtors");
+		}
+
+		// The search grid's filter row.
+		private static ValueRow Filter(GridControl grid)
+		{
+			foreach (Row row in grid.HeaderRows)
+				if (row is ValueRow) return (ValueRow)row;
+			return null;
+		}
+
+		// A click on a cell of the grid's view: the cell becomes current, then takes the click.
+		private static void ClickCell(GridControl grid, Row row, string field)
+		{
+			Application.DoEvents();
+			DataGridView view = (DataGridView)grid.Controls[0];
+			int r = -1, c = -1;
+			foreach (DataGridViewRow viewRow in view.Rows)
+				if (viewRow.Tag == row) r = viewRow.Index;
+			foreach (DataGridViewColumn column in view.Columns)
+				if (((Column)column.Tag).FieldName == field) c = column.Index;
+			view.CurrentCell = view.Rows[r].Cells[c];
+			typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance)
+				.Invoke(view, new object[] { new DataGridViewCellEventArgs(c, r) });
+		}
+
+		// Opens the form and shows the debtor, found by its code in the search grid.
+		private static FrmDebtors Show(FrmMain main, string debtor)
+		{
+			FrmDebtors form = Open(main);
+			GridControl grid = Ui.Find<GridControl>(form, "gridDebtors");
+			Filter(grid).Cells[0].Value = debtor;
+			ClickCell(grid, Ui.Row(grid, "D.DEBTOR", debtor), "D.DEBTOR");
+			return form;
+		}
+
+		// The tenders the card combos offer: 91 money, 92 points (TYPE_ 10).
+		private static void CardTenders()
+		{
+			Db.Execute("UPDATE OR INSERT INTO TENDERS (TENDERID, DESC_, TYPE_, CURRENCY, REC_STATUS) VALUES (91, 'Card money', 1, 10, ' ') MATCHING (TENDERID)");
+			Db.Execute("UPDATE OR INSERT INTO TENDERS (TENDERID, DESC_, TYPE_, CURRENCY, REC_STATUS) VALUES (92, 'Card points', 10, 10, ' ') MATCHING (TENDERID)");
+		}
+
+		// Selects the combo's item of the tender given.
+		private static void Tender(ComboBox combo, int tender)
+		{
+			for (int i = 0; i < combo.Items.Count; i++)
+			{
+				combo.SelectedIndex = i;
+				if (Convert.ToInt32(((System.Data.DataRowView)combo.SelectedItem)["TENDERS"]) == tender)
+					return;
+			}
+		}
+
+		// A loyalty card of the debtor, with 10 of money and 5 points.
+		private static void LoyaltyCard(string debtor, string cardnr)
+		{
+			Db.Execute("DELETE FROM DEBTCREDIT_SALDO WHERE CARDNR = @p0", cardnr);
+			Db.Execute("DELETE FROM DEBTCREDIT_ANAG WHERE CARDNR = @p0", cardnr);
+			Db.Execute("INSERT INTO DEBTCREDIT_ANAG (CARDNR, CARDTYPE, CARDCOUNTER, DEPTNR, DEBTOR, DESC_, STARTVALIDITY, ENDVALIDITY, REC_STATUS) VALUES (@p0, 'T2', 1, 1, @p1, 'Old card', '2026-01-01', '1900-01-01', ' ')", cardnr, debtor);
+			Db.Execute("INSERT INTO DEBTCREDIT_SALDO (CARDNR, CARDTYPE, CARDCOUNTER, DEPTNR, TENDERID, AMOUNT) VALUES (@p0, 'T2', 1, 1, 91, 10)", cardnr);
+			Db.Execute("INSERT INTO DEBTCREDIT_SALDO (CARDNR, CARDTYPE, CARDCOUNTER, DEPTNR, TENDERID, AMOUNT) VALUES (@p0, 'T2', 1, 1, 92, 5)", cardnr);
+		}
+
+		// Opens the debtor's loyalty card page, its cards listed.
+		private static FrmDebtors Loyalty(FrmMain main, string debtor)
+		{
+			FrmDebtors form = Show(main, debtor);
+			Ui.Find<Crownwood.Magic.Controls.TabControl>(form, "tabDebtors").SelectedIndex = 3;
+			Ui.Click(form, "button7");
+			return form;
+		}
+
+		// Selects the card's row in the loyalty card list.
+		private static void SelectCard(FrmDebtors form, string cardnr)
+		{
+			GridControlExt cards = Ui.Find<GridControlExt>(form, "gridControlExt1");
+			cards.SelectDataRow(Ui.Row(cards, "CARDNR", cardnr));
+		}
+
+		// A chip card of the debtor (C2), with 10 of money and 5 points.
+		private static void ChipCard(string debtor, string cardnr)
+		{
+			Db.Execute("DELETE FROM DEBTCREDIT_SALDO WHERE CARDNR IN (SELECT CARDNR FROM DEBTCREDIT_ANAG WHERE DEBTOR = @p0)", debtor);
+			Db.Execute("DELETE FROM DEBTCREDIT_ANAG WHERE DEBTOR = @p0 OR CARDNR = @p1", debtor, cardnr);
+			Db.Execute("INSERT INTO DEBTCREDIT_ANAG (CARDNR, CARDTYPE, CARDCOUNTER, DEPTNR, DEBTOR, DESC_, STARTVALIDITY, ENDVALIDITY, REC_STATUS) VALUES (@p0, 'C2', 1, 1, @p1, 'Chip', '2026-01-01', '1900-01-01', ' ')", cardnr, debtor);
+			Db.Execute("INSERT INTO DEBTCREDIT_SALDO (CARDNR, CARDTYPE, CARDCOUNTER, DEPTNR, TENDERID, AMOUNT) VALUES (@p0, 'C2', 1, 1, 91, 10)", cardnr);
+			Db.Execute("INSERT INTO DEBTCREDIT_SALDO (CARDNR, CARDTYPE, CARDCOUNTER, DEPTNR, TENDERID, AMOUNT) VALUES (@p0, 'C2', 1, 1, 92, 5)", cardnr);
+		}
+
+		// Opens the debtor's chip card page, its cards listed, the card given selected.
+		private static FrmDebtors Chip(FrmMain main, string debtor, string cardnr)
+		{
+			FrmDebtors form = Show(main, debtor);
+			Ui.Find<Crownwood.Magic.Controls.TabControl>(form, "tabDebtors").SelectedIndex = 4;
+			Ui.Click(form, "button8");
+			if (cardnr != null)
+			{
+				GridControl cards = Ui.Find<GridControl>(form, "gridControl5");
+				Xceed.Grid.DataRow row = Ui.Row(cards, "CARDNR", cardnr);
+				cards.SelectedRows.Clear();
+				cards.SelectedRows.Add(row);
+			}
+			return form;
+		}
+
+		// A module on the main window's message bus in the ECR driver's place: it keeps the messages
+		// it gets and answers the driver requests WM_USE_ECR and WM_OPEN_ECR with the results given.
+		class Driver : HelperForm
+		{
+			public List<object[]> Got = new List<object[]>();
+			public bool Use = true;
+			public bool Open = false;
+
+			public override bool alertMsg(object hwnd, params object[] param)
+			{
+				Got.Add((object[])param.Clone());
+				string command = Convert.ToString(param[0]);
+				if (command == "WM_USE_ECR" || command == "WM_OPEN_ECR")
+					OnCallBack(this, new object[] { "WM_RESULT_ECR", command, command == "WM_USE_ECR" ? Use : Open, param[3], "", "", "", "", "", "", "", "", "", "ECRDRIVER" });
+				return true;
+			}
+		}
+
+		[Fact]
+		public void OpensOnTheFirstDebtor()
+		{
+			Debtor("D9001", "  AAA first", "12345678901");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmDebtors form = (FrmDebtors)main.OpenModule("Debtors");
+				Assert.Equal("D9001", Ui.Find<TextBox>(form, "textDebtor").Text.Trim());
+				Assert.Equal("  AAA first", Ui.Find<TextBox>(form, "textLname").Text);
+				Assert.Empty(dialogs.Texts);
+			}
+		}
+
+		[Fact]
+		public void SearchFindsAndShowsADebtor()
+		{
+			Debtor("D9003", "Searched Debtor 9003", "12345678903");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmDebtors form = Open(main);
+				GridControl grid = Ui.Find<GridControl>(form, "gridDebtors");
+				Filter(grid).Cells[1].Value = "Searched Debtor 9003";
+				Xceed.Grid.DataRow found = Ui.Row(grid, "D.DEBTOR", "D9003");
+				Assert.Equal(1, grid.DataRows.Count);
+				ClickCell(grid, found, "D.DEBTOR");
+				Assert.Equal("D9003", Ui.Find<TextBox>(form, "textDebtor").Text.Trim());
+				Assert.Equal("12345678903", Ui.Find<TextBox>(form, "textVat").Text.Trim());
+				Assert.Empty(dialogs.Texts);
+			}
+		}
+
+		[Fact]
+		public void NextAndPreviousBrowseTheDebtors()
+		{
+			Debtor("D9001", "  AAA first", "12345678901");
+			Debtor("D9002", "  AAB second", "12345678902");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmDebtors form = Show(main, "D9001");
+				TextBox debtor = Ui.Find<TextBox>(form, "textDebtor");
+				Ui.Click(form, "buttonNext");
+				Assert.Equal("D9002", debtor.Text.Trim());
+				Ui.Click(form, "buttonPrev");
+				Assert.Equal("D9001", debtor.Text.Trim());
+				Assert.Empty(dialogs.Texts);
+			}
+		}
+
+		[Fact]
+		public void AddedDebtorIsSaved()
+		{
+			Db.Execute("DELETE FROM DEBTORS WHERE DEBTOR = 'D9010'");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmDebtors form = Open(main);
+				Ui.Click(form, "buttonAdd");
+				Ui.Find<TextBox>(form, "textDebtor").Text = "D9010";
+				Ui.Find<TextBox>(form, "textRagSoc").Text = "Added Srl";
+				Ui.Find<TextBox>(form, "textLname").Text = "Added";
+				Ui.Find<TextBox>(form, "textFname").Text = "Bruno";
+				Ui.Find<TextBox>(form, "textCity").Text = "Milano";
+				Ui.Find<TextBox>(form, "textVat").Text = "12345678910";
+				Ui.Click(form, "buttonSave");
+				Assert.Empty(dialogs.Texts);
+			}
+			Assert.Equal("Added", Db.Scalar("SELECT LNAME FROM DEBTORS WHERE DEBTOR = 'D9010'"));
+			Assert.Equal("Milano", Db.Scalar("SELECT CITY FROM DEBTORS WHERE DEBTOR = 'D9010'"));
+			Assert.Equal("12345678910", Db.Scalar("SELECT VATNR FROM DEBTORS WHERE DEBTOR = 'D9010'"));
+			Assert.Equal("ADMIN", Db.Scalar("SELECT USERID FROM DEBTORS WHERE DEBTOR = 'D9010'"));
+		}
+
+		[Fact]
+		public void EditedDebtorIsSaved()
+		{
+			Debtor("D9001", "  AAA first", "12345678901");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmDebtors form = Show(main, "D9001");
+				Ui.Find<TextBox>(form, "textCity").Text = "Napoli";
+				Ui.Find<TextBox>(form, "textAddress").Text = "Via Roma 1";
+				Ui.Click(form, "buttonSave");
+				Assert.Empty(dialogs.Texts);
+			}
+			Assert.Equal("Napoli", Db.Scalar("SELECT CITY FROM DEBTORS WHERE DEBTOR = 'D9001'"));
+			Assert.Equal("Via Roma 1", Db.Scalar("SELECT ADDRESS FROM DEBTORS WHERE DEBTOR = 'D9001'"));
+		}
+
+		[Fact]
+		public void InvalidVatNumberIsRefused()
+		{
+			Debtor("D9001", "  AAA first", "12345678901");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmDebtors form = Show(main, "D9001");
+				Ui.Find<TextBox>(form, "textVat").Text = "12";
+				Ui.Click(form, "buttonSave");
+				Assert.Equal(new[] { "P IVA NON VALIDA" }, dialogs.Texts);
+			}
+			Assert.Equal("12345678901", Db.Scalar("SELECT VATNR FROM DEBTORS WHERE DEBTOR = 'D9001'"));
+		}
+
+		[Fact]
+		public void CancelledDebtorIsMarkedAndHidden()
+		{
+			Debtor("D9005", "Cancelled 9005", "12345678905");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmDebtors form = Open(main);
+				GridControl grid = Ui.Find<GridControl>(form, "gridDebtors");
+				Filter(grid).Cells[1].Value = "Cancelled 9005";
+				ClickCell(grid, Ui.Row(grid, "D.DEBTOR", "D9005"), "D.DEBTOR");
+				Ui.Find<CheckBox>(form, "checkAvoid").Checked = true;
+				Ui.Click(form, "buttonSave");
+				Assert.Empty(dialogs.Texts);
+				Filter(grid).Cells[1].Value = "";
+				Filter(grid).Cells[1].Value = "Cancelled 9005";
+				Assert.Equal(0, grid.DataRows.Count);
+			}
+			Assert.Equal("A", Db.Scalar("SELECT TRIM(REC_STATUS) FROM DEBTORS WHERE DEBTOR = 'D9005'"));
+		}
+
+		[Fact]
+		public void InvoiceOfTheDebtorIsListedAndPrinted()
+		{
+			Debtor("D9001", "  AAA first", "12345678901");
+			Debtor("D9002", "  AAB second", "12345678902");
+			Db.Execute("UPDATE OR INSERT INTO INVHDR (IDREC, DEPTNR, NRDOC, INVNR, INVSERIES, INVYEAR, INVDATE, INVTYPE, SUBJECT, TOTALAMNT, TAXTOTAL, REC_STATUS) VALUES (90011, 1, 'F90011', 15, 'A', 2026, '2026-03-01', 'F', 'D9001', 122, 22, ' ') MATCHING (IDREC)");
+			FrmViewReports viewer = null;
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				// Browsing to the debtor loads its pages.
+				FrmDebtors form = Show(main, "D9002");
+				Ui.Click(form, "buttonPrev");
+				GridControl invoices = Ui.Find<GridControl>(form, "gridControl1");
+				Ui.Row(invoices, "IDREC", 90011).IsSelected = true;
+				Ui.Find<Crownwood.Magic.Controls.TabControl>(form, "tabDebtors").SelectedIndex = 1;
+				Ui.Click(form, "button1");
+				foreach (Form open in Application.OpenForms)
+					if (open is FrmViewReports)
+						viewer = (FrmViewReports)open;
+				Assert.Empty(dialogs.Texts);
+			}
+			using (viewer)
+			{
+				Assert.Equal("REPORTINVOICEFROMRCPT.rpt", viewer.ReportFileName);
+				Assert.Equal("15", viewer.Parameters["numeroFatt"]);
+				Assert.Equal("A", viewer.Parameters["serieFatt"]);
+				Assert.Equal("2026", viewer.Parameters["annoFatt"]);
+				Assert.Equal("1", viewer.Parameters["negozio"]);
+			}
+		}
+
+		[Fact]
+		public void OpenDueItemsOfTheDebtorAreListed()
+		{
+			Debtor("D9001", "  AAA first", "12345678901");
+			Debtor("D9002", "  AAB second", "12345678902");
+			Db.Execute("DELETE FROM DUEREGISTER WHERE DEBTOR = 'D9001'");
+			Db.Execute("INSERT INTO DUEREGISTER (ID_REC, DEPTNR, DEBIT_CREDIT, OPER_DATE, NRDOC, DOC_STATION, DOC_NR, DOC_SERIES, DOC_YEAR, DOC_TYPE, DOC_DATE, SEQNR, DEBTOR, AMOUNT, REC_STATUS) VALUES (GEN_ID(GEN_DUEREGISTER, 1), 1, 'R', '2026-04-01', 'OPEN1', 1, 1, 'A', 2026, 'F', '2026-03-01', 1, 'D9001', 80, ' ')");
+			Db.Execute("INSERT INTO DUEREGISTER (ID_REC, DEPTNR, DEBIT_CREDIT, OPER_DATE, NRDOC, DOC_STATION, DOC_NR, DOC_SERIES, DOC_YEAR, DOC_TYPE, DOC_DATE, SEQNR, DEBTOR, AMOUNT, REC_STATUS) VALUES (GEN_ID(GEN_DUEREGISTER, 1), 1, 'R', '2026-04-01', 'PAID1', 1, 2, 'A', 2026, 'F', '2026-03-02', 1, 'D9001', 50, ' ')");
+			Db.Execute("INSERT INTO DUEREGISTER (ID_REC, DEPTNR, DEBIT_CREDIT, OPER_DATE, NRDOC, DOC_STATION, DOC_NR, DOC_SERIES, DOC_YEAR, DOC_TYPE, DOC_DATE, SEQNR, DEBTOR, AMOUNT, REC_STATUS) VALUES (GEN_ID(GEN_DUEREGISTER, 1), 1, 'P', '2026-04-05', 'PAID1', 1, 2, 'A', 2026, 'F', '2026-03-02', 1, 'D9001', -50, ' ')");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				// Browsing to the debtor loads its pages.
+				FrmDebtors form = Show(main, "D9002");
+				Ui.Click(form, "buttonPrev");
+				GridControl due = Ui.Find<GridControl>(form, "gridControl2");
+				Assert.Equal(1, due.DataRows.Count);
+				Assert.Equal(80m, Convert.ToDecimal(Ui.Row(due, "NRDOC", "OPEN1").Cells["AMOUNT"].Value));
+				Assert.Empty(dialogs.Texts);
+			}
+		}
+
+		[Fact]
+		public void NewLoyaltyCardIsSavedWithItsCheckDigitAndCredit()
+		{
+			Debtor("D9020", "Loyal 9020", "12345678920");
+			CardTenders();
+			Db.Execute("DELETE FROM DEBTCREDIT_SALDO WHERE CARDNR IN (SELECT CARDNR FROM DEBTCREDIT_ANAG WHERE DEBTOR = 'D9020')");
+			Db.Execute("DELETE FROM DEBTCREDIT_ANAG WHERE DEBTOR = 'D9020'");
+			Db.Execute("UPDATE GENERAL_OPTIONS SET PRFX_CLNTCRD = 2000000");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmDebtors form = Loyalty(main, "D9020");
+				Ui.Click(form, "button3");
+				Ui.Find<TextBox>(form, "textBoxFc").Text = "";
+				Ui.Find<RadioButton>(form, "radioButtonFc2").Checked = true;
+				Ui.Find<TextBox>(form, "textBoxFcDesc").Text = "New card";
+				Ui.Find<ZalteDor.Components.MaskEdit>(form, "textBoxFcValue").Text = "20";
+				Ui.Find<ZalteDor.Components.MaskEdit>(form, "textBoxFcPoints").Text = "50";
+				Tender(Ui.Find<ComboBox>(form, "comboBox3"), 91);
+				Tender(Ui.Find<ComboBox>(form, "comboBox4"), 92);
+				Ui.Click(form, "buttonSaveFidelity");
+				Assert.Contains("OK SAVE FC", dialogs.Texts);
+			}
+			string cardnr = (string)Db.Scalar("SELECT CARDNR FROM DEBTCREDIT_ANAG WHERE DEBTOR = 'D9020' AND CARDTYPE = 'T2' AND REC_STATUS <> 'A'");
+			Assert.Equal(13, cardnr.Length);
+			Assert.StartsWith("2000000", cardnr);
+			int sum = 0;
+			for (int i = 0; i < 12; i++)
+				sum += (cardnr[i] - '0') * (i % 2 == 0 ? 1 : 3);
+			Assert.Equal((10 - sum % 10) % 10, cardnr[12] - '0');
+			Assert.Equal("New card", Db.Scalar("SELECT DESC_ FROM DEBTCREDIT_ANAG WHERE CARDNR = @p0", cardnr));
+			Assert.Equal(20m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = @p0 AND TENDERID = 91", cardnr)));
+			Assert.Equal(50m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = @p0 AND TENDERID = 92", cardnr)));
+			Assert.Equal("CS", Db.Scalar("SELECT TYPE_MOV FROM DEBTCREDIT WHERE CARDNR = @p0 AND TENDERID = 91", cardnr));
+		}
+
+		[Fact]
+		public void EditedLoyaltyCardIsSaved()
+		{
+			Debtor("D9021", "Loyal 9021", "12345678921");
+			CardTenders();
+			LoyaltyCard("D9021", "2000000099014");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmDebtors form = Loyalty(main, "D9021");
+				SelectCard(form, "2000000099014");
+				Assert.Equal("Old card", Ui.Find<TextBox>(form, "textBoxFcDesc").Text);
+				Ui.Find<TextBox>(form, "textBoxFcDesc").Text = "Edited card";
+				Ui.Click(form, "buttonSaveFidelity");
+				Assert.DoesNotContain("GENERIC DB ERR", dialogs.Texts);
+			}
+			Assert.Equal("Edited card", Db.Scalar("SELECT DESC_ FROM DEBTCREDIT_ANAG WHERE CARDNR = '2000000099014'"));
+		}
+
+		[Fact]
+		public void ReplacedLoyaltyCardKeepsItsBalance()
+		{
+			Debtor("D9022", "Loyal 9022", "12345678922");
+			CardTenders();
+			Db.Execute("DELETE FROM DEBTCREDIT_SALDO WHERE CARDNR IN (SELECT CARDNR FROM DEBTCREDIT_ANAG WHERE DEBTOR = 'D9022')");
+			Db.Execute("DELETE FROM DEBTCREDIT_ANAG WHERE DEBTOR = 'D9022'");
+			LoyaltyCard("D9022", "2000000099021");
+			Db.Execute("UPDATE GENERAL_OPTIONS SET PRFX_CLNTCRD = 2000000");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				dialogs.Answer = DialogResult.Yes;
+				FrmDebtors form = Loyalty(main, "D9022");
+				SelectCard(form, "2000000099021");
+				Ui.Click(form, "buttonCFc");
+				Assert.Contains("OK SAVE FC", dialogs.Texts);
+			}
+			Assert.Equal("A", Db.Scalar("SELECT TRIM(REC_STATUS) FROM DEBTCREDIT_ANAG WHERE CARDNR = '2000000099021'"));
+			string cardnr = (string)Db.Scalar("SELECT CARDNR FROM DEBTCREDIT_ANAG WHERE DEBTOR = 'D9022' AND REC_STATUS <> 'A'");
+			Assert.StartsWith("2000000", cardnr);
+			Assert.Equal(13, cardnr.Length);
+			Assert.Equal(10m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = @p0 AND TENDERID = 91", cardnr)));
+			Assert.Equal(5m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = @p0 AND TENDERID = 92", cardnr)));
+		}
+
+		[Fact]
+		public void DeletedLoyaltyCardIsCancelled()
+		{
+			Debtor("D9023", "Loyal 9023", "12345678923");
+			CardTenders();
+			LoyaltyCard("D9023", "2000000099038");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				dialogs.Answer = DialogResult.Yes;
+				FrmDebtors form = Loyalty(main, "D9023");
+				SelectCard(form, "2000000099038");
+				Ui.Click(form, "buttonDelFc");
+				Assert.Equal(new[] { "DEL FC q", "OK DEL FC" }, dialogs.Texts);
+				Assert.Null(Ui.Row(Ui.Find<GridControlExt>(form, "gridControlExt1"), "CARDNR", "2000000099038"));
+			}
+			Assert.Equal("A", Db.Scalar("SELECT TRIM(REC_STATUS) FROM DEBTCREDIT_ANAG WHERE CARDNR = '2000000099038'"));
+		}
+
+		[Fact]
+		public void CardLabelIsWrittenAndPrinted()
+		{
+			Debtor("D9024", "Loyal 9024", "12345678924");
+			CardTenders();
+			LoyaltyCard("D9024", "2000000099045");
+			string folder = Path.GetDirectoryName(typeof(FrmDebtors).Assembly.Location);
+			Directory.CreateDirectory(Path.Combine(folder, "Reports"));
+			File.WriteAllText(Path.Combine(folder, "Reports", "Etichette_SELF.rpt"), "");
+			Form window = null;
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmDebtors form = Loyalty(main, "D9024");
+				SelectCard(form, "2000000099045");
+				Ui.Find<ZalteDor.Components.MaskEdit>(form, "maskOffset").Text = "2";
+				Ui.Click(form, "button2");
+				foreach (Form open in Application.OpenForms)
+					if (open.Text == "Report - Etichette_SELF.rpt")
+						window = open;
+				Assert.Empty(dialogs.Texts);
+			}
+			using (window)
+			{
+				Assert.NotNull(window);
+			}
+			string[] lines = File.ReadAllLines(Path.Combine(folder, "etichette.txt"));
+			Assert.Equal(3, lines.Length);
+			Assert.Equal("", lines[0]);
+			Assert.Equal("0    2000000099045", lines[2].Substring(0, 18));
+		}
+
+		[Fact]
+		public void NewChipCardWithoutTheRegisterIsSaved()
+		{
+			Debtor("D9031", "Chip 9031", "12345678931");
+			CardTenders();
+			ChipCard("D9031", "CC9031OLD");
+			Db.Execute("DELETE FROM DEBTCREDIT_SALDO WHERE CARDNR = 'CC9031'");
+			Db.Execute("DELETE FROM DEBTCREDIT_ANAG WHERE CARDNR = 'CC9031'");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmDebtors form = Chip(main, "D9031", null);
+				Ui.Click(form, "button6");
+				Ui.Find<CheckBox>(form, "checkBoxECR").Checked = false;
+				Ui.Find<RadioButton>(form, "radioButtonCc").Checked = true;
+				Ui.Find<TextBox>(form, "textBoxCard").Text = "CC9031";
+				Ui.Find<TextBox>(form, "textBoxCCdesc").Text = "New chip";
+				Ui.Find<ZalteDor.Components.MaskEdit>(form, "textBoxInit_val").Text = "15";
+				Ui.Find<ZalteDor.Components.MaskEdit>(form, "textBoxInit_v").Text = "30";
+				Tender(Ui.Find<ComboBox>(form, "comboBox2"), 91);
+				Tender(Ui.Find<ComboBox>(form, "comboBoxExt1"), 92);
+				Ui.Click(form, "buttonNewCard");
+				Assert.Contains("OK SAVE CC", dialogs.Texts);
+			}
+			Assert.Equal("C2", Db.Scalar("SELECT CARDTYPE FROM DEBTCREDIT_ANAG WHERE CARDNR = 'CC9031' AND DEBTOR = 'D9031'"));
+			Assert.Equal(15m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = 'CC9031' AND TENDERID = 91")));
+			Assert.Equal(30m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = 'CC9031' AND TENDERID = 92")));
+		}
+
+		[Fact]
+		public void NewChipCardOnTheRegisterAsksTheDriverOnTheBus()
+		{
+			Debtor("D9032", "Chip 9032", "12345678932");
+			CardTenders();
+			ChipCard("D9032", "CC9032OLD");
+			Db.Execute("UPDATE OR INSERT INTO STATION (STATION, COMPUTERNAME, FLAG, ID_STATION, ID_TIPO_ECR, REC_STATUS) VALUES (9032, 'ECR 9032', 'D', 9032, 1, ' ') MATCHING (STATION)");
+			Db.Execute("UPDATE OR INSERT INTO LISTAPARAMECR (IDOBJ, TAB, TITLE, DEFAULT_) VALUES (1, 9032, 'Decimali Fissi', '0') MATCHING (IDOBJ, TAB, TITLE)");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Driver driver = new Driver())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				main.Join(driver);
+				dialogs.Answer = DialogResult.Yes;
+				FrmDebtors form = Chip(main, "D9032", null);
+				Ui.Click(form, "button6");
+				Assert.True(Ui.Find<CheckBox>(form, "checkBoxECR").Checked);
+				Ui.Find<TextBox>(form, "textBoxCard").Text = "CC9032";
+				Ui.Click(form, "buttonNewCard");
+				Assert.Equal("WM_USE_ECR", driver.Got[0][0]);
+				Assert.Equal("ClassDebtors.dll", driver.Got[0][3]);
+				Assert.Equal("ECRDRIVER", driver.Got[0][13]);
+				Assert.Equal("WM_OPEN_ECR", driver.Got[1][0]);
+				Assert.Equal(new object[] { 0, false, true, true, true, false, true }, new ArrayList(driver.Got[1]).GetRange(6, 7).ToArray());
+				Assert.Contains("Movements", dialogs.Texts);
+				Assert.Contains("DRIVER BUSY", dialogs.Texts);
+			}
+			Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM DEBTCREDIT_ANAG WHERE CARDNR = 'CC9032'")));
+		}
+
+		[Fact]
+		public void DeletedChipCardIsCancelled()
+		{
+			Debtor("D9033", "Chip 9033", "12345678933");
+			CardTenders();
+			ChipCard("D9033", "CC9033");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				dialogs.Answer = DialogResult.Yes;
+				FrmDebtors form = Chip(main, "D9033", "CC9033");
+				Ui.Find<CheckBox>(form, "checkBoxECR").Checked = false;
+				Ui.Click(form, "buttonDelCC");
+				Assert.Contains("DEL CC q", dialogs.Texts);
+				Assert.Contains("OK DEL CC", dialogs.Texts);
+			}
+			Assert.Equal("A", Db.Scalar("SELECT TRIM(REC_STATUS) FROM DEBTCREDIT_ANAG WHERE CARDNR = 'CC9033'"));
+		}
+
+		[Fact]
+		public void ReplacedChipCardTakesTheNumberAsked()
+		{
+			Debtor("D9034", "Chip 9034", "12345678934");
+			CardTenders();
+			ChipCard("D9034", "CC9034");
+			Db.Execute("DELETE FROM DEBTCREDIT_SALDO WHERE CARDNR = 'CC9034NEW'");
+			Db.Execute("DELETE FROM DEBTCREDIT_ANAG WHERE CARDNR = 'CC9034NEW'");
+			List<string> texts = new List<string>();
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Timer timer = new Timer())
+			{
+				// The dialog takes the new number and OK; the questions are answered Yes.
+				timer.Interval = 50;
+				timer.Tick += delegate
+				{
+					foreach (Form open in new List<Form>(EnumerateOpen()))
+					{
+						if (!open.Modal) continue;
+						if (open is ChangeCardForm)
+						{
+							Ui.Find<TextBox>(open, "textCard").Text = "CC9034NEW";
+							Ui.Click(open, "buttonOk");
+							continue;
+						}
+						texts.Add((string)open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(open));
+						open.DialogResult = DialogResult.Yes;
+						open.Close();
+					}
+				};
+				timer.Start();
+				FrmDebtors form = Chip(main, "D9034", "CC9034");
+				Ui.Find<CheckBox>(form, "checkBoxECR").Checked = false;
+				Ui.Click(form, "buttonChangeCC");
+				timer.Stop();
+			}
+			Assert.DoesNotContain("GENERIC DB ERR", texts);
+			Assert.Equal("A", Db.Scalar("SELECT TRIM(REC_STATUS) FROM DEBTCREDIT_ANAG WHERE CARDNR = 'CC9034'"));
+			Assert.Equal("D9034", Db.Scalar("SELECT DEBTOR FROM DEBTCREDIT_ANAG WHERE CARDNR = 'CC9034NEW' AND REC_STATUS <> 'A'"));
+			Assert.Equal(10m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = 'CC9034NEW' AND TENDERID = 91")));
+		}
+
+		private static IEnumerable<Form> EnumerateOpen()
+		{
+			foreach (Form form in Application.OpenForms)
+				yield return form;
+		}
+	}
+}
