@@ -69,6 +69,9 @@ namespace ZalteDor.DalviRix.Manager
 			AddModule("Tools", "Backup and restore", delegate { return new ClassBackup.FrmBackup(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Debtors", "Invoices from receipts", delegate { return new ClassInvoiceFromRcpt.FrmInvoiceFromRcpt(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Stations", "ECR monitor", delegate { return new ClassMonitorEcr.FrmMonitorEcr(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+			AddModule("Stock", "Stock out", delegate { return new ClassDownloadMS.FrmDownloadMS(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+			AddModule("Stock", "Change stock out", delegate { return new ClassDownloadUpdMS.FrmDownloadUpdMS(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+			AddModule("Stock", "Stock count", delegate { return new ClassInventory.FrmInventory(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 		}
 
 		/// <summary>
@@ -100,9 +103,6 @@ namespace ZalteDor.DalviRix.Manager
 				m_Agent.Dispose();
 			}
 			base.Dispose(disposing);
-			AddModule("Stock", "Stock out", delegate { return new ClassDownloadMS.FrmDownloadMS(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
-			AddModule("Stock", "Change stock out", delegate { return new ClassDownloadUpdMS.FrmDownloadUpdMS(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
-			AddModule("Stock", "Stock count", delegate { return new ClassInventory.FrmInventory(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 		}
 
 		/// <summary>
