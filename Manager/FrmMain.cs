@@ -63,6 +63,7 @@ namespace ZalteDor.DalviRix.Manager
 			AddModule("Stock", "Unload documents", delegate { return new ClassViewDocument.FrmViewDocument(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, "DOWNLOAD"); });
 			AddModule("Tools", "Backup and restore", delegate { return new ClassBackup.FrmBackup(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Debtors", "Invoices from receipts", delegate { return new ClassInvoiceFromRcpt.FrmInvoiceFromRcpt(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+			AddModule("Debtors", "Loyalty cards", delegate { return new ClassReadCC.FrmReadCC(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 		}
 
 		/// <summary>

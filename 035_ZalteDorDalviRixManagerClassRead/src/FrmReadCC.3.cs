@@ -1,6 +1,5 @@
 namespace ZalteDor.DalviRix.Manager.ClassReadCC
 {
-    using ZalteDor.Components.Grid;
     using ZalteDor.DalviRix.Manager.ClassHelper;
     using System;
     using System.ComponentModel;
@@ -178,7 +177,7 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
             this.textBoxP2a.Multiline = ((bool)(resources.GetObject("textBoxP2a.Multiline")));
             this.textBoxP2a.Name = "textBoxP2a";
             this.textBoxP2a.PasswordChar = ((char)(resources.GetObject("textBoxP2a.PasswordChar")));
-            this.textBoxP2a.RegExPattern = ZalteDor.Components.MaskEdit.RegularExpressionModes.AllCharacters;
+            this.textBoxP2a.RegExPattern = ZalteDor.Components.MaskEdit.RegularExpressionModes.None;
             this.textBoxP2a.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("textBoxP2a.RightToLeft")));
             this.textBoxP2a.ScrollBars = ((System.Windows.Forms.ScrollBars)(resources.GetObject("textBoxP2a.ScrollBars")));
             this.textBoxP2a.ShowErrorIcon = false;
@@ -186,7 +185,7 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
             this.textBoxP2a.TabIndex = ((int)(resources.GetObject("textBoxP2a.TabIndex")));
             this.textBoxP2a.Text = resources.GetString("textBoxP2a.Text");
             this.textBoxP2a.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("textBoxP2a.TextAlign")));
-            this.textBoxP2a.ValidationMode = ZalteDor.Components.MaskEdit.ValidationModes.AllCharacters;
+            this.textBoxP2a.ValidationMode = ZalteDor.Components.MaskEdit.ValidationModes.AllowAll;
             this.textBoxP2a.ValidText = "0123456789";
             this.textBoxP2a.Visible = ((bool)(resources.GetObject("textBoxP2a.Visible")));
             this.textBoxP2a.WordWrap = ((bool)(resources.GetObject("textBoxP2a.WordWrap")));
@@ -207,7 +206,7 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
             this.textBoxV2a.Multiline = ((bool)(resources.GetObject("textBoxV2a.Multiline")));
             this.textBoxV2a.Name = "textBoxV2a";
             this.textBoxV2a.PasswordChar = ((char)(resources.GetObject("textBoxV2a.PasswordChar")));
-            this.textBoxV2a.RegExPattern = ZalteDor.Components.MaskEdit.RegularExpressionModes.AllCharacters;
+            this.textBoxV2a.RegExPattern = ZalteDor.Components.MaskEdit.RegularExpressionModes.None;
             this.textBoxV2a.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("textBoxV2a.RightToLeft")));
             this.textBoxV2a.ScrollBars = ((System.Windows.Forms.ScrollBars)(resources.GetObject("textBoxV2a.ScrollBars")));
             this.textBoxV2a.ShowErrorIcon = false;
@@ -215,7 +214,7 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
             this.textBoxV2a.TabIndex = ((int)(resources.GetObject("textBoxV2a.TabIndex")));
             this.textBoxV2a.Text = resources.GetString("textBoxV2a.Text");
             this.textBoxV2a.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("textBoxV2a.TextAlign")));
-            this.textBoxV2a.ValidationMode = ZalteDor.Components.MaskEdit.ValidationModes.AllCharacters;
+            this.textBoxV2a.ValidationMode = ZalteDor.Components.MaskEdit.ValidationModes.AllowAll;
             this.textBoxV2a.ValidText = "0123456789.,";
             this.textBoxV2a.Visible = ((bool)(resources.GetObject("textBoxV2a.Visible")));
             this.textBoxV2a.WordWrap = ((bool)(resources.GetObject("textBoxV2a.WordWrap")));
@@ -223,8 +222,8 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
             this.comboBoxExt1.AccessibleName = resources.GetString("comboBoxExt1.AccessibleName");
             this.comboBoxExt1.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("comboBoxExt1.Anchor")));
             this.comboBoxExt1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("comboBoxExt1.BackgroundImage")));
-            this.comboBoxExt1.DataSource = this.dsTender2;
-            this.comboBoxExt1.DisplayMember = "TENDERS.DESCRIPTION";
+            this.comboBoxExt1.DataSource = this.dsTender2.Tables["TENDERS"];
+            this.comboBoxExt1.DisplayMember = "DESCRIPTION";
             this.comboBoxExt1.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("comboBoxExt1.Dock")));
             this.comboBoxExt1.Enabled = ((bool)(resources.GetObject("comboBoxExt1.Enabled")));
             this.comboBoxExt1.Font = ((System.Drawing.Font)(resources.GetObject("comboBoxExt1.Font")));
@@ -267,8 +266,8 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
             this.comboBox2.AccessibleName = resources.GetString("comboBox2.AccessibleName");
             this.comboBox2.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("comboBox2.Anchor")));
             this.comboBox2.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("comboBox2.BackgroundImage")));
-            this.comboBox2.DataSource = this.dsTender1;
-            this.comboBox2.DisplayMember = "TENDERS.DESCRIPTION";
+            this.comboBox2.DataSource = this.dsTender1.Tables["TENDERS"];
+            this.comboBox2.DisplayMember = "DESCRIPTION";
             this.comboBox2.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("comboBox2.Dock")));
             this.comboBox2.Enabled = ((bool)(resources.GetObject("comboBox2.Enabled")));
             this.comboBox2.Font = ((System.Drawing.Font)(resources.GetObject("comboBox2.Font")));

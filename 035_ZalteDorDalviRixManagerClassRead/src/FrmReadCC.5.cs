@@ -5,11 +5,8 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Data;
-using ZalteDor.Logging;
 using System.Security.Permissions;
 using ZalteDor.DalviRix.Manager.ClassHelper; 
-using ZalteDor.Ecr.SmartSale;
-using ZalteDor.DalviRix.Manager.Config;
 
 namespace ZalteDor.DalviRix.Manager.ClassReadCC {
 	public partial class FrmReadCC : HelperForm 
@@ -72,8 +69,8 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC {
 			this.comboBox4.AccessibleName = resources.GetString("comboBox4.AccessibleName");
 			this.comboBox4.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("comboBox4.Anchor")));
 			this.comboBox4.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("comboBox4.BackgroundImage")));
-			this.comboBox4.DataSource = this.dsTender2;
-			this.comboBox4.DisplayMember = "TENDERS.DESCRIPTION";
+			this.comboBox4.DataSource = this.dsTender2.Tables["TENDERS"];
+			this.comboBox4.DisplayMember = "DESCRIPTION";
 			this.comboBox4.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("comboBox4.Dock")));
 			this.comboBox4.Enabled = ((bool)(resources.GetObject("comboBox4.Enabled")));
 			this.comboBox4.Font = ((System.Drawing.Font)(resources.GetObject("comboBox4.Font")));
@@ -143,8 +140,8 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC {
 			this.comboBox3.AccessibleName = resources.GetString("comboBox3.AccessibleName");
 			this.comboBox3.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("comboBox3.Anchor")));
 			this.comboBox3.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("comboBox3.BackgroundImage")));
-			this.comboBox3.DataSource = this.dsTender1;
-			this.comboBox3.DisplayMember = "TENDERS.DESCRIPTION";
+			this.comboBox3.DataSource = this.dsTender1.Tables["TENDERS"];
+			this.comboBox3.DisplayMember = "DESCRIPTION";
 			this.comboBox3.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("comboBox3.Dock")));
 			this.comboBox3.Enabled = ((bool)(resources.GetObject("comboBox3.Enabled")));
 			this.comboBox3.Font = ((System.Drawing.Font)(resources.GetObject("comboBox3.Font")));
@@ -276,7 +273,7 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC {
 			this.textBox6.Multiline = ((bool)(resources.GetObject("textBox6.Multiline")));
 			this.textBox6.Name = "textBox6";
 			this.textBox6.PasswordChar = ((char)(resources.GetObject("textBox6.PasswordChar")));
-			this.textBox6.RegExPattern = ZalteDor.Components.MaskEdit.RegularExpressionModes.NoControlChar;
+			this.textBox6.RegExPattern = ZalteDor.Components.MaskEdit.RegularExpressionModes.None;
 			this.textBox6.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("textBox6.RightToLeft")));
 			this.textBox6.ScrollBars = ((System.Windows.Forms.ScrollBars)(resources.GetObject("textBox6.ScrollBars")));
 			this.textBox6.ShowErrorIcon = false;
@@ -284,7 +281,7 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC {
 			this.textBox6.TabIndex = ((int)(resources.GetObject("textBox6.TabIndex")));
 			this.textBox6.Text = resources.GetString("textBox6.Text");
 			this.textBox6.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("textBox6.TextAlign")));
-			this.textBox6.ValidationMode = ZalteDor.Components.MaskEdit.ValidationModes.Number;
+			this.textBox6.ValidationMode = ZalteDor.Components.MaskEdit.ValidationModes.Numbers;
 			this.textBox6.ValidText = "0123456789.,";
 			this.textBox6.Visible = ((bool)(resources.GetObject("textBox6.Visible")));
 			this.textBox6.WordWrap = ((bool)(resources.GetObject("textBox6.WordWrap")));
@@ -308,7 +305,7 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC {
 			this.textBox5.Multiline = ((bool)(resources.GetObject("textBox5.Multiline")));
 			this.textBox5.Name = "textBox5";
 			this.textBox5.PasswordChar = ((char)(resources.GetObject("textBox5.PasswordChar")));
-			this.textBox5.RegExPattern = ZalteDor.Components.MaskEdit.RegularExpressionModes.NoControlChar;
+			this.textBox5.RegExPattern = ZalteDor.Components.MaskEdit.RegularExpressionModes.None;
 			this.textBox5.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("textBox5.RightToLeft")));
 			this.textBox5.ScrollBars = ((System.Windows.Forms.ScrollBars)(resources.GetObject("textBox5.ScrollBars")));
 			this.textBox5.ShowErrorIcon = false;
@@ -316,7 +313,7 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC {
 			this.textBox5.TabIndex = ((int)(resources.GetObject("textBox5.TabIndex")));
 			this.textBox5.Text = resources.GetString("textBox5.Text");
 			this.textBox5.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("textBox5.TextAlign")));
-			this.textBox5.ValidationMode = ZalteDor.Components.MaskEdit.ValidationModes.Number;
+			this.textBox5.ValidationMode = ZalteDor.Components.MaskEdit.ValidationModes.Numbers;
 			this.textBox5.ValidText = "0123456789.,";
 			this.textBox5.Visible = ((bool)(resources.GetObject("textBox5.Visible")));
 			this.textBox5.WordWrap = ((bool)(resources.GetObject("textBox5.WordWrap")));
@@ -342,7 +339,7 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC {
 			this.textBox7.PasswordChar = ((char)(resources.GetObject("textBox7.PasswordChar")));
 			this.textBox7.PromptChar = "";
 			this.textBox7.ReadOnly = true;
-			this.textBox7.RegExPattern = ZalteDor.Components.MaskEdit.RegularExpressionModes.NoControlChar;
+			this.textBox7.RegExPattern = ZalteDor.Components.MaskEdit.RegularExpressionModes.None;
 			this.textBox7.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("textBox7.RightToLeft")));
 			this.textBox7.ScrollBars = ((System.Windows.Forms.ScrollBars)(resources.GetObject("textBox7.ScrollBars")));
 			this.textBox7.ShowErrorIcon = false;
@@ -350,7 +347,7 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC {
 			this.textBox7.TabIndex = ((int)(resources.GetObject("textBox7.TabIndex")));
 			this.textBox7.Text = resources.GetString("textBox7.Text");
 			this.textBox7.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("textBox7.TextAlign")));
-			this.textBox7.ValidationMode = ZalteDor.Components.MaskEdit.ValidationModes.Number;
+			this.textBox7.ValidationMode = ZalteDor.Components.MaskEdit.ValidationModes.Numbers;
 			this.textBox7.ValidText = "0123456789.,";
 			this.textBox7.Visible = ((bool)(resources.GetObject("textBox7.Visible")));
 			this.textBox7.WordWrap = ((bool)(resources.GetObject("textBox7.WordWrap")));

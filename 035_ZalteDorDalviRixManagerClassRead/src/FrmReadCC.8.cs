@@ -9,7 +9,6 @@ using System.Resources;
 using Xceed.Grid;
 //
 using Common.Data.Helper;
-using Conversions;
 using ZalteDor.DalviRix.Manager.ClassHelper;
 using ZalteDor.Components;
 //

@@ -6,7 +6,6 @@ using System.Data ;
 using System.Data.SqlClient ;
 using System.Windows.Forms;
 using Xceed.Grid;
-using ZalteDor.Win;
 using ZalteDor.DalviRix.Manager.ClassHelper ;
 using ZalteDor.DalviRix.Manager.ClassEcrDriver ;
 #endregion
@@ -355,8 +354,8 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 			this.comboBox1.AccessibleName = resources.GetString("comboBox1.AccessibleName");
 			this.comboBox1.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("comboBox1.Anchor")));
 			this.comboBox1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("comboBox1.BackgroundImage")));
-			this.comboBox1.DataSource = this.dsStation1;
-			this.comboBox1.DisplayMember = "STATION.DESCRIPTION";
+			this.comboBox1.DataSource = this.dsStation1.Tables["STATION"];
+			this.comboBox1.DisplayMember = "DESCRIPTION";
 			this.comboBox1.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("comboBox1.Dock")));
 			this.comboBox1.Enabled = ((bool)(resources.GetObject("comboBox1.Enabled")));
 			this.comboBox1.Font = ((System.Drawing.Font)(resources.GetObject("comboBox1.Font")));
