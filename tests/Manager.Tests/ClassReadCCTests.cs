@@ -39,6 +39,63 @@ namespace Manager.Tests
 			}
 		}
 
+		// Card 123456 (type 01: C2) of debtor D900, as the register reports it, and its record.
+		private const string Card = "00,123456,01,0,010126,0,0,5,25,150,1,311227,0,0,0,D900,0,Rossi Mario";
+
+		private static void SetupCard()
+		{
+			Setup();
+			Db.Execute("UPDATE OR INSERT INTO DEBTORS (DEBTOR, LNAME, FNAME, VATNR, CITY, REC_STATUS) VALUES ('D900', 'Rossi', 'Mario', 'IT900', 'Roma', ' ') MATCHING (DEBTOR)");
+			Db.Execute("DELETE FROM DEBTCREDIT WHERE CARDNR = '123456'");
+			Db.Execute("DELETE FROM DEBTCREDIT_SALDO WHERE CARDNR = '123456'");
+			Db.Execute("UPDATE OR INSERT INTO DEBTCREDIT_ANAG (CARDNR, CARDTYPE, CARDCOUNTER, DEPTNR, DEBTOR, DESC_, STARTVALIDITY, ENDVALIDITY, REC_STATUS) VALUES ('123456', 'C2', 1, 1, 'D900', 'Gold', '2026-01-01', '2027-12-31', ' ') MATCHING (CARDNR, CARDTYPE, CARDCOUNTER)");
+		}
+
+		// Opens the form and reads the card put in the reader of register 91.
+		private static FrmReadCC Read(FrmMain main, string card)
+		{
+			AxCOECRCOMLib.AxCoEcrCom.Card = card;
+			FrmReadCC form = Open(main);
+			Ui.Click(form, "button4");
+			return form;
+		}
+
+		[Fact]
+		public void CardIsReadWithItsOwner()
+		{
+			SetupCard();
+			try
+			{
+				using (Dialogs d = new Dialogs())
+				using (FrmMain main = ManagerTests.StartMain())
+				{
+					FrmReadCC form = Read(main, Card);
+					Assert.Empty(d.Texts);
+					Assert.Equal("123456", Ui.Find<TextBox>(form, "textBoxCCnr").Text);
+					Assert.Equal("Rossi Mario", Ui.Find<TextBox>(form, "textBoxCCOwner").Text);
+					Assert.Equal("150", Ui.Find<TextBox>(form, "textBoxCCpoints").Text);
+					Xceed.Grid.DataRow owner = Ui.Row(Ui.Find<Xceed.Grid.GridControl>(form, "gridControl1"), "DEBTOR", "D900");
+					Assert.Equal("Rossi", owner.Cells["LAST NAME"].Value);
+				}
+			}
+			finally
+			{
+				AxCOECRCOMLib.AxCoEcrCom.Card = "10";
+			}
+		}
+
+		[Fact]
+		public void EmptyReaderIsReported()
+		{
+			Setup();
+			using (Dialogs d = new Dialogs())
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				Read(main, "10");
+				Assert.Contains("EMPTY CARD", d.Texts);
+			}
+		}
+
 		private static string[] ItemTexts(ComboBox combo)
 		{
 			string[] texts = new string[combo.Items.Count];

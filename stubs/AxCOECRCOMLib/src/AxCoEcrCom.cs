@@ -119,12 +119,15 @@ namespace AxCOECRCOMLib
 
 		/// <summary>
 		/// A string of the register's set-up: the low 16 bits name it, the high ones the register
-		/// (0 the one selected). 5 is the card in the reader: "10", no card, as no card is ever put in.
+		/// (0 the one selected). 5 is the card in the reader: Card, "10" (no card) until one is put in.
 		/// </summary>
 		public string EcrConfStr(int idStr)
 		{
-			return (idStr & 0xFFFF) == 5 ? "10" : "";
+			return (idStr & 0xFFFF) == 5 ? Card : "";
 		}
+
+		/// <summary>The card in the reader as the register reports it (status, number, type, ...); "10": none.</summary>
+		public static string Card = "10";
 
 		/// <summary>A value of the register's set-up: 202 header lines, 203 footer lines.</summary>
 		public int EcrConfVal(int idVal)
