@@ -96,6 +96,71 @@ namespace Manager.Tests
 			}
 		}
 
+		// Finds card 123456 in the card register (filter on the card number) and clicks its number, as the user does.
+		private static FrmReadCC Select(FrmMain main)
+		{
+			FrmReadCC form = Open(main);
+			Xceed.Grid.GridControl cards = Ui.Find<Xceed.Grid.GridControl>(form, "gridControlExt1");
+			Xceed.Grid.ValueRow filter = (Xceed.Grid.ValueRow)cards.HeaderRows[0];
+			foreach (Xceed.Grid.Column column in cards.Columns)
+				if (column.FieldName == "DEBTCREDIT_ANAG.CARDNR")
+					filter.Cells[column.Index].Value = "123456";
+			Xceed.Grid.DataRow row = Ui.Row(cards, "DEBTCREDIT_ANAG.CARDNR", "123456");
+			cards.SelectedRows.Clear();
+			cards.SelectedRows.Add(row);
+			typeof(Xceed.Grid.GridElement).GetMethod("Raise", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+				.Invoke(row.Cells["DEBTCREDIT_ANAG.CARDNR"], new object[] { "Click", EventArgs.Empty });
+			return form;
+		}
+
+		[Fact]
+		public void CardBalancesAreShown()
+		{
+			SetupCard();
+			Db.Execute("INSERT INTO DEBTCREDIT_SALDO (CARDNR, CARDTYPE, CARDCOUNTER, DEPTNR, TENDERID, AMOUNT) VALUES ('123456', 'C2', 1, 1, 90, 40)");
+			using (Dialogs d = new Dialogs())
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmReadCC form = Select(main);
+				Assert.Empty(d.Texts);
+				Xceed.Grid.DataRow balance = Ui.Row(Ui.Find<Xceed.Grid.GridControl>(form, "gridControlExt2"), "TENDERID", 90);
+				Assert.Equal(40m, Convert.ToDecimal(balance.Cells["AMOUNT"].Value));
+				Assert.Equal("Gold", Ui.Find<TextBox>(form, "textBox3").Text);
+			}
+		}
+
+		[Fact]
+		public void PointsAreAddedToTheCard()
+		{
+			SetupCard();
+			using (Dialogs d = new Dialogs())
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmReadCC form = Select(main);
+				Ui.Find<ZalteDor.Components.MaskEdit>(form, "textBox5").Text = "30";
+
+				Ui.Click(form, "button2");
+				Assert.Empty(d.Texts);
+			}
+			Assert.Equal(30m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = '123456' AND TENDERID = 90")));
+			Assert.Equal("CP", Db.Scalar("SELECT TYPE_MOV FROM DEBTCREDIT WHERE CARDNR = '123456'"));
+		}
+
+		[Fact]
+		public void CardIsBlocked()
+		{
+			SetupCard();
+			using (Dialogs d = new Dialogs())
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmReadCC form = Select(main);
+				d.Answer = DialogResult.Yes;
+				Ui.Click(form, "button3");
+				Assert.Equal(new string[] { "CARD LOCK q" }, d.Texts.ToArray());
+			}
+			Assert.Equal("B ", Db.Scalar("SELECT REC_STATUS FROM DEBTCREDIT_ANAG WHERE CARDNR = '123456'"));
+		}
+
 		private static string[] ItemTexts(ComboBox combo)
 		{
 			string[] texts = new string[combo.Items.Count];
