@@ -789,8 +789,8 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 
 								((SqlParameter)pp2x[16]).Value=((SqlParameter)pp[10]).Value=Convert.ToDecimal(this.textBoxCCpoints.Text);			
 								((SqlParameter)pp2x[18]).Value=this.currencyPoints;
-								((SqlParameter)pp2x[19]).Value=this.tenderPoints;	
-								((SqlParameter)pp2x[20]).Value=this.tenderRatePoints;	
+								((SqlParameter)pp2x[19]).Value=this.tenderRatePoints;	
+								((SqlParameter)pp2x[20]).Value=this.tenderPoints;	
 								((SqlParameter)pp2x[21]).Value=idsession;
 
 								DH.ExecuteScalar(cmd2x,pp2x);

@@ -96,6 +96,60 @@ namespace Manager.Tests
 			}
 		}
 
+		[Fact]
+		public void NewCardIsLinkedToADebtorWithItsBalances()
+		{
+			SetupCard();
+			Db.Execute("DELETE FROM DEBTCREDIT WHERE CARDNR = '654321'");
+			Db.Execute("DELETE FROM DEBTCREDIT_SALDO WHERE CARDNR = '654321'");
+			Db.Execute("DELETE FROM DEBTCREDIT_ANAG WHERE CARDNR = '654321'");
+			try
+			{
+				using (Dialogs d = new Dialogs())
+				using (FrmMain main = ManagerTests.StartMain())
+				{
+					FrmReadCC form = Read(main, Card.Replace("123456", "654321"));
+					Ui.Find<TextBox>(form, "textBoxLN").Text = "Rossi";
+					Ui.Click(form, "button1");
+					Xceed.Grid.GridControl debtors = Ui.Find<Xceed.Grid.GridControl>(form, "gridControl2");
+					debtors.SelectedRows.Add(Ui.Row(debtors, "DEBTOR", "D900"));
+					Ui.Click(form, "buttonSaveOwner");
+					Assert.Empty(d.Texts);
+				}
+			}
+			finally
+			{
+				AxCOECRCOMLib.AxCoEcrCom.Card = "10";
+			}
+			Assert.Equal("D900", Db.Scalar("SELECT DEBTOR FROM DEBTCREDIT_ANAG WHERE CARDNR = '654321' AND CARDTYPE = 'C2'"));
+			Assert.Equal(150m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = '654321' AND TENDERID = 90")));
+			Assert.Equal(25m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = '654321' AND TENDERID = 1")));
+		}
+
+		[Fact]
+		public void PointsAndValueAreLoadedOnTheCardThroughTheRegister()
+		{
+			SetupCard();
+			try
+			{
+				using (Dialogs d = new Dialogs())
+				using (FrmMain main = ManagerTests.StartMain())
+				{
+					FrmReadCC form = Read(main, Card);
+					Ui.Find<ZalteDor.Components.MaskEdit>(form, "textBoxP2a").Text = "20";
+					Ui.Find<ZalteDor.Components.MaskEdit>(form, "textBoxV2a").Text = "10";
+					Ui.Click(form, "buttonLoadUnload");
+					Assert.Empty(d.Texts);
+				}
+			}
+			finally
+			{
+				AxCOECRCOMLib.AxCoEcrCom.Card = "10";
+			}
+			Assert.Equal(20m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = '123456' AND TENDERID = 90")));
+			Assert.Equal(10m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = '123456' AND TENDERID = 1")));
+		}
+
 		// Finds card 123456 in the card register (filter on the card number) and clicks its number, as the user does.
 		private static FrmReadCC Select(FrmMain main)
 		{
