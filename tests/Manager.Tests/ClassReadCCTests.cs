@@ -150,6 +150,38 @@ namespace Manager.Tests
 			Assert.Equal(10m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = '123456' AND TENDERID = 1")));
 		}
 
+		[Fact]
+		public void NewDebtorIsCreatedForTheCard()
+		{
+			SetupCard();
+			Db.Execute("DELETE FROM DEBTCREDIT_SALDO WHERE CARDNR = '777777'");
+			Db.Execute("DELETE FROM DEBTCREDIT WHERE CARDNR = '777777'");
+			Db.Execute("DELETE FROM DEBTCREDIT_ANAG WHERE CARDNR = '777777'");
+			Db.Execute("DELETE FROM DEBTORS WHERE VATNR = 'IT777'");
+			try
+			{
+				using (Dialogs d = new Dialogs())
+				using (FrmMain main = ManagerTests.StartMain())
+				{
+					FrmReadCC form = Read(main, Card.Replace("123456", "777777"));
+					Ui.Find<TextBox>(form, "textBoxNewLn").Text = "Bianchi";
+					Ui.Find<TextBox>(form, "textBoxNewN").Text = "Anna";
+					Ui.Find<TextBox>(form, "textBoxNewVn").Text = "IT777";
+					Ui.Find<TextBox>(form, "textBoxNewC").Text = "Milano";
+					Ui.Click(form, "buttonNewDebtor");
+					Assert.Empty(d.Texts);
+				}
+			}
+			finally
+			{
+				AxCOECRCOMLib.AxCoEcrCom.Card = "10";
+			}
+			object debtor = Db.Scalar("SELECT DEBTOR FROM DEBTORS WHERE VATNR = 'IT777' AND LNAME = 'Bianchi' AND CITY = 'Milano'");
+			Assert.NotNull(debtor);
+			Assert.Equal(debtor, Db.Scalar("SELECT DEBTOR FROM DEBTCREDIT_ANAG WHERE CARDNR = '777777'"));
+			Assert.Equal(150m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = '777777' AND TENDERID = 90")));
+		}
+
 		// Finds card 123456 in the card register (filter on the card number) and clicks its number, as the user does.
 		private static FrmReadCC Select(FrmMain main)
 		{
