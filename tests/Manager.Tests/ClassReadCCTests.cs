@@ -247,6 +247,37 @@ namespace Manager.Tests
 			Assert.Equal("B ", Db.Scalar("SELECT REC_STATUS FROM DEBTCREDIT_ANAG WHERE CARDNR = '123456'"));
 		}
 
+		[Fact]
+		public void CreditIsAddedToTheCard()
+		{
+			SetupCard();
+			using (Dialogs d = new Dialogs())
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmReadCC form = Select(main);
+				Ui.Find<ZalteDor.Components.MaskEdit>(form, "textBox6").Text = "15";
+				Ui.Click(form, "button2");
+				Assert.Empty(d.Texts);
+			}
+			Assert.Equal(15m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = '123456' AND TENDERID = 1")));
+		}
+
+		[Fact]
+		public void BlockedCardIsUnblocked()
+		{
+			SetupCard();
+			Db.Execute("UPDATE DEBTCREDIT_ANAG SET REC_STATUS = 'B ' WHERE CARDNR = '123456'");
+			using (Dialogs d = new Dialogs())
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmReadCC form = Select(main);
+				d.Answer = DialogResult.Yes;
+				Ui.Click(form, "button3");
+				Assert.Equal(new string[] { "CARD UNLOCK q" }, d.Texts.ToArray());
+			}
+			Assert.Equal("  ", Db.Scalar("SELECT REC_STATUS FROM DEBTCREDIT_ANAG WHERE CARDNR = '123456'"));
+		}
+
 		private static string[] ItemTexts(ComboBox combo)
 		{
 			string[] texts = new string[combo.Items.Count];
