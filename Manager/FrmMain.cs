@@ -72,6 +72,7 @@ namespace ZalteDor.DalviRix.Manager
 			AddModule("Stock", "Stock out", delegate { return new ClassDownloadMS.FrmDownloadMS(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Stock", "Change stock out", delegate { return new ClassDownloadUpdMS.FrmDownloadUpdMS(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Stock", "Stock count", delegate { return new ClassInventory.FrmInventory(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+			AddModule("Debtors", "Loyalty cards", delegate { return new ClassReadCC.FrmReadCC(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 		}
 
 		/// <summary>
