@@ -130,24 +130,6 @@ namespace Manager.Tests
 			return form;
 		}
 
-		// A module on the main window's message bus in the ECR driver's place: it keeps the messages
-		// it gets and answers the driver requests WM_USE_ECR and WM_OPEN_ECR with the results given.
-		class Driver : HelperForm
-		{
-			public List<object[]> Got = new List<object[]>();
-			public bool Use = true;
-			public bool Open = false;
-
-			public override bool alertMsg(object hwnd, params object[] param)
-			{
-				Got.Add((object[])param.Clone());
-				string command = Convert.ToString(param[0]);
-				if (command == "WM_USE_ECR" || command == "WM_OPEN_ECR")
-					OnCallBack(this, new object[] { "WM_RESULT_ECR", command, command == "WM_USE_ECR" ? Use : Open, param[3], "", "", "", "", "", "", "", "", "", "ECRDRIVER" });
-				return true;
-			}
-		}
-
 		[Fact]
 		public void OpensOnTheFirstDebtor()
 		{
@@ -492,33 +474,48 @@ namespace Manager.Tests
 		}
 
 		[Fact]
-		public void NewChipCardOnTheRegisterAsksTheDriverOnTheBus()
+		public void NewChipCardOnTheRegisterIsWrittenThroughTheDriver()
 		{
 			Debtor("D9032", "Chip 9032", "12345678932");
 			CardTenders();
 			ChipCard("D9032", "CC9032OLD");
+			Db.Execute("DELETE FROM DEBTCREDIT_SALDO WHERE CARDNR = 'CC9032'");
+			Db.Execute("DELETE FROM DEBTCREDIT_ANAG WHERE CARDNR = 'CC9032'");
 			Db.Execute("UPDATE OR INSERT INTO STATION (STATION, COMPUTERNAME, FLAG, ID_STATION, ID_TIPO_ECR, REC_STATUS) VALUES (9032, 'ECR 9032', 'D', 9032, 1, ' ') MATCHING (STATION)");
 			Db.Execute("UPDATE OR INSERT INTO LISTAPARAMECR (IDOBJ, TAB, TITLE, DEFAULT_) VALUES (1, 9032, 'Decimali Fissi', '0') MATCHING (IDOBJ, TAB, TITLE)");
-			using (FrmMain main = ManagerTests.StartMain())
-			using (Driver driver = new Driver())
-			using (Dialogs dialogs = new Dialogs())
+			// The card in register 9032's reader once written: its number comes from the register.
+			AxCOECRCOMLib.AxCoEcrCom.Card = "00,CC9032,01,0,010126,0,0,0,0,0,1,311227,0,0,0,D9032,0,Chip 9032";
+			try
 			{
-				main.Join(driver);
-				dialogs.Answer = DialogResult.Yes;
-				FrmDebtors form = Chip(main, "D9032", null);
-				Ui.Click(form, "button6");
-				Assert.True(Ui.Find<CheckBox>(form, "checkBoxECR").Checked);
-				Ui.Find<TextBox>(form, "textBoxCard").Text = "CC9032";
-				Ui.Click(form, "buttonNewCard");
-				Assert.Equal("WM_USE_ECR", driver.Got[0][0]);
-				Assert.Equal("ClassDebtors.dll", driver.Got[0][3]);
-				Assert.Equal("ECRDRIVER", driver.Got[0][13]);
-				Assert.Equal("WM_OPEN_ECR", driver.Got[1][0]);
-				Assert.Equal(new object[] { 0, false, true, true, true, false, true }, new ArrayList(driver.Got[1]).GetRange(6, 7).ToArray());
-				Assert.Contains("Movements", dialogs.Texts);
-				Assert.Contains("DRIVER BUSY", dialogs.Texts);
+				using (FrmMain main = ManagerTests.StartMain())
+				using (Dialogs dialogs = new Dialogs())
+				{
+					dialogs.Answer = DialogResult.Yes;
+					FrmDebtors form = Chip(main, "D9032", null);
+					Ui.Click(form, "button6");
+					Assert.True(Ui.Find<CheckBox>(form, "checkBoxECR").Checked);
+					Ui.Find<RadioButton>(form, "radioButtonCc").Checked = true;
+					ComboBox stations = Ui.Find<ComboBox>(form, "comboBoxStation");
+					for (int i = 0; i < stations.Items.Count; i++)
+						if (Convert.ToInt32(((System.Data.DataRowView)stations.Items[i]).Row["ID_STATION"]) == 9032)
+							stations.SelectedIndex = i;
+					Assert.Equal("ECR 9032", stations.Text);
+					Ui.Find<TextBox>(form, "textBoxCard").Text = "";
+					Ui.Find<TextBox>(form, "textBoxCCdesc").Text = "Register chip";
+					Ui.Click(form, "buttonNewCard");
+					Assert.Equal("CC9032", Ui.Find<TextBox>(form, "textBoxCard").Text);
+					Assert.Contains("Movements", dialogs.Texts);
+					Assert.Contains("OK SAVE CC", dialogs.Texts);
+					Assert.DoesNotContain("DRIVER BUSY", dialogs.Texts);
+					Assert.DoesNotContain("C C ERROR", dialogs.Texts);
+				}
 			}
-			Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM DEBTCREDIT_ANAG WHERE CARDNR = 'CC9032'")));
+			finally
+			{
+				AxCOECRCOMLib.AxCoEcrCom.Card = "10";
+			}
+			Assert.Equal("C2", Db.Scalar("SELECT CARDTYPE FROM DEBTCREDIT_ANAG WHERE CARDNR = 'CC9032' AND DEBTOR = 'D9032'"));
+			Assert.Equal("Register chip", Db.Scalar("SELECT DESC_ FROM DEBTCREDIT_ANAG WHERE CARDNR = 'CC9032'"));
 		}
 
 		[Fact]

@@ -45,7 +45,7 @@ namespace Manager.Tests
 		private static void SetupCard()
 		{
 			Setup();
-			Db.Execute("UPDATE OR INSERT INTO DEBTORS (DEBTOR, LNAME, FNAME, VATNR, CITY, REC_STATUS) VALUES ('D900', 'Rossi', 'Mario', 'IT900', 'Roma', ' ') MATCHING (DEBTOR)");
+			Db.Execute("UPDATE OR INSERT INTO DEBTORS (DEBTOR, DESC_, LNAME, FNAME, VATNR, CITY, REC_STATUS) VALUES ('D900', 'Rossi Mario', 'Rossi', 'Mario', 'IT900', 'Roma', ' ') MATCHING (DEBTOR)");
 			Db.Execute("DELETE FROM DEBTCREDIT WHERE CARDNR = '123456'");
 			Db.Execute("DELETE FROM DEBTCREDIT_SALDO WHERE CARDNR = '123456'");
 			Db.Execute("UPDATE OR INSERT INTO DEBTCREDIT_ANAG (CARDNR, CARDTYPE, CARDCOUNTER, DEPTNR, DEBTOR, DESC_, STARTVALIDITY, ENDVALIDITY, REC_STATUS) VALUES ('123456', 'C2', 1, 1, 'D900', 'Gold', '2026-01-01', '2027-12-31', ' ') MATCHING (CARDNR, CARDTYPE, CARDCOUNTER)");
@@ -109,6 +109,8 @@ namespace Manager.Tests
 				using (FrmMain main = ManagerTests.StartMain())
 				{
 					FrmReadCC form = Read(main, Card.Replace("123456", "654321"));
+					Pick(form, "comboBox4", 90);
+					Pick(form, "comboBox3", 1);
 					Ui.Find<TextBox>(form, "textBoxLN").Text = "Rossi";
 					Ui.Click(form, "button1");
 					Xceed.Grid.GridControl debtors = Ui.Find<Xceed.Grid.GridControl>(form, "gridControl2");
@@ -136,6 +138,8 @@ namespace Manager.Tests
 				using (FrmMain main = ManagerTests.StartMain())
 				{
 					FrmReadCC form = Read(main, Card);
+					Pick(form, "comboBox4", 90);
+					Pick(form, "comboBox3", 1);
 					Ui.Find<ZalteDor.Components.MaskEdit>(form, "textBoxP2a").Text = "20";
 					Ui.Find<ZalteDor.Components.MaskEdit>(form, "textBoxV2a").Text = "10";
 					Ui.Click(form, "buttonLoadUnload");
@@ -164,6 +168,8 @@ namespace Manager.Tests
 				using (FrmMain main = ManagerTests.StartMain())
 				{
 					FrmReadCC form = Read(main, Card.Replace("123456", "777777"));
+					Pick(form, "comboBox4", 90);
+					Pick(form, "comboBox3", 1);
 					Ui.Find<TextBox>(form, "textBoxNewLn").Text = "Bianchi";
 					Ui.Find<TextBox>(form, "textBoxNewN").Text = "Anna";
 					Ui.Find<TextBox>(form, "textBoxNewVn").Text = "IT777";
@@ -180,6 +186,8 @@ namespace Manager.Tests
 			Assert.NotNull(debtor);
 			Assert.Equal(debtor, Db.Scalar("SELECT DEBTOR FROM DEBTCREDIT_ANAG WHERE CARDNR = '777777'"));
 			Assert.Equal(150m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = '777777' AND TENDERID = 90")));
+			// The debtor made here has no description, so it would sort first where debtors open on the first one.
+			Db.Execute("DELETE FROM DEBTORS WHERE VATNR = 'IT777'");
 		}
 
 		// Finds card 123456 in the card register (filter on the card number) and clicks its number, as the user does.
@@ -223,6 +231,7 @@ namespace Manager.Tests
 			using (FrmMain main = ManagerTests.StartMain())
 			{
 				FrmReadCC form = Select(main);
+				Pick(form, "comboBoxExt1", 90);
 				Ui.Find<ZalteDor.Components.MaskEdit>(form, "textBox5").Text = "30";
 
 				Ui.Click(form, "button2");
@@ -255,6 +264,7 @@ namespace Manager.Tests
 			using (FrmMain main = ManagerTests.StartMain())
 			{
 				FrmReadCC form = Select(main);
+				Pick(form, "comboBox3", 1);
 				Ui.Find<ZalteDor.Components.MaskEdit>(form, "textBox6").Text = "15";
 				Ui.Click(form, "button2");
 				Assert.Empty(d.Texts);
@@ -276,6 +286,16 @@ namespace Manager.Tests
 				Assert.Equal(new string[] { "CARD UNLOCK q" }, d.Texts.ToArray());
 			}
 			Assert.Equal("  ", Db.Scalar("SELECT REC_STATUS FROM DEBTCREDIT_ANAG WHERE CARDNR = '123456'"));
+		}
+
+		// Chooses this test's tender (by id) in a tender combo, as the user does: other rows may list other tenders first.
+		private static void Pick(FrmReadCC form, string combo, int tender)
+		{
+			ComboBox box = Ui.Find<ComboBox>(form, combo);
+			for (int i = 0; i < box.Items.Count; i++)
+				if (Convert.ToInt32(((System.Data.DataRowView)box.Items[i]).Row[0]) == tender)
+					box.SelectedIndex = i;
+			Assert.Equal(tender, Convert.ToInt32(((System.Data.DataRowView)box.SelectedItem).Row[0]));
 		}
 
 		private static string[] ItemTexts(ComboBox combo)
