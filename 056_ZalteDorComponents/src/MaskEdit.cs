@@ -951,7 +951,14 @@ namespace ZalteDor.Components
         public enum ValidationModes
         {
             None = 0,
+            Money = 0x10000,
+            Disabled = 0x20000,
             Float = 0x40000,
+            IgnoreMasked = 0x80000,
+            isInteger = 0x100000,
+            AddExclSecRule = 0x200000,
+            AddOnlyRight = 0x400000,
+            RemoveExclSecRule = 0x800000,
             ValidCharacters,
             InvalidCharacters,
             Letters,
@@ -964,18 +971,14 @@ namespace ZalteDor.Components
             RemoveSpacing,
             AllowAll,
             All,
-            Validate,
-            Required = 0x100,
-            MaxLength = 0x200,
-            Range = 0x400,
-            DecimalAllowed = 0x800,
-            DecimalOnlyValid = 0x1000,
-            DecimalPlacesValid = 0x2000
+            Validate
         }
 
         public enum RegularExpressionModes
         {
             Custom = 0,
+            NoPattern = 0x100,
+            Quantities = 0x200,
             None,
             Email,
             Url,

@@ -39,10 +39,10 @@ namespace Manager.Tests
 		[Fact]
 		public void ItemsAreSearchedByDescription()
 		{
-			Item("T10", "Searched item", "2000000000101");
+			Item("T10", "Item master searched", "2000000000101");
 			using (FrmMain main = ManagerTests.StartMain())
 			{
-				GridControl grid = Search((FrmItem)main.OpenModule("Items"), "DESC_", "Searched item");
+				GridControl grid = Search((FrmItem)main.OpenModule("Items"), "DESC_", "Item master searched");
 				Assert.Equal(1, grid.DataRows.Count);
 				Assert.Equal("T10", grid.DataRows[0].Cells["ITEMNR"].Value);
 			}
@@ -178,6 +178,403 @@ namespace Manager.Tests
 				Assert.Equal(new[] { "NOT PERMISSION" }, d.Texts);
 			}
 			Assert.Equal("Clerk item", Db.Scalar("SELECT DESC_ FROM ITEMM WHERE ITEMNR = 'T18'"));
+		}
+
+		// Brings a tab to the front, as a click on its title does.
+		private static void Page(FrmItem form, string page)
+		{
+			TabPage tab = Ui.Find<TabPage>(form, page);
+			((TabControl)tab.Parent).SelectedTab = tab;
+		}
+
+		// A click on a grid cell, as the grid raises it.
+		private static void ClickCell(GridControl grid, Xceed.Grid.DataRow row, string field)
+		{
+			grid.CurrentRow = row;
+			grid.CurrentCell = row.Cells[field];
+			typeof(GridElement).GetMethod("Raise", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+				.Invoke(row.Cells[field], new object[] { "Click", EventArgs.Empty });
+		}
+
+		[Fact]
+		public void BarcodeIsAddedToTheItem()
+		{
+			Item("T20", "Barcode added", "2000000000200");
+			Db.Execute("DELETE FROM PLU WHERE PLUNR = '2000000000217'");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmItem form = Open(main);
+				Show(form, "T20", "Barcode added");
+				InsertionRow insertion = Ui.Insertion(Ui.Find<GridControl>(form, "gridItemPlu"));
+				insertion.BeginEdit();
+				insertion.Cells["PLUNR"].Value = "2000000000217";
+				insertion.EndEdit();
+				Ui.Click(form, "buttonSave");
+			}
+			Assert.Equal("T20", Db.Scalar("SELECT ITEMNR FROM PLU WHERE PLUNR = '2000000000217'"));
+		}
+
+		[Fact]
+		public void BarcodeIsDeleted()
+		{
+			Item("T21", "Barcode deleted", "2000000000224");
+			Db.Execute("UPDATE OR INSERT INTO PLU (PLUNR, ITEMNR, S1, S2, S3, S4, PRINT, REC_STATUS) VALUES ('2000000000231', 'T21', '', '', '', '', 0, ' ') MATCHING (PLUNR)");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs d = new Dialogs())
+			{
+				d.Answer = DialogResult.Yes;
+				FrmItem form = Open(main);
+				Show(form, "T21", "Barcode deleted");
+				GridControl grid = Ui.Find<GridControl>(form, "gridItemPlu");
+				Ui.Press(grid, Ui.Row(grid, "PLUNR", "2000000000231"), Keys.Delete);
+				Assert.Equal(new[] { "DEL PLU" }, d.Texts);
+			}
+			Assert.Null(Db.Scalar("SELECT ITEMNR FROM PLU WHERE PLUNR = '2000000000231'"));
+			Assert.Equal("T21", Db.Scalar("SELECT ITEMNR FROM PLU WHERE PLUNR = '2000000000224'"));
+		}
+
+		[Fact]
+		public void SettingsAreSaved()
+		{
+			Item("T22", "Settings item", "2000000000248");
+			Db.Execute("UPDATE ITEMM SET SERIALNR = 0, STOCKMETHOD = 0 WHERE ITEMNR = 'T22'");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmItem form = Open(main);
+				Show(form, "T22", "Settings item");
+				Page(form, "tabSettings");
+				Ui.Find<CheckBox>(form, "checkSerialNumber").CheckState = CheckState.Checked;
+				Ui.Find<RadioButton>(form, "radioSMFifo").Checked = true;
+				Ui.Click(form, "buttonSave");
+			}
+			Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT SERIALNR FROM ITEMM WHERE ITEMNR = 'T22'")));
+			Assert.Equal(2, Convert.ToInt32(Db.Scalar("SELECT STOCKMETHOD FROM ITEMM WHERE ITEMNR = 'T22'")));
+		}
+
+		[Fact]
+		public void VoidedItemIsSavedVoid()
+		{
+			Item("T23", "Voided item", "2000000000255");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmItem form = Open(main);
+				Show(form, "T23", "Voided item");
+				// A click on the box sets its check state.
+				Ui.Find<CheckBox>(form, "checkAvoid").CheckState = CheckState.Checked;
+				Ui.Click(form, "buttonSave");
+			}
+			Assert.Equal("A", Convert.ToString(Db.Scalar("SELECT REC_STATUS FROM ITEMM WHERE ITEMNR = 'T23'")).Trim());
+		}
+
+		[Fact]
+		public void VendorIsLinkedToTheItem()
+		{
+			Item("T24", "Vendor item", "2000000000262");
+			Db.Execute("DELETE FROM ITEMVEND WHERE ITEMNR = 'T24'");
+			Db.Execute("UPDATE OR INSERT INTO VENDORS (VENDOR, DESC_, CITY, REC_STATUS) VALUES ('V24', 'Acme supplies', 'Town', ' ') MATCHING (VENDOR)");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmItem form = Open(main);
+				Show(form, "T24", "Vendor item");
+				GridControl search = Ui.Find<GridControl>(form, "gridControlExt2");
+				foreach (Row row in search.HeaderRows)
+					if (row is ValueRow) ((ValueRow)row).Cells["DESC_"].Value = "Acme supplies";
+				ClickCell(search, Ui.Row(search, "VENDOR", "V24"), "VENDOR");
+				GridControl vendors = Ui.Find<GridControl>(form, "gridControlExt1");
+				Ui.Row(vendors, "VENDOR_ID", "V24").Cells["PRIORITY"].Value = 2;
+				Ui.Row(vendors, "VENDOR_ID", "V24").EndEdit();
+				Ui.Click(form, "buttonSave");
+			}
+			Assert.Equal(2, Convert.ToInt32(Db.Scalar("SELECT PRIORITY FROM ITEMVEND WHERE ITEMNR = 'T24' AND VENDOR = 'V24'")));
+			Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT ACTIVE_ FROM ITEMVEND WHERE ITEMNR = 'T24' AND VENDOR = 'V24'")));
+		}
+
+		[Fact]
+		public void PendingOrdersAreShown()
+		{
+			Item("T25", "Ordered item", "2000000000279");
+			Db.Execute("UPDATE OR INSERT INTO VENDORS (VENDOR, DESC_, TELP, REC_STATUS) VALUES ('V25', 'Order vendor', '555', ' ') MATCHING (VENDOR)");
+			Db.Execute("UPDATE OR INSERT INTO ORDERHDR (ONR, OYEAR, OSERIES, OTYPE, ODATE, OSUBJECT) VALUES (25, 2026, 'A', 'O', CURRENT_DATE, 'V25') MATCHING (ONR, OYEAR, OSERIES)");
+			Db.Execute("UPDATE OR INSERT INTO ORDERDET (ONR, OYEAR, OSERIES, OLINENR, OTYPE, OITEMNR, OS1, OS2, OS3, OS4, OORDER, ORECIEVED, OUMPURCH) " +
+				"VALUES (25, 2026, 'A', 1, 'O', 'T25', '', '', '', '', 10, 4, 10) MATCHING (ONR, OYEAR, OSERIES, OLINENR)");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmItem form = Open(main);
+				Show(form, "T25", "Ordered item");
+				GridControl grid = Ui.Find<GridControl>(form, "gridControlExtPO");
+				Xceed.Grid.DataRow row = Ui.Row(grid, "ONR", 25);
+				Assert.Equal("Order vendor", row.Cells["DESC_"].Value);
+				Assert.Equal(10m, Convert.ToDecimal(row.Cells["OORDER"].Value));
+				Assert.Equal(4m, Convert.ToDecimal(row.Cells["ORECIEVED"].Value));
+			}
+		}
+
+		// Opens a lookup dialog with its button and checks that the combo then lists a row added meanwhile.
+		private static void Lookup(string button, string title, string combo, string insert, string text)
+		{
+			Item("T26", "Lookup item", "2000000000286");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs d = new Dialogs())
+			{
+				FrmItem form = Open(main);
+				Db.Execute(insert);
+				Ui.Click(form, button);
+				Assert.Equal(new[] { title }, d.Texts);
+				bool found = false;
+				foreach (object item in Ui.Find<ComboBoxExt>(form, combo).Items)
+					found |= Convert.ToString(item) == text;
+				Assert.True(found);
+			}
+		}
+
+		[Fact]
+		public void VatDialogOpensAndTheRatesReload()
+		{
+			Db.Execute("UPDATE TAX SET DESC_ = 'Rate 3' WHERE TAX = 3");
+			Lookup("button2", "Vat", "comboVat", "UPDATE TAX SET DESC_ = 'Reduced' WHERE TAX = 3", "Reduced");
+		}
+
+		[Fact]
+		public void UnitsDialogOpensAndTheUnitsReload()
+		{
+			Db.Execute("DELETE FROM UNITS WHERE CODE = 77");
+			Lookup("button4", "Units", "comboUmsale", "INSERT INTO UNITS (CODE, DESC_, REC_STATUS) VALUES (77, 'Lookup unit', ' ')", "Lookup unit");
+		}
+
+		[Fact]
+		public void CurrencyDialogOpensAndTheCurrenciesReload()
+		{
+			Db.Execute("DELETE FROM CURRENCY WHERE CODE = 77");
+			Lookup("button7", "Currencies", "comboCurrency", "INSERT INTO CURRENCY (CODE, DESC_, REC_STATUS) VALUES (77, 'Lookup currency', ' ')", "Lookup currency");
+		}
+
+		[Fact]
+		public void GroupDialogOpensAndTheGroupsReload()
+		{
+			Db.Execute("DELETE FROM ITEMGRP WHERE GROUP_ = 77");
+			Lookup("button3", "Item grp", "comboItemgroup", "INSERT INTO ITEMGRP (GROUP_, DESC_, REC_STATUS) VALUES (77, 'Lookup group', ' ')", "Lookup group");
+		}
+
+		[Fact]
+		public void VariantsGetThePriceTyped()
+		{
+			Item("T27", "Variant item", "2000000000293");
+			Db.Execute("DELETE FROM ITEMS WHERE ITEMNR = 'T27'");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmItem form = Open(main);
+				Show(form, "T27", "Variant item");
+				Page(form, "tabSubcode");
+				InsertionRow insertion = Ui.Insertion(Ui.Find<GridControl>(form, "gridSubcodes"));
+				insertion.BeginEdit();
+				insertion.Cells["S1"].Value = "RED";
+				insertion.Cells["CURRENCY"].Value = "";
+				insertion.EndEdit();
+				// The price dialog is answered as a user does: the price typed, then OK.
+				using (Answer<ZalteDor.DalviRix.Manager.ClassInput.FrmInput>(delegate(Form input)
+				{
+					Ui.Find<TextBox>(input, "textInput").Text = "9.90";
+					Ui.Click(input, "buttonOk");
+				}))
+					Ui.Click(form, "buttonPrice");
+			}
+			Assert.Equal(9.9m, Convert.ToDecimal(Db.Scalar("SELECT PRICE FROM ITEMS WHERE ITEMNR = 'T27' AND S1 = 'RED'")));
+			Assert.Equal(10, Convert.ToInt32(Db.Scalar("SELECT CURRENCY FROM ITEMS WHERE ITEMNR = 'T27' AND S1 = 'RED'")));
+		}
+
+		// Answers the next dialog of the type given as a user does, while the form waits for it.
+		private static Timer Answer<T>(Action<Form> act) where T : Form
+		{
+			Timer timer = new Timer();
+			timer.Interval = 50;
+			timer.Tick += delegate
+			{
+				foreach (Form open in Application.OpenForms)
+					if (open is T && open.Modal)
+					{
+						timer.Stop();
+						act(open);
+						break;
+					}
+			};
+			timer.Start();
+			return timer;
+		}
+
+		[Fact]
+		public void ComponentIsAddedThroughTheSearch()
+		{
+			Item("T28", "Composed item", "2000000000309");
+			Item("T29", "Component item", "2000000000316");
+			Db.Execute("DELETE FROM ITEMC WHERE ITEMNR = 'T28'");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmItem form = Open(main);
+				Show(form, "T28", "Composed item");
+				Page(form, "tabComposition");
+				Ui.Find<CheckBox>(form, "checkComposition").CheckState = CheckState.Checked;
+				// In the item search the component's barcode is typed into the filter row.
+				using (Answer<ZalteDor.DalviRix.Manager.ClassItemSearch.FrmItemSearch>(delegate(Form search)
+				{
+					foreach (Row row in Ui.Find<GridControl>(search, "gridItem").FixedHeaderRows)
+						if (row is ValueRow) ((ValueRow)row).Cells["PLUNR"].Value = "2000000000316";
+				}))
+					Ui.Click(form, "buttonComponents");
+				Assert.NotNull(Ui.Row(Ui.Find<GridControl>(form, "gridComposition"), "PLUCODE", "2000000000316"));
+				Ui.Click(form, "buttonSave");
+			}
+			Assert.Equal(1m, Convert.ToDecimal(Db.Scalar("SELECT COUNT_ FROM ITEMC WHERE ITEMNR = 'T28' AND PLUCODE = '2000000000316' AND POS = 1")));
+			Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COMPONENTS FROM ITEMM WHERE ITEMNR = 'T28'")));
+		}
+
+		[Fact]
+		public void ComponentIsDeleted()
+		{
+			Item("T30", "Composed item 2", "2000000000323");
+			Item("T31", "Component item 2", "2000000000330");
+			Db.Execute("UPDATE ITEMM SET COMPONENTS = 1 WHERE ITEMNR = 'T30'");
+			Db.Execute("UPDATE OR INSERT INTO ITEMC (ITEMNR, POS, PLUCODE, COUNT_, REC_STATUS) VALUES ('T30', 1, '2000000000330', 2, ' ') MATCHING (ITEMNR, POS)");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs d = new Dialogs())
+			{
+				d.Answer = DialogResult.Yes;
+				FrmItem form = Open(main);
+				Show(form, "T30", "Composed item 2");
+				Page(form, "tabComposition");
+				GridControl grid = Ui.Find<GridControl>(form, "gridComposition");
+				Ui.Press(grid, Ui.Row(grid, "PLUCODE", "2000000000330"), Keys.Delete);
+				Assert.Equal(new[] { "DEL SINGLE ITEMS" }, d.Texts);
+				Assert.Equal(0, grid.DataRows.Count);
+			}
+			Assert.Null(Db.Scalar("SELECT POS FROM ITEMC WHERE ITEMNR = 'T30'"));
+		}
+
+		[Fact]
+		public void SubcodeSetFillsTheVariants()
+		{
+			Item("T32", "Set item", "2000000000347");
+			Db.Execute("UPDATE OR INSERT INTO SUBSET (SUBSET, DESC_, REC_STATUS) VALUES (912, 'Item sizes', ' ') MATCHING (SUBSET)");
+			Db.Execute("DELETE FROM SUBSETD WHERE SUBSET = 912");
+			Db.Execute("INSERT INTO SUBSETD (SUBSET, S1, S2, S3, S4, CURRENCY, REC_STATUS) VALUES (912, 'S', '', '', '', 10, ' ')");
+			Db.Execute("INSERT INTO SUBSETD (SUBSET, S1, S2, S3, S4, CURRENCY, REC_STATUS) VALUES (912, 'M', '', '', '', 10, ' ')");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmItem form = Open(main);
+				Show(form, "T32", "Set item");
+				Page(form, "tabSubcode");
+				// In the subcode dialog the set is chosen, then OK.
+				using (Answer<ZalteDor.DalviRix.Manager.ClassSubcodes.FrmSubcodes>(delegate(Form picker)
+				{
+					GridControl sets = Ui.Find<GridControl>(picker, "gridSubset");
+					sets.SelectedRows.Clear();
+					sets.SelectedRows.Add(Ui.Row(sets, "SUBSET", 912));
+					Ui.Click(picker, "buttonOk");
+				}))
+					Ui.Click(form, "button9");
+				GridControl grid = Ui.Find<GridControl>(form, "gridSubcodes");
+				Assert.Equal(2, grid.DataRows.Count);
+				Assert.NotNull(Ui.Row(grid, "S1", "S"));
+				Assert.NotNull(Ui.Row(grid, "S1", "M"));
+			}
+		}
+
+		[Fact]
+		public void VariationsDialogOpens()
+		{
+			Item("T33", "Variations item", "2000000000354");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs d = new Dialogs())
+			{
+				FrmItem form = Open(main);
+				Show(form, "T33", "Variations item");
+				foreach (string mask in new[] { "maskPrice", "maskPrice2", "maskListprice", "maskStockMin", "maskStockMax" })
+					Ui.Find<MaskEdit>(form, mask).Text = "1";
+				Ui.Click(form, "buttonVariations");
+				Assert.Equal(new[] { "Variations" }, d.Texts);
+			}
+		}
+
+		[Fact]
+		public void ComponentIsSplitIntoItsVariants()
+		{
+			Item("T34", "Split item", "2000000000361");
+			Item("T35", "Split component", "2000000000378");
+			Db.Execute("DELETE FROM ITEMC WHERE ITEMNR = 'T34'");
+			Db.Execute("DELETE FROM ITEMS WHERE ITEMNR = 'T35'");
+			Db.Execute("UPDATE ITEMM SET COMPONENTS = 1 WHERE ITEMNR = 'T34'");
+			Db.Execute("INSERT INTO ITEMC (ITEMNR, POS, PLUCODE, COUNT_, REC_STATUS) VALUES ('T34', 1, '2000000000378', 1, ' ')");
+			Db.Execute("INSERT INTO ITEMS (ITEMNR, S1, S2, S3, S4, PRICE, REC_STATUS) VALUES ('T35', 'S', '', '', '', 1, ' ')");
+			Db.Execute("INSERT INTO ITEMS (ITEMNR, S1, S2, S3, S4, PRICE, REC_STATUS) VALUES ('T35', 'M', '', '', '', 1, ' ')");
+			Db.Execute("UPDATE OR INSERT INTO PLU (PLUNR, ITEMNR, S1, S2, S3, S4, PRINT, REC_STATUS) VALUES ('2000000000385', 'T35', 'S', '', '', '', 0, ' ') MATCHING (PLUNR)");
+			Db.Execute("UPDATE OR INSERT INTO PLU (PLUNR, ITEMNR, S1, S2, S3, S4, PRINT, REC_STATUS) VALUES ('2000000000392', 'T35', 'M', '', '', '', 0, ' ') MATCHING (PLUNR)");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmItem form = Open(main);
+				Show(form, "T34", "Split item");
+				Page(form, "tabComposition");
+				GridControl grid = Ui.Find<GridControl>(form, "gridComposition");
+				Xceed.Grid.DataRow component = Ui.Row(grid, "PLUCODE", "2000000000378");
+				grid.CurrentRow = component;
+				grid.CurrentCell = component.Cells["PLUCODE"];
+				// In the subcodes dialog a quantity is typed for size M, which is chosen, then OK.
+				using (Answer<ZalteDor.DalviRix.Manager.ClassSubcodesFromLoad.FrmSubcodesFromLoad>(delegate(Form subcodes)
+				{
+					GridControl variants = Ui.Find<GridControl>(subcodes, "gridItems");
+					Xceed.Grid.DataRow m = Ui.Row(variants, "S1", "M");
+					m.Cells["QT"].Value = 3m;
+					m.EndEdit();
+					variants.SelectedRows.Clear();
+					variants.SelectedRows.Add(m);
+					Ui.Click(subcodes, "buttonOk");
+				}))
+					Ui.Click(form, "buttonSubcodes");
+				Assert.Equal(1, grid.DataRows.Count);
+				Assert.Equal(3m, Convert.ToDecimal(Ui.Row(grid, "PLUCODE", "2000000000392").Cells["COUNT_"].Value));
+				Ui.Find<TextBox>(form, "textSkey").Text = "K4";
+				Ui.Click(form, "buttonSave");
+			}
+			Assert.Equal(3m, Convert.ToDecimal(Db.Scalar("SELECT COUNT_ FROM ITEMC WHERE ITEMNR = 'T34' AND PLUCODE = '2000000000392'")));
+			Assert.Null(Db.Scalar("SELECT POS FROM ITEMC WHERE ITEMNR = 'T34' AND PLUCODE = '2000000000378'"));
+		}
+
+		[Fact]
+		public void EditedBarcodeKeepsItsSubcodes()
+		{
+			Item("T36", "Print item", "2000000000408");
+			Db.Execute("UPDATE PLU SET S1 = 'XL', PRINT = 0 WHERE PLUNR = '2000000000408'");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmItem form = Open(main);
+				Show(form, "T36", "Print item");
+				Xceed.Grid.DataRow row = Ui.Row(Ui.Find<GridControl>(form, "gridItemPlu"), "PLUNR", "2000000000408");
+				row.Cells["PRINT"].Value = true;
+				row.EndEdit();
+				Ui.Find<TextBox>(form, "textSkey").Text = "K5";
+				Ui.Click(form, "buttonSave");
+			}
+			Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT PRINT FROM PLU WHERE PLUNR = '2000000000408'")));
+			Assert.Equal("XL", Db.Scalar("SELECT S1 FROM PLU WHERE PLUNR = '2000000000408'"));
+		}
+
+		[Fact]
+		public void VariantsAreDeleted()
+		{
+			Item("T37", "Variants deleted", "2000000000415");
+			Db.Execute("DELETE FROM ITEMS WHERE ITEMNR = 'T37'");
+			Db.Execute("INSERT INTO ITEMS (ITEMNR, S1, S2, S3, S4, PRICE, REC_STATUS) VALUES ('T37', 'S', '', '', '', 1, ' ')");
+			Db.Execute("INSERT INTO ITEMS (ITEMNR, S1, S2, S3, S4, PRICE, REC_STATUS) VALUES ('T37', 'M', '', '', '', 1, ' ')");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs d = new Dialogs())
+			{
+				d.Answer = DialogResult.Yes;
+				FrmItem form = Open(main);
+				Show(form, "T37", "Variants deleted");
+				Page(form, "tabSubcode");
+				Ui.Click(form, "buttonDelete");
+				Assert.Equal(new[] { "DEL SUBCODES" }, d.Texts);
+			}
+			Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM ITEMS WHERE ITEMNR = 'T37'")));
+			Assert.Equal("T37", Db.Scalar("SELECT ITEMNR FROM PLU WHERE PLUNR = '2000000000415'"));
 		}
 	}
 }
