@@ -336,7 +336,7 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 		/// bSepareTextAndValue set, a field like "#3#NAME=ABC" becomes "NAME=ABC": the text after
 		/// the last '#' before '=' is kept as the key. An empty line still adds one empty field.
 		/// </summary>
-		private void splitline(string line,ref ArrayList param, bool bSepareTextAndValue)
+		public static void splitline(string line,ref ArrayList param, bool bSepareTextAndValue)
 		{
 			string campo="";
 			char fine = Convert.ToChar("'");

@@ -1448,85 +1448,11 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 		}
 
 		/// <summary>
-		/// Splits a comma-separated driver reply into fields appended to param, in order. A comma
-		/// inside a single-quoted run is kept as text, and the quotes themselves are dropped. With
-		/// bSepareTextAndValue set, a field like "#3#NAME=ABC" becomes "NAME=ABC": the text after
-		/// the last '#' before '=' is kept as the key. An empty line still adds one empty field.
+		/// Splits a comma-separated driver reply into fields appended to param, as 035's card reader does.
 		/// </summary>
 		private void splitline(string line,ref ArrayList param, bool bSepareTextAndValue)
 		{
-			string campo="";
-			char fine = Convert.ToChar("'");
-			char sep=Convert.ToChar(",");
-			bool finecar=false;
-			for (int i=0;i<line.Length;i++) 
-			{
-				char c = Convert.ToChar(line.Substring(i,1));
-				if (c.Equals(sep) && !finecar) 
-				{
-					int eqidx=campo.IndexOf("=");
-
-					if (bSepareTextAndValue && eqidx > 0)
-					{
-						string sVal = campo.Substring(eqidx+1, (campo.Length-eqidx-1));
-						string sTxt = "";
-						int ridx = campo.LastIndexOf("#");
-						if (eqidx > ridx)
-							sTxt = campo.Substring(ridx + 1, eqidx - ridx - 1);
-
-						campo = sTxt + "=" + sVal;
-
-
-					}
-
-
-					param.Add(campo);
-					campo="";
-				}
-				else if (i+1 < line.Length)
-				{
-					// aggiunto per escape carattere ' sulle stringhe
-					
-					if (c.Equals(fine))
-						if (finecar==false || (finecar==true && (
-									  Convert.ToChar(line.Substring(i+1,1)).Equals(sep)
-									||Convert.ToChar(line.Substring(i+1,1)).Equals('\n')//aggiunto per la print che termina xxxx'\n
-							                           )
-									) 
-							) 
-						{
-							finecar = !finecar;
-							continue;
-						}
-					campo += c;
-
-				}	// fine aggiunto
-				else if (c.Equals(fine) && !finecar)//se viene passato il seleziona conto senza nome
-					finecar = !finecar;
-				else
-					campo += c;
-
-			
-			}
-			// l'ultimo
-
-			int eqidx2=campo.IndexOf("=");
-
-			if (bSepareTextAndValue && eqidx2 > 0)
-			{
-				string sVal = campo.Substring(eqidx2+1, (campo.Length-eqidx2-1));
-				string sTxt = "";
-				int ridx = campo.LastIndexOf("#");
-				if (eqidx2 > ridx)
-					sTxt = campo.Substring(ridx + 1, eqidx2 - ridx - 1);
-
-				campo = sTxt + "=" + sVal;
-
-
-			}
-
-			param.Add(campo);
-	
+			ZalteDor.DalviRix.Manager.ClassReadCC.FrmReadCC.splitline(line, ref param, bSepareTextAndValue);
 		}
 
 		private bool store_total_line (int postazione, string line) {
