@@ -80,6 +80,8 @@ namespace Xceed.Grid
 		{
 			get
 			{
+				if (m_Row != null && m_Row.m_Detail != null)
+					return m_Row.m_Detail.Columns[m_sFieldName];
 				GridControl grid = m_Row == null ? m_Grid : m_Row.m_Grid;
 				return grid == null ? null : grid.Columns[m_sFieldName];
 			}

@@ -190,17 +190,28 @@ namespace Xceed.Grid.Collections
 	public class DataRowList : ListBase
 	{
 		private GridControl m_Grid;
+		private DetailGrid m_Detail;
 
 		internal DataRowList(GridControl grid)
 		{
 			m_Grid = grid;
 		}
 
+		/// <summary>
+		/// The rows of a data row's detail grid.
+		/// </summary>
+		internal DataRowList(DetailGrid detail)
+		{
+			m_Detail = detail;
+		}
+
 		internal override ArrayList Items
 		{
 			get
 			{
-				if (m_Grid != null)
+				if (m_Detail != null)
+					m_Detail.EnsureRows();
+				else if (m_Grid != null)
 					m_Grid.EnsureRows();
 				return m_Items;
 			}
@@ -221,6 +232,8 @@ namespace Xceed.Grid.Collections
 		/// </summary>
 		public DataRow AddNew()
 		{
+			if (m_Detail != null)
+				return m_Detail.AddNewRow();
 			return m_Grid == null ? new DataRow() : m_Grid.AddNewRow();
 		}
 
@@ -229,7 +242,9 @@ namespace Xceed.Grid.Collections
 		/// </summary>
 		public void Remove(DataRow row)
 		{
-			if (m_Grid != null)
+			if (m_Detail != null)
+				m_Detail.RemoveRow(row);
+			else if (m_Grid != null)
 				m_Grid.RemoveRow(row);
 		}
 
@@ -413,14 +428,27 @@ namespace Xceed.Grid.Collections
 
 	public class DetailGridList : ListBase
 	{
+		private GridControl m_Grid;
+
+		internal DetailGridList(GridControl grid)
+		{
+			m_Grid = grid;
+		}
+
 		public DetailGrid this[int index]
 		{
 			get { return (DetailGrid)m_Items[index]; }
 		}
 
+		/// <summary>
+		/// Adds a template: each data row of the grid gets a detail grid made from it.
+		/// </summary>
 		public void Add(DetailGrid grid)
 		{
+			grid.m_Grid = m_Grid;
 			m_Items.Add(grid);
+			if (m_Grid != null)
+				m_Grid.OnLayoutChanged();
 		}
 	}
 }

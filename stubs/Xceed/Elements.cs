@@ -14,6 +14,7 @@ namespace Xceed.Grid
 	public class GridElement
 	{
 		internal GridControl m_Grid;
+		internal DetailGrid m_Detail;
 		internal Dictionary<string, Delegate> m_Handlers = new Dictionary<string, Delegate>();
 		private bool m_bVisible = true;
 
@@ -37,11 +38,17 @@ namespace Xceed.Grid
 		}
 
 		/// <summary>
-		/// The grid holding the element (the master grid: the stand-in shows no detail grids).
+		/// The grid holding the element (a cell: its row's): a data row's detail grid, or the master grid.
 		/// </summary>
 		public DetailGrid ParentGrid
 		{
-			get { return m_Grid == null ? null : m_Grid.MasterGrid; }
+			get
+			{
+				GridElement element = this is Cell && ((Cell)this).m_Row != null ? ((Cell)this).m_Row : this;
+				if (element.m_Detail != null)
+					return element.m_Detail;
+				return element.m_Grid == null ? null : element.m_Grid.MasterGrid;
+			}
 		}
 
 		private Color m_BackColor = Color.Empty;

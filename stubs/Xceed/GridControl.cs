@@ -37,28 +37,35 @@ namespace Xceed.Grid
 	}
 
 	/// <summary>
-	/// A detail grid template. The stand-in keeps it but shows no detail grids.
+	/// A detail grid. A template (in a grid's DetailGridTemplates, DataMember "TABLE.RELATION") gives
+	/// each data row of the grid a detail grid of its own: the rows related to it, made from the
+	/// template's DataRowTemplate, with copies of its header and footer rows. The grid shows them
+	/// below the row while not Collapsed; a click on the row's selector opens or closes them.
 	/// </summary>
 	public class DetailGrid : GroupBase, ISupportInitialize
 	{
 		private DataRowList m_DataRows;
 		private ColumnList m_Columns = new ColumnList(null);
 		private SortedColumnList m_SortedColumns = new SortedColumnList(null);
+		private bool m_bMaster;
+		private DetailGrid m_Template;
+		private Dictionary<System.Data.DataRow, DataRow> m_Map = new Dictionary<System.Data.DataRow, DataRow>();
+		private List<DataRow> m_Pending = new List<DataRow>();
 		internal DataRow m_ParentDataRow;
 
 		public DetailGrid()
 		{
-			m_DataRows = new DataRowList(null);
+			m_DataRows = new DataRowList((GridControl)null);
 		}
 
 		public ColumnList Columns
 		{
-			get { return m_Grid != null ? m_Grid.Columns : m_Columns; }
+			get { return m_bMaster ? m_Grid.Columns : (m_Template != null ? m_Template.Columns : m_Columns); }
 		}
 
 		public SortedColumnList SortedColumns
 		{
-			get { return m_Grid != null ? m_Grid.SortedColumns : m_SortedColumns; }
+			get { return m_bMaster ? m_Grid.SortedColumns : m_SortedColumns; }
 		}
 
 		public object DataSource;
@@ -68,7 +75,39 @@ namespace Xceed.Grid
 		internal DetailGrid(GridControl grid)
 		{
 			m_Grid = grid;
+			m_bMaster = true;
 			m_DataRows = grid.DataRows;
+		}
+
+		/// <summary>
+		/// The detail grid of a data row, made from the template.
+		/// </summary>
+		internal DetailGrid(DetailGrid template, DataRow parent)
+		{
+			m_Template = template;
+			m_Grid = parent.m_Grid;
+			m_ParentDataRow = parent;
+			m_DataRows = new DataRowList(this);
+			Collapsed = template.Collapsed;
+			Visible = template.Visible;
+			DataMember = template.DataMember;
+			DataRowTemplate = template.DataRowTemplate;
+			DataSource = template.DataSource;
+			foreach (Row row in template.HeaderRows)
+				HeaderRows.m_Items.Add(CopyRow(row));
+			foreach (Row row in template.FooterRows)
+				FooterRows.m_Items.Add(CopyRow(row));
+		}
+
+		private Row CopyRow(Row template)
+		{
+			Row row = template.MakeInstance();
+			row.m_Grid = m_Grid;
+			row.m_Detail = this;
+			if (row is CellRow)
+				foreach (Cell cell in ((CellRow)template).Cells)
+					((CellRow)row).Cells.m_Items.Add(cell.CloneFor((CellRow)row));
+			return row;
 		}
 
 		public DataRowList DataRows
@@ -91,6 +130,125 @@ namespace Xceed.Grid
 		public void EndInit()
 		{
 		}
+
+		/// <summary>
+		/// The relation named by the last part of DataMember, in the DataSet bound.
+		/// </summary>
+		private DataRelation Relation()
+		{
+			DataSet ds = (DataSource != null ? DataSource : m_Grid.DataSource) as DataSet;
+			string[] parts = DataMember.Split('.');
+			if (ds == null || parts.Length < 2 || !ds.Relations.Contains(parts[parts.Length - 1]))
+				return null;
+			return ds.Relations[parts[parts.Length - 1]];
+		}
+
+		/// <summary>
+		/// Brings the rows in line with the child rows of the parent row (deleted ones left out),
+		/// keeping the rows already made, then the new rows not yet added.
+		/// </summary>
+		internal void EnsureRows()
+		{
+			ArrayList items = m_DataRows.m_Items;
+			items.Clear();
+			Dictionary<System.Data.DataRow, DataRow> map = new Dictionary<System.Data.DataRow, DataRow>();
+			DataRelation relation = Relation();
+			System.Data.DataRow parent = m_ParentDataRow.m_Source;
+			if (relation != null && parent != null && parent.RowState != DataRowState.Detached && parent.RowState != DataRowState.Deleted)
+				foreach (System.Data.DataRow source in parent.GetChildRows(relation))
+				{
+					DataRow row;
+					if (!m_Map.TryGetValue(source, out row))
+						row = CreateRow(source);
+					map[source] = row;
+					items.Add(row);
+				}
+			foreach (DataRow row in m_Pending)
+				items.Add(row);
+			m_Map = map;
+		}
+
+		private DataRow CreateRow(System.Data.DataRow source)
+		{
+			DataRow row = new DataRow();
+			row.CopyRowFrom(DataRowTemplate);
+			row.m_Grid = m_Grid;
+			row.m_Detail = this;
+			row.m_Source = source;
+			foreach (Column column in Columns)
+			{
+				Cell template = DataRowTemplate.Cells[column.FieldName];
+				Cell cell = template != null ? template.CloneFor(row) : new DataCell();
+				cell.m_sFieldName = column.FieldName;
+				cell.m_Row = row;
+				row.Cells.m_Items.Add(cell);
+			}
+			return row;
+		}
+
+		/// <summary>
+		/// A new row in edit, related to the parent row: ending its edit adds it to the child table.
+		/// </summary>
+		internal DataRow AddNewRow()
+		{
+			DataRelation relation = Relation();
+			if (relation == null)
+				return new DataRow();
+			System.Data.DataRow source = relation.ChildTable.NewRow();
+			for (int i = 0; i < relation.ChildColumns.Length; i++)
+				source[relation.ChildColumns[i]] = m_ParentDataRow.m_Source[relation.ParentColumns[i]];
+			DataRow row = CreateRow(source);
+			m_Pending.Add(row);
+			row.m_bEditing = true;
+			m_Grid.PostRefresh();
+			return row;
+		}
+
+		internal void AddSourceRow(DataRow row)
+		{
+			row.m_Source.Table.Rows.Add(row.m_Source);
+			m_Pending.Remove(row);
+			m_Map[row.m_Source] = row;
+			m_Grid.PostRefresh();
+		}
+
+		internal void DropPendingRow(DataRow row)
+		{
+			m_Pending.Remove(row);
+			m_Grid.PostRefresh();
+		}
+
+		/// <summary>
+		/// Deletes the row from the child table (a new row not yet added is dropped).
+		/// </summary>
+		internal void RemoveRow(DataRow row)
+		{
+			if (m_Pending.Contains(row))
+			{
+				DropPendingRow(row);
+				return;
+			}
+			if (row.m_Source == null || row.m_Source.RowState == DataRowState.Deleted || row.m_Source.RowState == DataRowState.Detached)
+				return;
+			row.m_bEditing = false;
+			row.m_Source.Delete();
+			m_Grid.PostRefresh();
+		}
+
+		/// <summary>
+		/// Adds to the child table a row, related to the parent row, holding the insertion row's values.
+		/// </summary>
+		internal DataRow InsertFrom(InsertionRow insertion)
+		{
+			DataRow row = AddNewRow();
+			foreach (Cell cell in insertion.Cells)
+				if (row.m_Source != null && row.m_Source.Table.Columns.Contains(cell.FieldName) && cell.m_Value != DBNull.Value && cell.m_Value != null)
+					row.WriteField(cell.FieldName, cell.m_Value);
+			if (row.m_Source != null)
+				AddSourceRow(row);
+			row.m_bEditing = false;
+			return row;
+		}
 	}
 
 	/// <summary>
@@ -110,7 +268,7 @@ namespace Xceed.Grid
 		private GroupList m_GroupTemplates;
 		private GroupList m_Groups;
 		private Dictionary<object, bool> m_Collapsed = new Dictionary<object, bool>();
-		private DetailGridList m_DetailGridTemplates = new DetailGridList();
+		private DetailGridList m_DetailGridTemplates;
 		private RowSelectorPane m_RowSelectorPane = new RowSelectorPane();
 		private SideMargin m_SideMargin = new SideMargin();
 		private DetailGrid m_MasterGrid;
@@ -153,6 +311,7 @@ namespace Xceed.Grid
 			m_RowSelectorPane.m_Grid = this;
 			m_SideMargin.m_Grid = this;
 			m_MasterGrid = new DetailGrid(this);
+			m_DetailGridTemplates = new DetailGridList(this);
 			DataRowTemplate = new DataRow();
 
 			m_View = new DataGridView();
@@ -175,6 +334,7 @@ namespace Xceed.Grid
 			m_View.DataError += new DataGridViewDataErrorEventHandler(View_DataError);
 			m_View.RowPostPaint += new DataGridViewRowPostPaintEventHandler(View_RowPostPaint);
 			m_View.KeyDown += new KeyEventHandler(View_KeyDown);
+			m_View.RowHeaderMouseClick += new DataGridViewCellMouseEventHandler(View_RowHeaderMouseClick);
 			m_View.Click += new EventHandler(View_Click);
 			Controls.Add(m_View);
 		}
@@ -637,7 +797,9 @@ namespace Xceed.Grid
 					gone.Add(row);
 			foreach (Row row in gone)
 				m_SelectedRows.m_Items.Remove(row);
-			if (m_CurrentRow == null || (m_CurrentRow is DataRow && !items.Contains(m_CurrentRow)))
+			DataRow current = m_CurrentRow as DataRow;
+			if (m_CurrentRow == null || (current != null && (current.m_Detail == null ? !items.Contains(current)
+				: !items.Contains(current.m_Detail.ParentDataRow) || !current.m_Detail.DataRows.Contains(current))))
 			{
 				Row row = items.Count > 0 ? (Row)SortedRows()[0] : FirstFixedCellRow();
 				m_CurrentRow = row;
@@ -766,6 +928,11 @@ namespace Xceed.Grid
 		{
 			if (row == null)
 				return;
+			if (row.m_Detail != null)
+			{
+				row.m_Detail.RemoveRow(row);
+				return;
+			}
 			if (m_Pending.Contains(row))
 			{
 				DropPendingRow(row);
@@ -983,7 +1150,7 @@ namespace Xceed.Grid
 			m_View.BackgroundColor = BackColor;
 		}
 
-		private void PostRefresh()
+		internal void PostRefresh()
 		{
 			m_bViewDirty = true;
 			if (m_bInit || m_bPosted || !IsHandleCreated)
@@ -1023,12 +1190,12 @@ namespace Xceed.Grid
 								m_Shown.Add(row);
 						if (!group.Collapsed)
 							foreach (DataRow row in group.m_Rows)
-								m_Shown.Add(row);
+								AddShown(row);
 					}
 				}
 				else
 					foreach (DataRow row in SortedRows())
-						m_Shown.Add(row);
+						AddShown(row);
 				foreach (Row row in FixedRows(false))
 					if (row.Visible)
 						m_Shown.Add(row);
@@ -1047,6 +1214,43 @@ namespace Xceed.Grid
 			{
 				m_iSyncing--;
 			}
+		}
+
+		/// <summary>
+		/// A data row, then the rows of its open detail grids: header rows, data rows, footer rows.
+		/// </summary>
+		private void AddShown(DataRow row)
+		{
+			m_Shown.Add(row);
+			if (m_DetailGridTemplates.Count == 0)
+				return;
+			foreach (DetailGrid detail in row.DetailGrids())
+				if (detail.Visible && !detail.Collapsed)
+				{
+					foreach (Row header in detail.HeaderRows)
+						if (header.Visible)
+							m_Shown.Add(header);
+					foreach (DataRow child in detail.DataRows)
+						m_Shown.Add(child);
+					foreach (Row footer in detail.FooterRows)
+						if (footer.Visible)
+							m_Shown.Add(footer);
+				}
+		}
+
+		/// <summary>
+		/// The field a view column shows in a row: a detail grid's rows show their own visible
+		/// columns, in order, from the first view column.
+		/// </summary>
+		private string FieldAt(Row row, int c)
+		{
+			if (row.m_Detail == null)
+				return ((Column)m_View.Columns[c].Tag).FieldName;
+			int i = 0;
+			foreach (Column column in row.m_Detail.Columns)
+				if (column.Visible && i++ == c)
+					return column.FieldName;
+			return null;
 		}
 
 		private void BuildColumns()
@@ -1119,8 +1323,8 @@ namespace Xceed.Grid
 					viewCell.ReadOnly = true;
 					continue;
 				}
-				Cell cell = cellRow.Cells[((Column)m_View.Columns[c].Tag).FieldName];
-				FillCell(viewCell, cell);
+				string sField = FieldAt(row, c);
+				FillCell(viewCell, sField == null ? null : cellRow.Cells[sField]);
 			}
 		}
 
@@ -1165,6 +1369,10 @@ namespace Xceed.Grid
 				return null;
 			int r = m_Shown.IndexOf(cell.ParentRow);
 			int c = ViewColumnIndex(cell.FieldName);
+			if (r >= 0 && cell.ParentRow.m_Detail != null)
+				for (c = m_View.Columns.Count - 1; c >= 0 && FieldAt(cell.ParentRow, c) != cell.FieldName; c--)
+				{
+				}
 			if (r < 0 || c < 0 || r >= m_View.Rows.Count)
 				return null;
 			return m_View.Rows[r].Cells[c];
@@ -1332,7 +1540,8 @@ namespace Xceed.Grid
 			CellRow row = ViewRow(r) as CellRow;
 			if (row == null || c < 0 || c >= m_View.Columns.Count)
 				return null;
-			return row.Cells[((Column)m_View.Columns[c].Tag).FieldName];
+			string sField = FieldAt(row, c);
+			return sField == null ? null : row.Cells[sField];
 		}
 
 		/// <summary>
@@ -1583,6 +1792,13 @@ namespace Xceed.Grid
 		/// </summary>
 		private void View_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
 		{
+			DataRow master = ViewRow(e.RowIndex) as DataRow;
+			if (master != null && master.m_Detail == null && m_DetailGridTemplates.Count > 0 && m_View.RowHeadersVisible)
+			{
+				Rectangle sign = new Rectangle(e.RowBounds.X, e.RowBounds.Y, m_View.RowHeadersWidth, e.RowBounds.Height);
+				TextRenderer.DrawText(e.Graphics, master.DetailGrids()[0].Collapsed ? "+" : "-", m_View.Font, sign, SystemColors.ControlText,
+					TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+			}
 			GroupManagerRow row = ViewRow(e.RowIndex) as GroupManagerRow;
 			if (row == null || row.ParentGroup == null)
 				return;
@@ -1641,6 +1857,19 @@ namespace Xceed.Grid
 			m_SortedColumns.m_Items.Add(column);
 			column.SortDirection = direction;
 			m_bLayoutDirty = true;
+			PostRefresh();
+		}
+
+		/// <summary>
+		/// A click on a data row's selector opens or closes its detail grids.
+		/// </summary>
+		private void View_RowHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+		{
+			DataRow row = ViewRow(e.RowIndex) as DataRow;
+			if (row == null || row.m_Detail != null || m_DetailGridTemplates.Count == 0)
+				return;
+			foreach (DetailGrid detail in row.DetailGrids())
+				detail.Collapsed = !detail.Collapsed;
 			PostRefresh();
 		}
 

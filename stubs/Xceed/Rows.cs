@@ -265,6 +265,22 @@ namespace Xceed.Grid
 	public class DataRow : CellRow
 	{
 		internal System.Data.DataRow m_Source;
+		internal System.Collections.Generic.List<DetailGrid> m_DetailGrids;
+
+		/// <summary>
+		/// The row's detail grids, one per template of its grid (none for a detail grid's row).
+		/// </summary>
+		internal System.Collections.Generic.List<DetailGrid> DetailGrids()
+		{
+			if (m_DetailGrids == null)
+			{
+				m_DetailGrids = new System.Collections.Generic.List<DetailGrid>();
+				if (m_Grid != null && m_Detail == null)
+					foreach (DetailGrid template in m_Grid.DetailGridTemplates)
+						m_DetailGrids.Add(new DetailGrid(template, this));
+			}
+			return m_DetailGrids;
+		}
 
 		public int Index
 		{
@@ -295,7 +311,9 @@ namespace Xceed.Grid
 			{
 				if (m_Source.RowState == System.Data.DataRowState.Detached)
 				{
-					if (m_Grid != null)
+					if (m_Detail != null)
+						m_Detail.AddSourceRow(this);
+					else if (m_Grid != null)
 						m_Grid.AddSourceRow(this);
 				}
 				else
@@ -315,7 +333,9 @@ namespace Xceed.Grid
 				return;
 			if (m_Source.RowState == System.Data.DataRowState.Detached)
 			{
-				if (m_Grid != null)
+				if (m_Detail != null)
+					m_Detail.DropPendingRow(this);
+				else if (m_Grid != null)
 					m_Grid.DropPendingRow(this);
 			}
 			else
@@ -335,7 +355,7 @@ namespace Xceed.Grid
 				return true;
 			try
 			{
-				DataRow row = m_Grid.InsertFrom(this);
+				DataRow row = m_Detail != null ? m_Detail.InsertFrom(this) : m_Grid.InsertFrom(this);
 				foreach (Cell cell in Cells)
 					cell.m_Value = DBNull.Value;
 				m_bEditing = false;

@@ -188,7 +188,7 @@ namespace Manager.Tests
 		}
 
 		// A click on a grid cell, as the grid raises it.
-		private static void ClickCell(GridControl grid, Xceed.Grid.DataRow row, string field)
+		private static void ClickCell(GridControl grid, CellRow row, string field)
 		{
 			grid.CurrentRow = row;
 			grid.CurrentCell = row.Cells[field];
@@ -575,6 +575,100 @@ namespace Manager.Tests
 			}
 			Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM ITEMS WHERE ITEMNR = 'T37'")));
 			Assert.Equal("T37", Db.Scalar("SELECT ITEMNR FROM PLU WHERE PLUNR = '2000000000415'"));
+		}
+
+		[Fact]
+		public void VendorIsLinkedToVariantsWithItsPriority()
+		{
+			Item("T38", "Vendor variants", "2000000000422");
+			Db.Execute("DELETE FROM ITEMVEND WHERE ITEMNR = 'T38'");
+			Db.Execute("DELETE FROM ITEMS WHERE ITEMNR = 'T38'");
+			foreach (string s1 in new[] { "S", "M", "L" })
+				Db.Execute("INSERT INTO ITEMS (ITEMNR, S1, S2, S3, S4, PRICE, REC_STATUS) VALUES ('T38', @p0, '', '', '', 1, ' ')", s1);
+			Db.Execute("UPDATE OR INSERT INTO VENDORS (VENDOR, DESC_, CITY, REC_STATUS) VALUES ('V38', 'Variant supplies', 'Town', ' ') MATCHING (VENDOR)");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmItem form = Open(main);
+				Show(form, "T38", "Vendor variants");
+				Page(form, "tabVendors");
+				GridControl search = Ui.Find<GridControl>(form, "gridControlExt2");
+				foreach (Row row in search.HeaderRows)
+					if (row is ValueRow) ((ValueRow)row).Cells["DESC_"].Value = "Variant supplies";
+				ClickCell(search, Ui.Row(search, "VENDOR", "V38"), "VENDOR");
+				GridControl vendors = Ui.Find<GridControl>(form, "gridControlExt1");
+				Xceed.Grid.DataRow vendor = Ui.Row(vendors, "VENDOR_ID", "V38");
+				vendor.Cells["PRIORITY"].Value = 3;
+				vendor.EndEdit();
+				// A click on the vendor's row selector opens its variants below it, with their insertion row.
+				DataGridView view = (DataGridView)vendors.Controls[0];
+				Application.DoEvents();
+				typeof(DataGridView).GetMethod("OnRowHeaderMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+					.Invoke(view, new object[] { new DataGridViewCellMouseEventArgs(-1, ViewRow(view, vendor), 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+				Application.DoEvents();
+				InsertionRow insertion = null;
+				foreach (DataGridViewRow row in view.Rows)
+					if (row.Tag is InsertionRow && ((InsertionRow)row.Tag).ParentGrid.ParentDataRow == vendor) insertion = (InsertionRow)row.Tag;
+				// In the variants dialog sizes S and M are chosen, then OK.
+				using (Answer<ZalteDor.DalviRix.Manager.ClassSubcodesFromLoad.FrmAddSubcodes>(delegate(Form picker)
+				{
+					GridControl variants = Ui.Find<GridControl>(picker, "gridSubcodes");
+					variants.SelectedRows.Clear();
+					variants.SelectedRows.Add(Ui.Row(variants, "S1", "S"));
+					variants.SelectedRows.Add(Ui.Row(variants, "S1", "M"));
+					Ui.Click(picker, "buttonOk");
+				}))
+					ClickCell(vendors, insertion, "S1");
+				Ui.Click(form, "buttonSave");
+			}
+			Assert.Equal(3, Convert.ToInt32(Db.Scalar("SELECT PRIORITY FROM ITEMVEND WHERE ITEMNR = 'T38' AND VENDOR = 'V38' AND S1 = 'S'")));
+			Assert.Equal(3, Convert.ToInt32(Db.Scalar("SELECT PRIORITY FROM ITEMVEND WHERE ITEMNR = 'T38' AND VENDOR = 'V38' AND S1 = 'M'")));
+			Assert.Equal(2, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM ITEMVEND WHERE ITEMNR = 'T38'")));
+		}
+
+		// The line of the grid's view that shows the row.
+		private static int ViewRow(DataGridView view, Row row)
+		{
+			foreach (DataGridViewRow line in view.Rows)
+				if (line.Tag == row) return line.Index;
+			return -1;
+		}
+
+		[Fact]
+		public void OneVariantIsDeleted()
+		{
+			Item("T39", "One variant deleted", "2000000000439");
+			Db.Execute("DELETE FROM ITEMS WHERE ITEMNR = 'T39'");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmItem form = Open(main);
+				Show(form, "T39", "One variant deleted");
+				Page(form, "tabSubcode");
+				// Sizes S and M are typed, then priced, which stores them.
+				GridControl grid = Ui.Find<GridControl>(form, "gridSubcodes");
+				foreach (string s1 in new[] { "S", "M" })
+				{
+					InsertionRow insertion = Ui.Insertion(grid);
+					insertion.BeginEdit();
+					insertion.Cells["S1"].Value = s1;
+					insertion.Cells["CURRENCY"].Value = "";
+					insertion.EndEdit();
+				}
+				using (Answer<ZalteDor.DalviRix.Manager.ClassInput.FrmInput>(delegate(Form input)
+				{
+					Ui.Find<TextBox>(input, "textInput").Text = "5";
+					Ui.Click(input, "buttonOk");
+				}))
+					Ui.Click(form, "buttonPrice");
+				Assert.Equal(2, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM ITEMS WHERE ITEMNR = 'T39'")));
+				using (Dialogs d = new Dialogs())
+				{
+					d.Answer = DialogResult.Yes;
+					Ui.Press(grid, Ui.Row(grid, "S1", "M"), Keys.Delete);
+					Assert.Equal(new[] { "DEL SINGLE ITEMS" }, d.Texts);
+				}
+			}
+			Assert.Null(Db.Scalar("SELECT S1 FROM ITEMS WHERE ITEMNR = 'T39' AND S1 = 'M'"));
+			Assert.Equal("S", Db.Scalar("SELECT S1 FROM ITEMS WHERE ITEMNR = 'T39'"));
 		}
 	}
 }
