@@ -76,6 +76,43 @@ namespace Manager.Tests
 		}
 
 		[Fact]
+		public void AdminRunUploadsTheSettingsToTheStation()
+		{
+			Db.Execute("UPDATE OR INSERT INTO STATION (STATION, COMPUTERNAME, FLAG, ID_STATION, ID_TIPO_ECR, REC_STATUS) VALUES (923, 'ECR923', 'D', 23, 1, ' ') MATCHING (STATION)");
+			Db.Execute("UPDATE OR INSERT INTO WIN_ADMINCONTROL (STATION, AUTODWLD, UPLDMEM, UPLDOPT, UPLDVAT, UPLDKEY, UPLDLNS, UPLDSET, UPLDGRP, DWLDCLS, REC_STATUS) VALUES (923, 0, 1, 1, 1, 1, 1, 1, 1, 0, ' ') MATCHING (STATION)");
+			Db.Execute("UPDATE OR INSERT INTO USERS (USERID, LNAME, FNAME, REC_STATUS) VALUES ('SU23', 'Cashier', 'Ann', ' ') MATCHING (USERID)");
+			Db.Execute("UPDATE TAX SET DESC_ = 'Rate 4', VALUE_ = 4 WHERE TAX = 4");
+			Db.Execute("UPDATE OR INSERT INTO KEYBOARD_MAPPING (KEY_POS, KEY_VAL, KEY_MACRO, REC_STATUS) VALUES (923, 7, 'TOTAL', ' ') MATCHING (KEY_POS)");
+			Db.Execute("UPDATE OR INSERT INTO TENDERS (TENDERID, DESC_, REC_STATUS) VALUES (923, 'SU cash', ' ') MATCHING (TENDERID)");
+			Db.Execute("UPDATE OR INSERT INTO ITEMGRP (GROUP_, DESC_, PRICE, TAX, REC_STATUS) VALUES (923, 'SU group', 1.5, 1, ' ') MATCHING (GROUP_)");
+			Db.Execute("UPDATE OR INSERT INTO ECROPERATOR (ID, ID_ECR, ECR_OPERATOR, OPERATOR, REC_STATUS) VALUES (923, 23, '7', 'SU23', ' ') MATCHING (ID)");
+			Db.Execute("UPDATE OR INSERT INTO WIN_REPARTI (IDSTATION, WINSTOREREP, DALVIRIXREP, REC_STATUS) VALUES (23, 4, 9, ' ') MATCHING (IDSTATION, WINSTOREREP)");
+			Db.Execute("DELETE FROM WIN_EVENTS WHERE ID_STATION = 23");
+			string dir = Path.Combine(ClassWinstoreTests.Winstore(), "ECR923");
+			string options = Convert.ToString(Db.Scalar("SELECT COALESCE(ALFANUM, 0) || ';' || COALESCE(PRINT_ITEMNR, 0) || ';' || COALESCE(FIXED_DEC, 0) || ';' || COALESCE(CARD_ENABLE, 0) FROM GENERAL_OPTIONS WHERE DEPTNR = 1"));
+			string shop = Convert.ToString(Db.Scalar("SELECT DESC_ FROM DEPTS WHERE SELECTED = 1 AND REC_STATUS <> 'A'"));
+			string[,] expected = { { "Memory", "SU23;Cashier;Ann" }, { "Option", options }, { "Vat", "4;Rate 4;4.00" },
+				{ "Keyboard", "923;7;TOTAL" }, { "Header", shop }, { "EcrDetail", "923;SU cash" }, { "Group", "923;SU group;1.50;1" },
+				{ "EcrOper", "7;SU23" }, { "Dept", "4;9" } };
+			for (int i = 0; i < expected.GetLength(0); i++)
+				File.Delete(Path.Combine(dir, expected[i, 0] + ".txt"));
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				// No form of the given code asks for "SU": the test sends the agent's run request as 041 does for "US".
+				Register admin = new Register();
+				main.Join(admin);
+				admin.OnCallBack(admin, new object[] { "WM_PROGRAM_ECR", null, null, null, null, "0", null, null, null, null, null, null, null, "SU" });
+				for (DateTime end = DateTime.Now.AddSeconds(60); Db.Scalar("SELECT COUNT(*) FROM WIN_EVENTS WHERE ID_STATION = 23 AND EVENT = 'SETCHANGED'").ToString() == "0" && DateTime.Now < end; System.Threading.Thread.Sleep(50))
+					Application.DoEvents();
+				Assert.Empty(dialogs.Texts);
+			}
+			for (int i = 0; i < expected.GetLength(0); i++)
+				Assert.Contains(expected[i, 1], File.ReadAllLines(Path.Combine(dir, expected[i, 0] + ".txt")));
+			Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM WIN_EVENTS WHERE ID_STATION = 23 AND EVENT = 'Memory'")));
+		}
+
+		[Fact]
 		public void RunLoadsTheStationsReceipts()
 		{
 			Db.Execute("DELETE FROM RCPTDET WHERE STATION = 23 AND RCPTNR = 77");
