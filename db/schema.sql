@@ -3264,20 +3264,21 @@ BEGIN
 	MATCHING (DEPTNR, DRAWERID, DATE_, SHIFT, CURRENCY, TENDERID);
 END^
 
-/* The five commands that erase a chip card on the ECR of station IDSTATION: programming mode, 45_1, 34, 4, 27. */
+/* The five commands that erase a chip card on the ECR of station IDSTATION: programming mode, then the keys (#9 #4=key,
+   after #1=number) 45 after 1, 34, 4 and 27, as the card loads send theirs (148, 147 after 3, 145, 28, 49). */
 CREATE PROCEDURE SP_ERASE_CC_ON_ECR (IDSTATION INTEGER, RESERVED VARCHAR(20))
 RETURNS (COMMAND VARCHAR(80))
 AS
 BEGIN
 	COMMAND = '#15 #1=1';
 	SUSPEND;
-	COMMAND = '#45 #1=1';
+	COMMAND = '#9 #1=1, #4=45';
 	SUSPEND;
-	COMMAND = '#34';
+	COMMAND = '#9 #4=34';
 	SUSPEND;
-	COMMAND = '#4';
+	COMMAND = '#9 #4=4';
 	SUSPEND;
-	COMMAND = '#27';
+	COMMAND = '#9 #4=27';
 	SUSPEND;
 END^
 SET TERM ; ^

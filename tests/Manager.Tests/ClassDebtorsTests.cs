@@ -130,6 +130,53 @@ namespace Manager.Tests
 			return form;
 		}
 
+		// Register nr (its station and ECR), amounts without fixed decimals.
+		private static void Register(int nr)
+		{
+			Db.Execute("UPDATE OR INSERT INTO STATION (STATION, COMPUTERNAME, FLAG, ID_STATION, ID_TIPO_ECR, REC_STATUS) VALUES (@p0, @p1, 'D', @p0, 1, ' ') MATCHING (STATION)", nr, "ECR " + nr);
+			Db.Execute("UPDATE OR INSERT INTO LISTAPARAMECR (IDOBJ, TAB, TITLE, DEFAULT_) VALUES (1, @p0, 'Decimali Fissi', '0') MATCHING (IDOBJ, TAB, TITLE)", nr);
+		}
+
+		// Picks register nr on the chip card page.
+		private static void PickRegister(FrmDebtors form, int nr)
+		{
+			ComboBox stations = Ui.Find<ComboBox>(form, "comboBoxStation");
+			for (int i = 0; i < stations.Items.Count; i++)
+				if (Convert.ToInt32(((System.Data.DataRowView)stations.Items[i]).Row["ID_STATION"]) == nr)
+					stations.SelectedIndex = i;
+			Assert.Equal("ECR " + nr, stations.Text);
+		}
+
+		// The card in the registers' reader, field by field (0 status, 1 number, 2 type, 8 credit, 9 points, 17 owner).
+		private static string[] Reader()
+		{
+			return AxCOECRCOMLib.AxCoEcrCom.Card.Split(',');
+		}
+
+		// A new chip card of the type given, written on register nr with the credit and points given; the messages shown.
+		private static List<string> NewOnRegister(string debtor, int nr, string type, string credit, string points)
+		{
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				dialogs.Answer = DialogResult.Yes;
+				FrmDebtors form = Chip(main, debtor, null);
+				Ui.Click(form, "button6");
+				Ui.Find<RadioButton>(form, type).Checked = true;
+				PickRegister(form, nr);
+				Ui.Find<TextBox>(form, "textBoxCard").Text = "";
+				Ui.Find<TextBox>(form, "textBoxCCdesc").Text = "Register chip";
+				Ui.Find<ZalteDor.Components.MaskEdit>(form, "textBoxInit_val").Text = credit;
+				Ui.Find<ZalteDor.Components.MaskEdit>(form, "textBoxInit_v").Text = points;
+				Tender(Ui.Find<ComboBox>(form, "comboBox2"), 91);
+				Tender(Ui.Find<ComboBox>(form, "comboBoxExt1"), 92);
+				Ui.Click(form, "buttonNewCard");
+				Assert.DoesNotContain("DRIVER BUSY", dialogs.Texts);
+				Assert.DoesNotContain("C C ERROR", dialogs.Texts);
+				return dialogs.Texts;
+			}
+		}
+
 		[Fact]
 		public void OpensOnTheFirstDebtor()
 		{
@@ -481,8 +528,7 @@ namespace Manager.Tests
 			ChipCard("D9032", "CC9032OLD");
 			Db.Execute("DELETE FROM DEBTCREDIT_SALDO WHERE CARDNR = 'CC9032'");
 			Db.Execute("DELETE FROM DEBTCREDIT_ANAG WHERE CARDNR = 'CC9032'");
-			Db.Execute("UPDATE OR INSERT INTO STATION (STATION, COMPUTERNAME, FLAG, ID_STATION, ID_TIPO_ECR, REC_STATUS) VALUES (9032, 'ECR 9032', 'D', 9032, 1, ' ') MATCHING (STATION)");
-			Db.Execute("UPDATE OR INSERT INTO LISTAPARAMECR (IDOBJ, TAB, TITLE, DEFAULT_) VALUES (1, 9032, 'Decimali Fissi', '0') MATCHING (IDOBJ, TAB, TITLE)");
+			Register(9032);
 			// The card in register 9032's reader once written: its number comes from the register.
 			AxCOECRCOMLib.AxCoEcrCom.Card = "00,CC9032,01,0,010126,0,0,0,0,0,1,311227,0,0,0,D9032,0,Chip 9032";
 			try
@@ -495,11 +541,7 @@ namespace Manager.Tests
 					Ui.Click(form, "button6");
 					Assert.True(Ui.Find<CheckBox>(form, "checkBoxECR").Checked);
 					Ui.Find<RadioButton>(form, "radioButtonCc").Checked = true;
-					ComboBox stations = Ui.Find<ComboBox>(form, "comboBoxStation");
-					for (int i = 0; i < stations.Items.Count; i++)
-						if (Convert.ToInt32(((System.Data.DataRowView)stations.Items[i]).Row["ID_STATION"]) == 9032)
-							stations.SelectedIndex = i;
-					Assert.Equal("ECR 9032", stations.Text);
+					PickRegister(form, 9032);
 					Ui.Find<TextBox>(form, "textBoxCard").Text = "";
 					Ui.Find<TextBox>(form, "textBoxCCdesc").Text = "Register chip";
 					Ui.Click(form, "buttonNewCard");
@@ -577,6 +619,141 @@ namespace Manager.Tests
 			Assert.Equal("A", Db.Scalar("SELECT TRIM(REC_STATUS) FROM DEBTCREDIT_ANAG WHERE CARDNR = 'CC9034'"));
 			Assert.Equal("D9034", Db.Scalar("SELECT DEBTOR FROM DEBTCREDIT_ANAG WHERE CARDNR = 'CC9034NEW' AND REC_STATUS <> 'A'"));
 			Assert.Equal(10m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = 'CC9034NEW' AND TENDERID = 91")));
+		}
+
+		[Fact]
+		public void VirginChipCardReadOnTheRegisterIsErasedAndWritten()
+		{
+			Debtor("D9036", "Chip 9036", "12345678936");
+			CardTenders();
+			ChipCard("D9036", "CC9036OLD");
+			Db.Execute("DELETE FROM DEBTCREDIT_SALDO WHERE CARDNR = 'CC9036'");
+			Db.Execute("DELETE FROM DEBTCREDIT_ANAG WHERE CARDNR = 'CC9036'");
+			Register(9036);
+			// A virgin card in the reader: the register reads its number; asked, the card is erased, then written.
+			AxCOECRCOMLib.AxCoEcrCom.Card = "0,CC9036";
+			try
+			{
+				List<string> texts = NewOnRegister("D9036", 9036, "radioButtonCc", "0", "0");
+				Assert.Contains("C c VIRGIN", texts);
+				Assert.Contains("OK SAVE CC", texts);
+				Assert.Equal(new[] { "00", "CC9036", "01" }, new[] { Reader()[0], Reader()[1], Reader()[2] });
+			}
+			finally
+			{
+				AxCOECRCOMLib.AxCoEcrCom.Card = "10";
+			}
+			Assert.Equal("D9036", Db.Scalar("SELECT DEBTOR FROM DEBTCREDIT_ANAG WHERE CARDNR = 'CC9036' AND REC_STATUS <> 'A'"));
+		}
+
+		[Fact]
+		public void PointsAreLoadedOnTheChipCardThroughTheRegister()
+		{
+			Debtor("D9037", "Chip 9037", "12345678937");
+			CardTenders();
+			ChipCard("D9037", "CC9037OLD");
+			Db.Execute("DELETE FROM DEBTCREDIT_SALDO WHERE CARDNR = 'CC9037'");
+			Db.Execute("DELETE FROM DEBTCREDIT_ANAG WHERE CARDNR = 'CC9037'");
+			Register(9037);
+			AxCOECRCOMLib.AxCoEcrCom.Card = "00,CC9037,00,0,010126,0,0,0,0,0,1,000000,0,0,0,0,0,";
+			try
+			{
+				Assert.Contains("OK SAVE CC", NewOnRegister("D9037", 9037, "radioButtonDc", "0", "30"));
+				Assert.Equal("02", Reader()[2]);
+				Assert.Equal("30", Reader()[9]);
+			}
+			finally
+			{
+				AxCOECRCOMLib.AxCoEcrCom.Card = "10";
+			}
+			Assert.Equal(30m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = 'CC9037' AND TENDERID = 92")));
+		}
+
+		[Fact]
+		public void CreditIsLoadedOnTheChipCardThroughTheRegister()
+		{
+			Debtor("D9038", "Chip 9038", "12345678938");
+			CardTenders();
+			ChipCard("D9038", "CC9038OLD");
+			Db.Execute("DELETE FROM DEBTCREDIT_SALDO WHERE CARDNR = 'CC9038'");
+			Db.Execute("DELETE FROM DEBTCREDIT_ANAG WHERE CARDNR = 'CC9038'");
+			Register(9038);
+			AxCOECRCOMLib.AxCoEcrCom.Card = "00,CC9038,00,0,010126,0,0,0,0,0,1,000000,0,0,0,0,0,";
+			try
+			{
+				Assert.Contains("OK SAVE CC", NewOnRegister("D9038", 9038, "radioButtonCc", "15", "0"));
+				Assert.Equal("15", Reader()[8]);
+				Assert.Equal("0", Reader()[9]);
+			}
+			finally
+			{
+				AxCOECRCOMLib.AxCoEcrCom.Card = "10";
+			}
+			Assert.Equal(15m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = 'CC9038' AND TENDERID = 91")));
+		}
+
+		[Fact]
+		public void DeletedChipCardIsErasedOnTheRegister()
+		{
+			Debtor("D9039", "Chip 9039", "12345678939");
+			CardTenders();
+			ChipCard("D9039", "CC9039");
+			Register(9039);
+			AxCOECRCOMLib.AxCoEcrCom.Card = "00,CC9039,01,0,010126,0,0,0,10,5,1,000000,0,0,0,0,0,Chip 9039";
+			try
+			{
+				using (FrmMain main = ManagerTests.StartMain())
+				using (Dialogs dialogs = new Dialogs())
+				{
+					dialogs.Answer = DialogResult.Yes;
+					FrmDebtors form = Chip(main, "D9039", "CC9039");
+					PickRegister(form, 9039);
+					Ui.Click(form, "buttonDelCC");
+					Assert.Contains("OK DEL CC", dialogs.Texts);
+					Assert.DoesNotContain("C C ERROR", dialogs.Texts);
+				}
+				Assert.Equal("0,CC9039", AxCOECRCOMLib.AxCoEcrCom.Card);
+			}
+			finally
+			{
+				AxCOECRCOMLib.AxCoEcrCom.Card = "10";
+			}
+			Assert.Equal("A", Db.Scalar("SELECT TRIM(REC_STATUS) FROM DEBTCREDIT_ANAG WHERE CARDNR = 'CC9039'"));
+		}
+
+		[Fact]
+		public void ReplacedChipCardIsWrittenOnTheRegisterWithTheBalance()
+		{
+			Debtor("D9040", "Chip 9040", "12345678940");
+			CardTenders();
+			ChipCard("D9040", "CC9040");
+			Db.Execute("DELETE FROM DEBTCREDIT_SALDO WHERE CARDNR = 'CC9040NEW'");
+			Db.Execute("DELETE FROM DEBTCREDIT_ANAG WHERE CARDNR = 'CC9040NEW'");
+			Register(9040);
+			// The new card in the reader.
+			AxCOECRCOMLib.AxCoEcrCom.Card = "00,CC9040NEW,00,0,010126,0,0,0,0,0,1,000000,0,0,0,0,0,";
+			try
+			{
+				using (FrmMain main = ManagerTests.StartMain())
+				using (Dialogs dialogs = new Dialogs())
+				{
+					dialogs.Answer = DialogResult.Yes;
+					FrmDebtors form = Chip(main, "D9040", "CC9040");
+					PickRegister(form, 9040);
+					Tender(Ui.Find<ComboBox>(form, "comboBox2"), 91);
+					Ui.Click(form, "buttonChangeCC");
+					Assert.Contains("CHANGE CC n 1 CC9040NEW", dialogs.Texts);
+					Assert.DoesNotContain("C C ERROR", dialogs.Texts);
+				}
+				Assert.Equal(new[] { "00", "CC9040NEW", "01", "10", "5" }, new[] { Reader()[0], Reader()[1], Reader()[2], Reader()[8], Reader()[9] });
+			}
+			finally
+			{
+				AxCOECRCOMLib.AxCoEcrCom.Card = "10";
+			}
+			Assert.Equal("A", Db.Scalar("SELECT TRIM(REC_STATUS) FROM DEBTCREDIT_ANAG WHERE CARDNR = 'CC9040'"));
+			Assert.Equal("D9040", Db.Scalar("SELECT DEBTOR FROM DEBTCREDIT_ANAG WHERE CARDNR = 'CC9040NEW' AND REC_STATUS <> 'A'"));
+			Assert.Equal(10m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = 'CC9040NEW' AND TENDERID = 91")));
 		}
 
 		private static IEnumerable<Form> EnumerateOpen()

@@ -2,11 +2,13 @@
 // part 001's COM interop). It is a plain control that plays one register line: it opens and closes
 // the connection, takes the commands the callers send (#5 select a register, #29 reserve and free
 // it, #15 key mode, #9 keys, #27 closure, #47 card, #3 totals and #30 movements to a file, "@ file"
-// upload of a file), answers with the register's codes (0 done, 18 already open, 2054 busy) and
-// raises CommandComplete and ProgressCtrl afterwards on the thread that created it.
+// upload of a file), keeps the card in its reader (written by #47, loaded and erased by keys), answers
+// with the register's codes (0 done, 18 already open, 2054 busy) and raises CommandComplete and
+// ProgressCtrl afterwards on the thread that created it.
 using System;
 using System.Collections;
 using System.ComponentModel;
+using System.Globalization;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
@@ -18,10 +20,12 @@ namespace AxCOECRCOMLib
 		public const int OK = 0;
 		public const int ALREADY_OPEN = 18;
 		public const int BUSY = 2054;
-		// The stand-in's own codes for a closed line, a command it does not know and a file error.
+		// The stand-in's own codes for a closed line, a command it does not know, a file error and
+		// an empty reader.
 		public const int NOT_OPEN = 1;
 		public const int UNKNOWN_COMMAND = 2;
 		public const int FILE_ERROR = 3;
+		public const int NO_CARD = 4;
 
 		public event _DCoEcrComEvents_CommandCompleteEventHandler CommandComplete;
 		// Not raised: this register sends no data of its own.
@@ -35,6 +39,7 @@ namespace AxCOECRCOMLib
 		private string m_sCurDir = "";
 		private int m_iEcr = 0;
 		private int m_iPending = 0;
+		private int m_iTotal = 0;
 
 		public AxCoEcrCom()
 		{
@@ -126,7 +131,10 @@ namespace AxCOECRCOMLib
 			return (idStr & 0xFFFF) == 5 ? Card : "";
 		}
 
-		/// <summary>The card in the reader as the register reports it (status, number, type, ...); "10": none.</summary>
+		/// <summary>
+		/// The card in the reader as the register reports it (status, number, type, ...); "10": none,
+		/// "0,number": blank.
+		/// </summary>
 		public static string Card = "10";
 
 		/// <summary>A value of the register's set-up: 202 header lines, 203 footer lines.</summary>
@@ -158,11 +166,14 @@ namespace AxCOECRCOMLib
 				case "#5":
 					m_iEcr = Convert.ToInt32(arg["#1"]);
 					return OK;
+				case "#9":
+					Key(Convert.ToInt32(arg["#4"]), (string)arg["#1"]);
+					return OK;
+				case "#47":
+					return Write(arg);
 				case "#29":
 				case "#15":
-				case "#9":
 				case "#27":
-				case "#47":
 					return OK;
 				case "#3":
 					return WriteFile((string)arg["#2"]);
@@ -174,6 +185,46 @@ namespace AxCOECRCOMLib
 					break;
 			}
 			return UNKNOWN_COMMAND;
+		}
+
+		// A key pressed in programming mode after the number typed: 147 picks the card's total to load
+		// (1 credit, 3 points), 49 loads the number onto it, 45 after 1 erases the card (blank: "0,number").
+		private void Key(int key, string number)
+		{
+			string[] card = Card.Split(',');
+			decimal value, total;
+			if (key == 147)
+				m_iTotal = number == "3" ? 9 : 8;
+			else if (key == 49 && card.Length > 9 && m_iTotal > 0 && decimal.TryParse(number, NumberStyles.Number, CultureInfo.InvariantCulture, out value)
+				&& decimal.TryParse(card[m_iTotal], NumberStyles.Number, CultureInfo.InvariantCulture, out total))
+			{
+				card[m_iTotal] = (total + value).ToString(CultureInfo.InvariantCulture);
+				Card = string.Join(",", card);
+			}
+			else if (key == 45 && number == "1" && card.Length > 1)
+				Card = "0," + card[1];
+		}
+
+		// "#47 #1=1, #2=type, #4='vat', #5=discount, #6=list, #7=expiry ddMMyy, #9='last', #10='first', ...":
+		// the card in the reader written for its owner, its totals 0.
+		private int Write(Hashtable arg)
+		{
+			string[] old = Card.Split(',');
+			if (old.Length < 2)
+				return NO_CARD;
+			string[] card = new string[18];
+			for (int i = 0; i < card.Length; i++)
+				card[i] = "0";
+			card[0] = "00";
+			card[1] = old[1];
+			card[2] = "0" + arg["#2"];
+			card[4] = DateTime.Today.ToString("ddMMyy");
+			card[7] = (string)arg["#5"];
+			card[10] = (string)arg["#6"];
+			card[11] = (string)arg["#7"];
+			card[17] = (arg["#9"] + " " + arg["#10"]).Trim();
+			Card = string.Join(",", card);
+			return OK;
 		}
 
 		// "@ file, log": the register reads the file's records.
