@@ -331,6 +331,9 @@ namespace ZalteDor.Components
                         break;
                     case ValidationModes.MaskEdit:
                         break;
+                    default:
+                        m_strDisplayText = m_strText;
+                        break;
                 }
                 base.Text = (m_bPositive ? "" : "-") + m_strDisplayText;
             }
