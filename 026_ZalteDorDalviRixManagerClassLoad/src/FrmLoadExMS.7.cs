@@ -232,7 +232,7 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExMS
 							
 								// The VAT combo is set before the cost block because the
 								// VAT-inclusive lookup reads its SelectedValue.
-								comboVat.SelectedValue		= reader.GetString(7);
+								comboVat.SelectedValue		= reader.GetValue(7);
 								try
 								{
 									decimal cost = Convert.ToDecimal(reader.GetString(9));
@@ -269,7 +269,7 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExMS
 								// Keeps the second cost field equal to the displayed cost, whether
 								// VAT was added or not.
 								maskCostAgg.Text = maskCost.Text;
-								comboUmstock.SelectedValue	= reader.GetString(10);
+								comboUmstock.SelectedValue	= reader.GetValue(10);
 								maskPrice.Text				= reader.GetString(12);
 								maskPrice2.Text				= reader.GetString(13);
 								maskListprice.Text			= reader.GetString(14);
@@ -278,7 +278,7 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExMS
 								// already typed survives the lookup.
 								if (textQt.Text.Length == 0)
 									textQt.Text				= "1";
-								comboVat.SelectedValue = reader.GetString(7);
+								comboVat.SelectedValue = reader.GetValue(7);
 								textQt.Focus();
 								
 								/*****************RICALCOLO*********************/
@@ -562,8 +562,10 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExMS
 			FillStores();
 			FillDrivers();
 			// Only TextBox and ComboBox controls nested exactly two levels under panelForm are
-			// reset. CleanForm also blanks the quantity, so the next line sets it back to 1.
+			// reset. CleanForm also blanks the quantity, so the next line sets it back to 1. clean()
+			// gives the entry fields their zeros, which the first line's cost and prices are read from.
 			CleanForm();
+			clean();
 			textQt.Text = "1";
 			
 			

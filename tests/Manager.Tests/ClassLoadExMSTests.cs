@@ -1,0 +1,236 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using Xceed.Grid;
+using ZalteDor.Components;
+using ZalteDor.DalviRix.Manager;
+using ZalteDor.DalviRix.Manager.ClassLoadExMS;
+
+namespace Manager.Tests
+{
+	public class ClassLoadExMSTests
+	{
+		/// <summary>An item of VAT 0 with its cost, price and one barcode, no stock in department 1; the vendor V19.</summary>
+		private static void Item(string itemnr, string barcode, decimal cost, decimal price)
+		{
+			Db.Execute("UPDATE OR INSERT INTO ITEMM (ITEMNR, SKEY, DESC_, UMSTOCK, UMPURCH, TAX, INCLTAX, CURRENCY, COST, PRICE, PRICE2, LISTPRICE, "
+				+ "SUNITS, PUNITS, SUBCODES, REC_STATUS) VALUES (@p0, @p0, @p1, 10, 10, 0, 0, 10, @p2, @p3, @p3, @p3, 1, 1, 0, ' ') MATCHING (ITEMNR)",
+				itemnr, "Received " + itemnr, cost, price);
+			Db.Execute("UPDATE OR INSERT INTO PLU (PLUNR, ITEMNR, S1, S2, S3, S4, REC_STATUS) VALUES (@p0, @p1, '', '', '', '', ' ') MATCHING (PLUNR)", barcode, itemnr);
+			Db.Execute("DELETE FROM STOCK WHERE DEPTNR = 1 AND ITEMNR = @p0", itemnr);
+			Db.Execute("UPDATE OR INSERT INTO VENDORS (VENDOR, DESC_, REC_STATUS) VALUES ('V19', 'Vendor 19', ' ') MATCHING (VENDOR)");
+		}
+
+		/// <summary>The form with its header: document number, vendor V19 (store and cause are the first ones).</summary>
+		private static FrmLoadExMS Open(FrmMain main, string nrdoc)
+		{
+			FrmLoadExMS form = (FrmLoadExMS)main.OpenModule("Goods received");
+			Ui.Find<TextBox>(form, "textNrdoc").Text = nrdoc;
+			Ui.Find<ComboBox>(form, "comboVendor").SelectedValue = "V19";
+			return form;
+		}
+
+		// The licence check refuses: saving is tried with the check passed.
+		private static void Licensed(FrmLoadExMS form)
+		{
+			typeof(FrmLoadExMS).GetField("g_demo", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, false);
+		}
+
+		private static void Type(Control form, string box, string text)
+		{
+			TextBox control = Ui.Find<TextBox>(form, box);
+			control.Text = text;
+			Ui.Press(control, Keys.Return);
+		}
+
+		private static void Leave(Control control)
+		{
+			typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+		}
+
+		private static void Save(Form form)
+		{
+			Ui.Click(form, "buttonSave");
+			Assert.Equal(0, Ui.Find<GridControl>(form, "grid").DataRows.Count);
+		}
+
+		private static object Movement(string nrdoc, string itemnr, string column)
+		{
+			return Db.Scalar("SELECT " + column + " FROM MOVEMENTS WHERE NRDOC = @p0 AND ITEMNR = @p1", nrdoc, itemnr);
+		}
+
+		[Fact]
+		public void LinesByItemAndBarcodeAreSaved()
+		{
+			Item("T19A", "2000000019001", 4m, 6m);
+			Item("T19B", "2000000019018", 3m, 5m);
+			Db.Execute("DELETE FROM MOVEMENTS WHERE NRDOC = 'R19-1'");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs d = new Dialogs())
+			{
+				FrmLoadExMS form = Open(main, "R19-1");
+				Licensed(form);
+				Type(form, "textItemnr", "T19A");
+				Assert.Equal("Received T19A", Ui.Find<TextBox>(form, "textDesc_").Text);
+				Ui.Find<TextBox>(form, "textQt").Text = 2.5m.ToString();
+				Ui.Click(form, "buttonAdd");
+				Type(form, "textBarcode", "2000000019018");
+				Assert.Equal("T19B", Ui.Find<TextBox>(form, "textItemnr").Text);
+				Ui.Find<TextBox>(form, "textQt").Text = "3";
+				Ui.Click(form, "buttonAdd");
+				Assert.Equal(2, Ui.Find<GridControl>(form, "grid").DataRows.Count);
+				Save(form);
+				Assert.Empty(d.Texts);
+			}
+			Assert.Equal(2.5m, Convert.ToDecimal(Movement("R19-1", "T19A", "QT")));
+			Assert.Equal(4m, Convert.ToDecimal(Movement("R19-1", "T19A", "COST")));
+			Assert.Equal("V19", Movement("R19-1", "T19A", "VENDOR"));
+			Assert.Equal("CAR", Movement("R19-1", "T19A", "TRANCAUSE"));
+			Assert.Equal(3m, Convert.ToDecimal(Movement("R19-1", "T19B", "QT")));
+			Assert.Equal(Movement("R19-1", "T19A", "IDSESSION"), Movement("R19-1", "T19B", "IDSESSION"));
+			Assert.Equal(2.5m, Convert.ToDecimal(Db.Scalar("SELECT STOCK FROM STOCK WHERE DEPTNR = 1 AND ITEMNR = 'T19A' AND S1 = ''")));
+		}
+
+		[Fact]
+		public void DiscountsGiveTheLineCost()
+		{
+			Item("T19C", "2000000019025", 10m, 12m);
+			Db.Execute("DELETE FROM MOVEMENTS WHERE NRDOC = 'R19-2'");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs d = new Dialogs())
+			{
+				FrmLoadExMS form = Open(main, "R19-2");
+				Licensed(form);
+				Type(form, "textItemnr", "T19C");
+				MaskEdit maskDisc1 = Ui.Find<MaskEdit>(form, "maskDisc1");
+				maskDisc1.Text = "10";
+				Leave(maskDisc1);
+				Assert.Equal(9m, Convert.ToDecimal(Ui.Find<TextBox>(form, "maskCostAgg").Text));
+				Ui.Click(form, "buttonAdd");
+				Save(form);
+				Assert.Empty(d.Texts);
+			}
+			Assert.Equal(9m, Convert.ToDecimal(Movement("R19-2", "T19C", "COST")));
+		}
+
+		[Fact]
+		public void MarkupGivesThePriceSavedOnTheItem()
+		{
+			Item("T19D", "2000000019032", 8m, 10m);
+			Db.Execute("DELETE FROM MOVEMENTS WHERE NRDOC = 'R19-3'");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs d = new Dialogs())
+			{
+				FrmLoadExMS form = Open(main, "R19-3");
+				Licensed(form);
+				Type(form, "textItemnr", "T19D");
+				MaskEdit maskPerc = Ui.Find<MaskEdit>(form, "maskPerc");
+				Assert.Equal(25m, Convert.ToDecimal(maskPerc.Text));
+				Ui.Press(maskPerc, Keys.D5);
+				maskPerc.Text = "50";
+				Assert.Equal(12m, Convert.ToDecimal(Ui.Find<MaskEdit>(form, "maskPrice").Text));
+				Ui.Click(form, "buttonAdd");
+				Save(form);
+				Assert.Empty(d.Texts);
+			}
+			Assert.Equal(12m, Convert.ToDecimal(Db.Scalar("SELECT PRICE FROM ITEMM WHERE ITEMNR = 'T19D'")));
+			Assert.Equal(1m, Convert.ToDecimal(Movement("R19-3", "T19D", "QT")));
+		}
+
+		[Fact]
+		public void NewItemGetsANumberAndABarcode()
+		{
+			Db.Execute("DELETE FROM MOVEMENTS WHERE NRDOC = 'R19-4'");
+			Db.Execute("DELETE FROM PLU WHERE ITEMNR IN (SELECT ITEMNR FROM ITEMM WHERE DESC_ = 'Brand new 19')");
+			Db.Execute("DELETE FROM ITEMM WHERE DESC_ = 'Brand new 19'");
+			Db.Execute("UPDATE OR INSERT INTO VENDORS (VENDOR, DESC_, REC_STATUS) VALUES ('V19', 'Vendor 19', ' ') MATCHING (VENDOR)");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs d = new Dialogs())
+			{
+				FrmLoadExMS form = Open(main, "R19-4");
+				Licensed(form);
+				Ui.Find<TextBox>(form, "textDesc_").Text = "Brand new 19";
+				Ui.Find<ComboBox>(form, "comboVat").SelectedValue = (short)0;
+				MaskEdit maskCost = Ui.Find<MaskEdit>(form, "maskCost");
+				maskCost.Text = 3.5m.ToString();
+				Leave(maskCost);
+				Ui.Click(form, "buttonAdd");
+				Save(form);
+				Assert.Empty(d.Texts);
+			}
+			string itemnr = Convert.ToString(Db.Scalar("SELECT ITEMNR FROM ITEMM WHERE DESC_ = 'Brand new 19'"));
+			Assert.NotEqual("", itemnr);
+			Assert.Equal(3.5m, Convert.ToDecimal(Movement("R19-4", itemnr, "COST")));
+			Assert.Equal(13, Convert.ToString(Db.Scalar("SELECT PLUNR FROM PLU WHERE ITEMNR = @p0", itemnr)).Length);
+		}
+
+		[Fact]
+		public void VariantLinesComeFromTheSubcodeDialog()
+		{
+			Item("T19V", "2000000019049", 2m, 4m);
+			Db.Execute("UPDATE ITEMM SET SUBCODES = 1 WHERE ITEMNR = 'T19V'");
+			Db.Execute("DELETE FROM ITEMS WHERE ITEMNR = 'T19V'");
+			Db.Execute("INSERT INTO ITEMS (ITEMNR, S1, S2, S3, S4, REC_STATUS) VALUES ('T19V', 'RED', '', '', '', ' ')");
+			Db.Execute("INSERT INTO ITEMS (ITEMNR, S1, S2, S3, S4, REC_STATUS) VALUES ('T19V', 'BLUE', '', '', '', ' ')");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmLoadExMS form = Open(main, "R19-5");
+				Type(form, "textItemnr", "T19V");
+				Timer timer = new Timer();
+				timer.Interval = 50;
+				timer.Tick += delegate
+				{
+					foreach (Form open in Application.OpenForms)
+						if (open.Name == "FrmSubcodesFromLoad" && open.Visible)
+						{
+							timer.Stop();
+							Ui.Row(Ui.Find<GridControl>(open, "gridItems"), "S1", "BLUE").Cells["QT"].Value = 2m;
+							Ui.Click(open, "buttonOk");
+							return;
+						}
+				};
+				timer.Start();
+				Ui.Click(form, "buttonAdd");
+				timer.Dispose();
+				GridControl grid = Ui.Find<GridControl>(form, "grid");
+				Assert.Equal(1, grid.DataRows.Count);
+				Xceed.Grid.DataRow row = Ui.Row(grid, "S1", "BLUE");
+				Assert.Equal("T19V", row.Cells["ITEMNR"].Value);
+				Assert.Equal(2m, Convert.ToDecimal(row.Cells["QT"].Value));
+				Assert.Equal(2m, Convert.ToDecimal(row.Cells["COST"].Value));
+			}
+		}
+
+		[Fact]
+		public void WithoutLicenceNothingIsSaved()
+		{
+			Item("T19E", "2000000019056", 4m, 6m);
+			Db.Execute("DELETE FROM MOVEMENTS WHERE NRDOC = 'R19-6'");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs d = new Dialogs())
+			{
+				FrmLoadExMS form = Open(main, "R19-6");
+				Type(form, "textItemnr", "T19E");
+				Ui.Click(form, "buttonAdd");
+				Ui.Click(form, "buttonSave");
+				Assert.Equal(new[] { "DEMO VERSION" }, d.Texts);
+				Assert.Equal(0, Ui.Find<GridControl>(form, "grid").DataRows.Count);
+			}
+			Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM MOVEMENTS WHERE NRDOC = 'R19-6'")));
+		}
+
+		[Fact]
+		public void TerminalImportIsRefusedWithoutLicence()
+		{
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs d = new Dialogs())
+			{
+				FrmLoadExMS form = Open(main, "R19-7");
+				Ui.Click(form, "button3");
+				Assert.Equal(new[] { "Protection" }, d.Texts);
+				Assert.Equal(0, Ui.Find<GridControl>(form, "grid").DataRows.Count);
+			}
+		}
+	}
+}
