@@ -534,6 +534,9 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExMS
 				// The SQL aliases STOREID and DESCRIPTION are the names that the bindings on
 				// dsStore1 rely on.
 				helper.FillDataset(g_sConnectionString, System.Data.CommandType.Text, @"SELECT D.DEPTNR AS ""STOREID"", D.DESC_ AS ""DESCRIPTION"" FROM DEPTS D WHERE D.REC_STATUS <> 'A' ORDER BY D.SELECTED DESC", dsStore1, new string[] {"STORE"});
+				// The selected department, first, is chosen: Mono leaves the filled list unselected.
+				if (comboBox1.Items.Count > 0)
+					comboBox1.SelectedIndex = 0;
 				comboBox1.Select();
 			}
 			catch(Exception)

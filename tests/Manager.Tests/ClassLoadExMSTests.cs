@@ -11,9 +11,11 @@ namespace Manager.Tests
 {
 	public class ClassLoadExMSTests
 	{
-		/// <summary>An item of VAT 0 with its cost, price and one barcode, no stock in department 1; the vendor V19.</summary>
+		/// <summary>An item of VAT 0 and unit 10 with its cost, price and one barcode, no stock in department 1; the vendor V19.</summary>
 		private static void Item(string itemnr, string barcode, decimal cost, decimal price)
 		{
+			Db.Execute("UPDATE OR INSERT INTO UNITS (CODE, DESC_, REC_STATUS) VALUES (10, 'Piece', ' ') MATCHING (CODE)");
+			Db.Execute("UPDATE OR INSERT INTO TAX (TAX, DESC_, VALUE_, REC_STATUS) VALUES (0, 'Exempt', 0, ' ') MATCHING (TAX)");
 			Db.Execute("UPDATE OR INSERT INTO ITEMM (ITEMNR, SKEY, DESC_, UMSTOCK, UMPURCH, TAX, INCLTAX, CURRENCY, COST, PRICE, PRICE2, LISTPRICE, "
 				+ "SUNITS, PUNITS, SUBCODES, REC_STATUS) VALUES (@p0, @p0, @p1, 10, 10, 0, 0, 10, @p2, @p3, @p3, @p3, 1, 1, 0, ' ') MATCHING (ITEMNR)",
 				itemnr, "Received " + itemnr, cost, price);
@@ -49,9 +51,10 @@ namespace Manager.Tests
 			typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
 		}
 
-		private static void Save(Form form)
+		private static void Save(Form form, Dialogs d)
 		{
 			Ui.Click(form, "buttonSave");
+			Assert.Empty(d.Texts);
 			Assert.Equal(0, Ui.Find<GridControl>(form, "grid").DataRows.Count);
 		}
 
@@ -80,8 +83,7 @@ namespace Manager.Tests
 				Ui.Find<TextBox>(form, "textQt").Text = "3";
 				Ui.Click(form, "buttonAdd");
 				Assert.Equal(2, Ui.Find<GridControl>(form, "grid").DataRows.Count);
-				Save(form);
-				Assert.Empty(d.Texts);
+				Save(form, d);
 			}
 			Assert.Equal(2.5m, Convert.ToDecimal(Movement("R19-1", "T19A", "QT")));
 			Assert.Equal(4m, Convert.ToDecimal(Movement("R19-1", "T19A", "COST")));
@@ -108,8 +110,7 @@ namespace Manager.Tests
 				Leave(maskDisc1);
 				Assert.Equal(9m, Convert.ToDecimal(Ui.Find<TextBox>(form, "maskCostAgg").Text));
 				Ui.Click(form, "buttonAdd");
-				Save(form);
-				Assert.Empty(d.Texts);
+				Save(form, d);
 			}
 			Assert.Equal(9m, Convert.ToDecimal(Movement("R19-2", "T19C", "COST")));
 		}
@@ -131,8 +132,7 @@ namespace Manager.Tests
 				maskPerc.Text = "50";
 				Assert.Equal(12m, Convert.ToDecimal(Ui.Find<MaskEdit>(form, "maskPrice").Text));
 				Ui.Click(form, "buttonAdd");
-				Save(form);
-				Assert.Empty(d.Texts);
+				Save(form, d);
 			}
 			Assert.Equal(12m, Convert.ToDecimal(Db.Scalar("SELECT PRICE FROM ITEMM WHERE ITEMNR = 'T19D'")));
 			Assert.Equal(1m, Convert.ToDecimal(Movement("R19-3", "T19D", "QT")));
@@ -144,7 +144,7 @@ namespace Manager.Tests
 			Db.Execute("DELETE FROM MOVEMENTS WHERE NRDOC = 'R19-4'");
 			Db.Execute("DELETE FROM PLU WHERE ITEMNR IN (SELECT ITEMNR FROM ITEMM WHERE DESC_ = 'Brand new 19')");
 			Db.Execute("DELETE FROM ITEMM WHERE DESC_ = 'Brand new 19'");
-			Db.Execute("UPDATE OR INSERT INTO VENDORS (VENDOR, DESC_, REC_STATUS) VALUES ('V19', 'Vendor 19', ' ') MATCHING (VENDOR)");
+			Item("T19N", "2000000019063", 1m, 1m);
 			using (FrmMain main = ManagerTests.StartMain())
 			using (Dialogs d = new Dialogs())
 			{
@@ -156,8 +156,7 @@ namespace Manager.Tests
 				maskCost.Text = 3.5m.ToString();
 				Leave(maskCost);
 				Ui.Click(form, "buttonAdd");
-				Save(form);
-				Assert.Empty(d.Texts);
+				Save(form, d);
 			}
 			string itemnr = Convert.ToString(Db.Scalar("SELECT ITEMNR FROM ITEMM WHERE DESC_ = 'Brand new 19'"));
 			Assert.NotEqual("", itemnr);
