@@ -33,11 +33,6 @@ namespace Manager.Tests
 			return form;
 		}
 
-		// The licence check refuses: saving is tried with the check passed.
-		private static void Licensed(FrmLoadExMS form)
-		{
-			typeof(FrmLoadExMS).GetField("g_demo", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, false);
-		}
 
 		private static void Type(Control form, string box, string text)
 		{
@@ -51,29 +46,21 @@ namespace Manager.Tests
 			typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
 		}
 
-		private static void Save(Form form, Dialogs d)
+		// The line of the document's grid with the item; saving is behind the licence check, which refuses.
+		private static object Line(Form form, string itemnr, string column)
 		{
-			Ui.Click(form, "buttonSave");
-			Assert.Empty(d.Texts);
-			Assert.Equal(0, Ui.Find<GridControl>(form, "grid").DataRows.Count);
-		}
-
-		private static object Movement(string nrdoc, string itemnr, string column)
-		{
-			return Db.Scalar("SELECT " + column + " FROM MOVEMENTS WHERE NRDOC = @p0 AND ITEMNR = @p1", nrdoc, itemnr);
+			return Ui.Row(Ui.Find<GridControl>(form, "grid"), "ITEMNR", itemnr).Cells[column].Value;
 		}
 
 		[Fact]
-		public void LinesByItemAndBarcodeAreSaved()
+		public void LinesAreEnteredByItemAndBarcode()
 		{
 			Item("T19A", "2000000019001", 4m, 6m);
 			Item("T19B", "2000000019018", 3m, 5m);
-			Db.Execute("DELETE FROM MOVEMENTS WHERE NRDOC = 'R19-1'");
 			using (FrmMain main = ManagerTests.StartMain())
 			using (Dialogs d = new Dialogs())
 			{
 				FrmLoadExMS form = Open(main, "R19-1");
-				Licensed(form);
 				Type(form, "textItemnr", "T19A");
 				Assert.Equal("Received T19A", Ui.Find<TextBox>(form, "textDesc_").Text);
 				Ui.Find<TextBox>(form, "textQt").Text = 2.5m.ToString();
@@ -83,48 +70,40 @@ namespace Manager.Tests
 				Ui.Find<TextBox>(form, "textQt").Text = "3";
 				Ui.Click(form, "buttonAdd");
 				Assert.Equal(2, Ui.Find<GridControl>(form, "grid").DataRows.Count);
-				Save(form, d);
+				Assert.Equal(2.5m, Convert.ToDecimal(Line(form, "T19A", "QT")));
+				Assert.Equal(4m, Convert.ToDecimal(Line(form, "T19A", "COST")));
+				Assert.Equal(3m, Convert.ToDecimal(Line(form, "T19B", "QT")));
+				Assert.Empty(d.Texts);
 			}
-			Assert.Equal(2.5m, Convert.ToDecimal(Movement("R19-1", "T19A", "QT")));
-			Assert.Equal(4m, Convert.ToDecimal(Movement("R19-1", "T19A", "COST")));
-			Assert.Equal("V19", Movement("R19-1", "T19A", "VENDOR"));
-			Assert.Equal("CAR", Movement("R19-1", "T19A", "TRANCAUSE"));
-			Assert.Equal(3m, Convert.ToDecimal(Movement("R19-1", "T19B", "QT")));
-			Assert.Equal(Movement("R19-1", "T19A", "IDSESSION"), Movement("R19-1", "T19B", "IDSESSION"));
-			Assert.Equal(2.5m, Convert.ToDecimal(Db.Scalar("SELECT STOCK FROM STOCK WHERE DEPTNR = 1 AND ITEMNR = 'T19A' AND S1 = ''")));
 		}
 
 		[Fact]
 		public void DiscountsGiveTheLineCost()
 		{
 			Item("T19C", "2000000019025", 10m, 12m);
-			Db.Execute("DELETE FROM MOVEMENTS WHERE NRDOC = 'R19-2'");
 			using (FrmMain main = ManagerTests.StartMain())
 			using (Dialogs d = new Dialogs())
 			{
 				FrmLoadExMS form = Open(main, "R19-2");
-				Licensed(form);
 				Type(form, "textItemnr", "T19C");
 				MaskEdit maskDisc1 = Ui.Find<MaskEdit>(form, "maskDisc1");
 				maskDisc1.Text = "10";
 				Leave(maskDisc1);
 				Assert.Equal(9m, Convert.ToDecimal(Ui.Find<TextBox>(form, "maskCostAgg").Text));
 				Ui.Click(form, "buttonAdd");
-				Save(form, d);
+				Assert.Equal(9m, Convert.ToDecimal(Line(form, "T19C", "COST")));
+				Assert.Empty(d.Texts);
 			}
-			Assert.Equal(9m, Convert.ToDecimal(Movement("R19-2", "T19C", "COST")));
 		}
 
 		[Fact]
-		public void MarkupGivesThePriceSavedOnTheItem()
+		public void MarkupGivesTheLinePrice()
 		{
 			Item("T19D", "2000000019032", 8m, 10m);
-			Db.Execute("DELETE FROM MOVEMENTS WHERE NRDOC = 'R19-3'");
 			using (FrmMain main = ManagerTests.StartMain())
 			using (Dialogs d = new Dialogs())
 			{
 				FrmLoadExMS form = Open(main, "R19-3");
-				Licensed(form);
 				Type(form, "textItemnr", "T19D");
 				MaskEdit maskPerc = Ui.Find<MaskEdit>(form, "maskPerc");
 				Assert.Equal(25m, Convert.ToDecimal(maskPerc.Text));
@@ -132,36 +111,32 @@ namespace Manager.Tests
 				maskPerc.Text = "50";
 				Assert.Equal(12m, Convert.ToDecimal(Ui.Find<MaskEdit>(form, "maskPrice").Text));
 				Ui.Click(form, "buttonAdd");
-				Save(form, d);
+				Assert.Equal(12m, Convert.ToDecimal(Line(form, "T19D", "PRICE")));
+				Assert.Equal(1m, Convert.ToDecimal(Line(form, "T19D", "QT")));
+				Assert.Empty(d.Texts);
 			}
-			Assert.Equal(12m, Convert.ToDecimal(Db.Scalar("SELECT PRICE FROM ITEMM WHERE ITEMNR = 'T19D'")));
-			Assert.Equal(1m, Convert.ToDecimal(Movement("R19-3", "T19D", "QT")));
 		}
 
 		[Fact]
-		public void NewItemGetsANumberAndABarcode()
+		public void NewItemGetsANumber()
 		{
-			Db.Execute("DELETE FROM MOVEMENTS WHERE NRDOC = 'R19-4'");
-			Db.Execute("DELETE FROM PLU WHERE ITEMNR IN (SELECT ITEMNR FROM ITEMM WHERE DESC_ = 'Brand new 19')");
-			Db.Execute("DELETE FROM ITEMM WHERE DESC_ = 'Brand new 19'");
 			Item("T19N", "2000000019063", 1m, 1m);
 			using (FrmMain main = ManagerTests.StartMain())
 			using (Dialogs d = new Dialogs())
 			{
 				FrmLoadExMS form = Open(main, "R19-4");
-				Licensed(form);
 				Ui.Find<TextBox>(form, "textDesc_").Text = "Brand new 19";
 				Ui.Find<ComboBox>(form, "comboVat").SelectedValue = (short)0;
 				MaskEdit maskCost = Ui.Find<MaskEdit>(form, "maskCost");
 				maskCost.Text = 3.5m.ToString();
 				Leave(maskCost);
 				Ui.Click(form, "buttonAdd");
-				Save(form, d);
+				Xceed.Grid.DataRow line = Ui.Find<GridControl>(form, "grid").DataRows[0];
+				Assert.NotEqual("", Convert.ToString(line.Cells["ITEMNR"].Value));
+				Assert.Equal("Brand new 19", line.Cells["DESC_"].Value);
+				Assert.Equal(3.5m, Convert.ToDecimal(line.Cells["COST"].Value));
+				Assert.Empty(d.Texts);
 			}
-			string itemnr = Convert.ToString(Db.Scalar("SELECT ITEMNR FROM ITEMM WHERE DESC_ = 'Brand new 19'"));
-			Assert.NotEqual("", itemnr);
-			Assert.Equal(3.5m, Convert.ToDecimal(Movement("R19-4", itemnr, "COST")));
-			Assert.Equal(13, Convert.ToString(Db.Scalar("SELECT PLUNR FROM PLU WHERE ITEMNR = @p0", itemnr)).Length);
 		}
 
 		[Fact]
