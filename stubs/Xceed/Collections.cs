@@ -260,6 +260,8 @@ namespace Xceed.Grid.Collections
 	/// </summary>
 	public class ReadOnlyDataRowList : ListBase
 	{
+		private GridControl m_Grid;
+
 		internal ReadOnlyDataRowList(IEnumerable rows)
 		{
 			if (rows != null)
@@ -267,14 +269,28 @@ namespace Xceed.Grid.Collections
 					m_Items.Add(row);
 		}
 
+		/// <summary>
+		/// The grid's sorted data rows, kept in line with the grid: after a reload the list holds
+		/// the new rows.
+		/// </summary>
+		internal ReadOnlyDataRowList(GridControl grid)
+		{
+			m_Grid = grid;
+		}
+
+		internal override ArrayList Items
+		{
+			get { return m_Grid != null ? m_Grid.SortedRows() : m_Items; }
+		}
+
 		public DataRow this[int index]
 		{
-			get { return (DataRow)m_Items[index]; }
+			get { return (DataRow)Items[index]; }
 		}
 
 		public int IndexOf(DataRow row)
 		{
-			return m_Items.IndexOf(row);
+			return Items.IndexOf(row);
 		}
 	}
 
@@ -290,14 +306,26 @@ namespace Xceed.Grid.Collections
 			m_Grid = grid;
 		}
 
+		/// <summary>
+		/// The rows selected, once the grid's rows are in line with its data source.
+		/// </summary>
+		internal override ArrayList Items
+		{
+			get
+			{
+				m_Grid.EnsureRows();
+				return m_Items;
+			}
+		}
+
 		public Row this[int index]
 		{
-			get { return (Row)m_Items[index]; }
+			get { return (Row)Items[index]; }
 		}
 
 		public void Add(Row row)
 		{
-			if (row == null || m_Items.Contains(row))
+			if (row == null || Items.Contains(row))
 				return;
 			m_Items.Add(row);
 			m_Grid.OnSelectionChanged(row, true);
@@ -305,7 +333,7 @@ namespace Xceed.Grid.Collections
 
 		public void Remove(Row row)
 		{
-			if (!m_Items.Contains(row))
+			if (!Items.Contains(row))
 				return;
 			m_Items.Remove(row);
 			m_Grid.OnSelectionChanged(row, true);
@@ -313,7 +341,7 @@ namespace Xceed.Grid.Collections
 
 		public void Clear()
 		{
-			if (m_Items.Count == 0)
+			if (Items.Count == 0)
 				return;
 			ArrayList old = (ArrayList)m_Items.Clone();
 			m_Items.Clear();

@@ -565,7 +565,7 @@ namespace Xceed.Grid
 		/// </summary>
 		public ReadOnlyDataRowList GetSortedDataRows(bool recursive)
 		{
-			return new ReadOnlyDataRowList(SortedRows());
+			return new ReadOnlyDataRowList(this);
 		}
 
 		/// <summary>
@@ -791,20 +791,38 @@ namespace Xceed.Grid
 				items.Add(row);
 			m_Map = map;
 			BuildGroups();
-			ArrayList gone = new ArrayList();
-			foreach (Row row in m_SelectedRows.m_Items)
-				if (row is DataRow && !items.Contains(row))
-					gone.Add(row);
-			foreach (Row row in gone)
-				m_SelectedRows.m_Items.Remove(row);
-			DataRow current = m_CurrentRow as DataRow;
-			if (m_CurrentRow == null || (current != null && (current.m_Detail == null ? !items.Contains(current)
-				: !items.Contains(current.m_Detail.ParentDataRow) || !current.m_Detail.DataRows.Contains(current))))
+			// A row no longer in the grid leaves the selection and stops being current; the first
+			// row then becomes current, and selected if nothing else is (as after data binding).
+			bool bChanged = false;
+			foreach (Row row in new ArrayList(m_SelectedRows.m_Items))
+				if (row is DataRow && !Holds(items, (DataRow)row))
+				{
+					m_SelectedRows.m_Items.Remove(row);
+					bChanged = true;
+				}
+			if (m_CurrentRow == null || (m_CurrentRow is DataRow && !Holds(items, (DataRow)m_CurrentRow)))
 			{
 				Row row = items.Count > 0 ? (Row)SortedRows()[0] : FirstFixedCellRow();
 				m_CurrentRow = row;
 				m_CurrentCell = row is CellRow ? FirstVisibleCell((CellRow)row) : null;
+				if (row is DataRow && row.CanBeSelected && m_SelectedRows.m_Items.Count == 0)
+				{
+					m_SelectedRows.m_Items.Add(row);
+					row.RaiseIsSelectedChanged();
+					bChanged = true;
+				}
 			}
+			if (bChanged)
+				RaiseSelectedRowsChanged();
+		}
+
+		/// <summary>
+		/// Whether the data row (of the grid or of a detail grid) is among the grid's rows.
+		/// </summary>
+		private static bool Holds(ArrayList items, DataRow row)
+		{
+			return row.m_Detail == null ? items.Contains(row)
+				: items.Contains(row.m_Detail.ParentDataRow) && row.m_Detail.DataRows.Contains(row);
 		}
 
 		private Group GroupTemplate()
@@ -974,7 +992,7 @@ namespace Xceed.Grid
 		/// <summary>
 		/// The data rows sorted on the sorted columns.
 		/// </summary>
-		private ArrayList SortedRows()
+		internal ArrayList SortedRows()
 		{
 			ArrayList rows = new ArrayList(m_DataRows.Items);
 			List<Column> keys = new List<Column>();
@@ -1116,6 +1134,8 @@ namespace Xceed.Grid
 		{
 			if (disposing && m_List != null)
 				m_List.ListChanged -= new ListChangedEventHandler(List_ListChanged);
+			// The view cleared while it is disposed does not change the selection.
+			m_iSyncing++;
 			base.Dispose(disposing);
 		}
 
@@ -1739,7 +1759,9 @@ namespace Xceed.Grid
 
 		private void View_SelectionChanged(object sender, EventArgs e)
 		{
-			if (m_iSyncing > 0)
+			// Moving to a row, the view first clears its selection: the grid's selection changes
+			// once, when the row is selected.
+			if (m_iSyncing > 0 || (m_View.SelectedRows.Count == 0 && m_View.CurrentCell != null))
 				return;
 			ArrayList rows = new ArrayList();
 			foreach (DataGridViewRow viewRow in m_View.SelectedRows)

@@ -97,11 +97,12 @@ namespace Manager.Tests
 			return form;
 		}
 
-		// Selects the card's row in the loyalty card list.
+		// Selects the card in the loyalty card list: a click on its group's header row.
 		private static void SelectCard(FrmDebtors form, string cardnr)
 		{
 			GridControlExt cards = Ui.Find<GridControlExt>(form, "gridControlExt1");
-			cards.SelectDataRow(Ui.Row(cards, "CARDNR", cardnr));
+			Application.DoEvents();
+			ClickCell(cards, Ui.Row(cards, "CARDNR", cardnr).ParentGroup.HeaderRows[0], "DESCRIPTION");
 		}
 
 		// A chip card of the debtor (C2), with 10 of money and 5 points.
@@ -123,9 +124,7 @@ namespace Manager.Tests
 			if (cardnr != null)
 			{
 				GridControl cards = Ui.Find<GridControl>(form, "gridControl5");
-				Xceed.Grid.DataRow row = Ui.Row(cards, "CARDNR", cardnr);
-				cards.SelectedRows.Clear();
-				cards.SelectedRows.Add(row);
+				ClickCell(cards, Ui.Row(cards, "CARDNR", cardnr), "CARDNR");
 			}
 			return form;
 		}
@@ -171,8 +170,6 @@ namespace Manager.Tests
 				Tender(Ui.Find<ComboBox>(form, "comboBox2"), 91);
 				Tender(Ui.Find<ComboBox>(form, "comboBoxExt1"), 92);
 				Ui.Click(form, "buttonNewCard");
-				Assert.DoesNotContain("DRIVER BUSY", dialogs.Texts);
-				Assert.DoesNotContain("C C ERROR", dialogs.Texts);
 				return dialogs.Texts;
 			}
 		}
@@ -513,7 +510,7 @@ namespace Manager.Tests
 				Tender(Ui.Find<ComboBox>(form, "comboBox2"), 91);
 				Tender(Ui.Find<ComboBox>(form, "comboBoxExt1"), 92);
 				Ui.Click(form, "buttonNewCard");
-				Assert.Contains("OK SAVE CC", dialogs.Texts);
+				Assert.Equal(new[] { "OK SAVE CC" }, dialogs.Texts);
 			}
 			Assert.Equal("C2", Db.Scalar("SELECT CARDTYPE FROM DEBTCREDIT_ANAG WHERE CARDNR = 'CC9031' AND DEBTOR = 'D9031'"));
 			Assert.Equal(15m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = 'CC9031' AND TENDERID = 91")));
@@ -546,10 +543,7 @@ namespace Manager.Tests
 					Ui.Find<TextBox>(form, "textBoxCCdesc").Text = "Register chip";
 					Ui.Click(form, "buttonNewCard");
 					Assert.Equal("CC9032", Ui.Find<TextBox>(form, "textBoxCard").Text);
-					Assert.Contains("Movements", dialogs.Texts);
-					Assert.Contains("OK SAVE CC", dialogs.Texts);
-					Assert.DoesNotContain("DRIVER BUSY", dialogs.Texts);
-					Assert.DoesNotContain("C C ERROR", dialogs.Texts);
+					Assert.Equal(new[] { "Movements", "OK SAVE CC" }, dialogs.Texts);
 				}
 			}
 			finally
@@ -573,8 +567,7 @@ namespace Manager.Tests
 				FrmDebtors form = Chip(main, "D9033", "CC9033");
 				Ui.Find<CheckBox>(form, "checkBoxECR").Checked = false;
 				Ui.Click(form, "buttonDelCC");
-				Assert.Contains("DEL CC q", dialogs.Texts);
-				Assert.Contains("OK DEL CC", dialogs.Texts);
+				Assert.Equal(new[] { "DEL CC q", "OK DEL CC" }, dialogs.Texts);
 			}
 			Assert.Equal("A", Db.Scalar("SELECT TRIM(REC_STATUS) FROM DEBTCREDIT_ANAG WHERE CARDNR = 'CC9033'"));
 		}
@@ -615,7 +608,7 @@ namespace Manager.Tests
 				Ui.Click(form, "buttonChangeCC");
 				timer.Stop();
 			}
-			Assert.DoesNotContain("GENERIC DB ERR", texts);
+			Assert.Equal(new[] { "CHANGE CC q", "CHANGE CC n 1 CC9034NEW CHANGE CC n 2" }, texts);
 			Assert.Equal("A", Db.Scalar("SELECT TRIM(REC_STATUS) FROM DEBTCREDIT_ANAG WHERE CARDNR = 'CC9034'"));
 			Assert.Equal("D9034", Db.Scalar("SELECT DEBTOR FROM DEBTCREDIT_ANAG WHERE CARDNR = 'CC9034NEW' AND REC_STATUS <> 'A'"));
 			Assert.Equal(10m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = 'CC9034NEW' AND TENDERID = 91")));
@@ -634,9 +627,8 @@ namespace Manager.Tests
 			AxCOECRCOMLib.AxCoEcrCom.Card = "0,CC9036";
 			try
 			{
-				List<string> texts = NewOnRegister("D9036", 9036, "radioButtonCc", "0", "0");
-				Assert.Contains("C c VIRGIN", texts);
-				Assert.Contains("OK SAVE CC", texts);
+				// Its owner is not yet a debtor's: asked, it is written all the same.
+				Assert.Equal(new[] { "Movements", "C c VIRGIN", "C c WRONG OWNER", "OK SAVE CC" }, NewOnRegister("D9036", 9036, "radioButtonCc", "0", "0"));
 				Assert.Equal(new[] { "00", "CC9036", "01" }, new[] { Reader()[0], Reader()[1], Reader()[2] });
 			}
 			finally
@@ -658,7 +650,7 @@ namespace Manager.Tests
 			AxCOECRCOMLib.AxCoEcrCom.Card = "00,CC9037,00,0,010126,0,0,0,0,0,1,000000,0,0,0,0,0,";
 			try
 			{
-				Assert.Contains("OK SAVE CC", NewOnRegister("D9037", 9037, "radioButtonDc", "0", "30"));
+				Assert.Equal(new[] { "Movements", "OK SAVE CC" }, NewOnRegister("D9037", 9037, "radioButtonDc", "0", "30"));
 				Assert.Equal("02", Reader()[2]);
 				Assert.Equal("30", Reader()[9]);
 			}
@@ -681,7 +673,7 @@ namespace Manager.Tests
 			AxCOECRCOMLib.AxCoEcrCom.Card = "00,CC9038,00,0,010126,0,0,0,0,0,1,000000,0,0,0,0,0,";
 			try
 			{
-				Assert.Contains("OK SAVE CC", NewOnRegister("D9038", 9038, "radioButtonCc", "15", "0"));
+				Assert.Equal(new[] { "Movements", "OK SAVE CC" }, NewOnRegister("D9038", 9038, "radioButtonCc", "15", "0"));
 				Assert.Equal("15", Reader()[8]);
 				Assert.Equal("0", Reader()[9]);
 			}
@@ -709,8 +701,7 @@ namespace Manager.Tests
 					FrmDebtors form = Chip(main, "D9039", "CC9039");
 					PickRegister(form, 9039);
 					Ui.Click(form, "buttonDelCC");
-					Assert.Contains("OK DEL CC", dialogs.Texts);
-					Assert.DoesNotContain("C C ERROR", dialogs.Texts);
+					Assert.Equal(new[] { "DEL CC q", "OK DEL CC" }, dialogs.Texts);
 				}
 				Assert.Equal("0,CC9039", AxCOECRCOMLib.AxCoEcrCom.Card);
 			}
@@ -742,8 +733,7 @@ namespace Manager.Tests
 					PickRegister(form, 9040);
 					Tender(Ui.Find<ComboBox>(form, "comboBox2"), 91);
 					Ui.Click(form, "buttonChangeCC");
-					Assert.Contains("CHANGE CC n 1 CC9040NEW", dialogs.Texts);
-					Assert.DoesNotContain("C C ERROR", dialogs.Texts);
+					Assert.Equal(new[] { "CHANGE CC q", "Movements", "CHANGE CC n 1 CC9040NEW" }, dialogs.Texts);
 				}
 				Assert.Equal(new[] { "00", "CC9040NEW", "01", "10", "5" }, new[] { Reader()[0], Reader()[1], Reader()[2], Reader()[8], Reader()[9] });
 			}

@@ -126,7 +126,10 @@ namespace Manager.Tests
 			using (FrmMain main = ManagerTests.StartMain())
 			{
 				FrmDrawerMng form = Open(main, day);
-				Ui.Row(Ui.Find<GridControl>(form, "grid1"), "DRAWERID", 5).IsSelected = true;
+				// The drawer's row alone selected, as a click on it does.
+				GridControl grid = Ui.Find<GridControl>(form, "grid1");
+				grid.SelectedRows.Clear();
+				Ui.Row(grid, "DRAWERID", 5).IsSelected = true;
 				Ui.Click(form, "buttonPrint");
 				using (FrmViewReports viewer = Viewer())
 				{

@@ -97,10 +97,17 @@ namespace Manager.Tests
 			Ui.Find<CheckBox>(form, "checkBox1").Checked = false;
 			Ui.Find<TextBox>(form, "descriptionBox").Text = desc;
 			Ui.Click(form, "findButton");
-			Ui.Row(Ui.Find<GridControl>(form, "gridControl1"), "DEBTOR", debtor).IsSelected = true;
+			Pick(Ui.Find<GridControl>(form, "gridControl1"), "DEBTOR", debtor);
 			Ui.Click(form, "buttonNext");
 			ComboBox tender = Ui.Find<ComboBox>(form, "comboBoxTender");
 			tender.SelectedIndex = tender.FindStringExact("Due cash");
+		}
+
+		// Selects the row alone, as a click on it does (the grid opens with its first row selected).
+		private static void Pick(GridControl grid, string field, object value)
+		{
+			grid.SelectedRows.Clear();
+			Ui.Row(grid, field, value).IsSelected = true;
 		}
 
 		// The document group of gridControl2 whose header names the document.
@@ -227,6 +234,7 @@ namespace Manager.Tests
 				foreach (Xceed.Grid.DataRow row in grid.DataRows)
 					if (Convert.ToString(row.Cells["NRDOC"].Value) == "D17TRANCHEF2" && Convert.ToInt32(row.Cells["SEQNR"].Value) == 2)
 					{
+						grid.SelectedRows.Clear();
 						row.IsSelected = true;
 						// The amount paid on the instalment, typed in its row.
 						row.Cells["column1"].Value = 50m;
@@ -292,7 +300,7 @@ namespace Manager.Tests
 			BehindTheRefusal(delegate(FrmDueRegister form)
 			{
 				Ui.Click(form, "findButton");
-				Ui.Row(Ui.Find<GridControl>(form, "gridControl1"), "DEBTOR", "D17PRINT").IsSelected = true;
+				Pick(Ui.Find<GridControl>(form, "gridControl1"), "DEBTOR", "D17PRINT");
 				Ui.Find<DateTimePicker>(form, "dateTimePicker1").Value = new DateTime(2026, 1, 1);
 				Ui.Find<DateTimePicker>(form, "dateTimePicker2").Value = new DateTime(2026, 6, 30);
 				Ui.Find<RadioButton>(form, "radioButton4").Checked = true;
