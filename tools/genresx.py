@@ -6,7 +6,12 @@ import base64, os, re, struct, sys
 from xml.sax.saxutils import escape
 
 ROOT = os.path.dirname(os.path.dirname(os.path.abspath(__file__)))
-MAXH = 560          # a column of a container wraps to the next one beyond this height
+TAB_WIDTHS = [240, 320, 400, 480, 560, 640, 720, 800, 900, 1000, 1100, 1240]   # the widths a container tries
+ASPECT = 1.6        # a container's box is the more compact the smaller max(width / ASPECT, height)
+ROWBUTTONS = 4      # buttons side by side in a row
+# a form that does not fit the screen is laid out again with other proportions and fewer buttons a row
+TRIES = [(1.6, 4), (1.6, 3), (1.2, 4), (2.2, 4), (1.2, 3), (2.2, 3), (0.9, 3), (3.0, 3), (1.6, 2), (0.9, 2)]
+FORMW, FORMH = 1266, 830   # a form's content fits the main window's client area (1268 x 841 on a 1280 x 900 screen)
 GAP = 6
 FONT = 'Microsoft Sans Serif, 8.25pt'
 
@@ -98,10 +103,12 @@ def kind(t):
 	if t in ('CheckBox', 'RadioButton'):
 		return 'check'
 	if t in ('GridControl', 'GridControlExt', 'DataGrid', 'DataGridView', 'ListView', 'TreeView', 'RichTextBox',
-			'ListBox', 'CheckedListBox', 'CrystalReportViewer', 'AxCrystalReport', 'AxCRViewer'):
+			'ListBox', 'CheckedListBox', 'CrystalReportViewer', 'AxCRViewer'):
 		return 'grid'
 	if t in ('Panel', 'GroupBox', 'UserControl', 'SplitContainer', 'FlowLayoutPanel', 'TableLayoutPanel'):
 		return 'box'
+	if t == 'AxCrystalReport':      # the print engine: nothing to see
+		return 'misc'
 	if t == 'TabControl':
 		return 'tabs'
 	if t == 'TabPage':
@@ -117,7 +124,20 @@ RM_DECL = re.compile(r'(\w+)\s*=\s*new\s+(?:[\w.]*\.)?(?:Component)?ResourceMana
 CALL = re.compile(r'\b(\w+)\s*\.\s*(GetObject|GetString|ApplyResources)\s*\(\s*')
 CAST = re.compile(r'\(\s*(?:global::)?([\w.]+)\s*\)\s*\(?\s*$')
 NEW = re.compile(r'(?<![\w.])(?:this\s*\.\s*)?(\w+)\s*=\s*new\s+([\w.]+)\s*\(')
-ADD = re.compile(r'(?:(?:this\s*\.\s*)?(\w+)\s*\.\s*)?(?:Controls|TabPages)\s*\.\s*Add\s*\(\s*(?:this\s*\.\s*)?(\w+)\s*\)')
+ADD = re.compile(r'(?:\(\s*\(\s*[\w.]+\s*\)\s*\(\s*(?:this\s*\.\s*)?(\w+)\s*\)\s*\)\s*\.\s*|(?:this\s*\.\s*)?(\w+)\s*\.\s*)?'
+	r'(?:Controls|TabPages)\s*\.\s*Add\s*\(\s*(?:this\s*\.\s*)?(\w+)\s*\)')
+# the code widens a control to the form's width less a bar's: "grid.Width = Width - panel3.Width - 10"
+STRETCH = re.compile(r'(?<![\w.])(?:this\s*\.\s*)?(\w+)\s*\.\s*Width\s*=\s*(?:this\s*\.\s*)?Width\s*-\s*(?:this\s*\.\s*)?(\w+)\s*\.\s*Width')
+# or to the width of the form's client area or of a container, less a margin: "grid.Width = panelForm.Width - 10"
+# or moves it along the form's width: "buttonDelete.Left = this.Width - ((this.Width * 75) / 100) + 5"
+MOVE = re.compile(r'(?<![\w.])(?:this\s*\.\s*)?(\w+)\s*\.\s*Left\s*=')
+STRETCH2 = re.compile(r'(?<![\w.])(?:this\s*\.\s*)?(\w+)\s*\.\s*Width\s*=\s*(?:this\s*\.\s*)?(?:ClientSize|\w+)\s*\.\s*Width\s*-')
+# the code shows another control's text in a label: "CpyDescr.Text = textDescr.Text"
+DYNTEXT = re.compile(r'(?<![\w.])(?:this\s*\.\s*)?(\w+)\s*\.\s*Text\s*=\s*(?:this\s*\.\s*)?\w+\s*\.\s*Text\s*;')
+# the code makes a control reach down to another one: "grid.Height = panelPage.Top - grid.Top"
+PTOP = re.compile(r'(?<![\w.])(?:this\s*\.\s*)?(\w+)\s*\.\s*Height\s*=\s*(?:this\s*\.\s*)?(\w+)\s*\.\s*Top\s*[-+]')
+# the code makes a control as high as its container less a margin: "grid.Height = panel1.Height - 150"
+HSTRETCH = re.compile(r'(?<![\w.])(?:this\s*\.\s*)?(\w+)\s*\.\s*Height\s*=\s*(?:this\s*\.\s*)?(\w+)\s*\.\s*Height\s*-\s*(\d+)\s*;')
 ADDR = re.compile(r'(?:(?:this\s*\.\s*)?(\w+)\s*\.\s*)?(?:Controls|TabPages)\s*\.\s*AddRange\s*\(\s*new\s+[\w.]+\s*\[\s*\]\s*\{([^}]*)\}')
 COLADD = re.compile(r'(?:this\s*\.\s*)?(\w+)\s*\.\s*Columns\s*\.\s*Add\s*\(\s*(?:this\s*\.\s*)?(\w+)\s*\)')
 LIT = re.compile(r'(?:this\s*\.\s*)?(\w+)\s*\.\s*TabIndex\s*=\s*(\d+)\s*;')
@@ -249,6 +269,14 @@ class Ctl:
 		self.size = None
 		self.tab = 0
 		self.anchor = 'Top, Left'
+		self.stretch = False
+		self.hstretch = None
+		self.above = []     # what the code makes reach down to this control's top
+		self.mintop = 0
+		self.dynamic = False
+		self.dock = 'None'
+		self.visible = 'True'
+		self.isbar = False
 
 def build_tree(f):
 	ctls, seq = {}, 0
@@ -285,10 +313,29 @@ def build_tree(f):
 		cc.parent = pc
 		pc.children.append(cc)
 	for m in ADD.finditer(text):
-		link(m.group(1), m.group(2))
+		link(m.group(1) or m.group(2), m.group(3))
 	for m in ADDR.finditer(text):
 		for c in re.findall(r'(?:this\s*\.\s*)?(\w+)', m.group(2)):
 			link(m.group(1), c)
+	for m in STRETCH.finditer(text):
+		for n, attr in ((m.group(1), 'stretch'), (m.group(2), 'isbar')):
+			if n in ctls:
+				setattr(ctls[n], attr, True)
+	for m in MOVE.finditer(text):
+		if m.group(1) in ctls:
+			ctls[m.group(1)].stretch = True
+	for m in STRETCH2.finditer(text):
+		if m.group(1) in ctls:
+			ctls[m.group(1)].stretch = True
+	for m in DYNTEXT.finditer(text):
+		if m.group(1) in ctls:
+			ctls[m.group(1)].dynamic = True
+	for m in PTOP.finditer(text):
+		if m.group(1) in ctls and m.group(2) in ctls:
+			ctls[m.group(2)].above.append(ctls[m.group(1)])
+	for m in HSTRETCH.finditer(text):
+		if m.group(1) in ctls:
+			ctls[m.group(1)].hstretch = (m.group(2), int(m.group(3)))
 	for m in LIT.finditer(text):
 		c = ctls.get(m.group(1))
 		if c:
@@ -315,6 +362,8 @@ def field_size(c):
 	return (180, 20)
 
 def leaf_size(c):
+	if c.kind == 'misc':
+		return (24, 24)
 	if c.kind == 'label':
 		return (max(60, min(220, text_width(c.text))), 20)
 	if c.kind == 'button':
@@ -324,122 +373,269 @@ def leaf_size(c):
 	if c.kind == 'grid':
 		t = c.type.split('.')[-1]
 		if t in ('ListBox', 'CheckedListBox', 'RichTextBox', 'TreeView'):
-			return (360, 120)
-		return (620, 200)
+			return (360, 100)
+		return (400, 140)
 	return field_size(c)
 
 def is_bar(c):
 	return c.kind == 'box' and any(k.kind == 'button' for k in c.children) and \
 		all(k.kind == 'button' or (k.kind == 'box' and not k.children) for k in c.children)
 
-def has_grid(c):
-	return c.kind == 'grid' or any(has_grid(k) for k in c.children)
+def bottom_of(c):
+	"""The bottom of c within the form."""
+	y = c.loc[1] + (c.size or (0, 0))[1]
+	a = c.parent
+	while a is not None and a.name != '$this':
+		y += a.loc[1]
+		a = a.parent
+	return y
+
+def has_stretch(c):
+	return c.stretch or any(has_stretch(k) for k in c.children)
 
 def generic(name):
 	return re.fullmatch(r'[A-Za-z]*?(group|groupBox|panel|tabPage|label|lbl|lab|text|textBox|txt|combo|comboBox|comboBoxExt|mask|maskEdit|button|btn|check|checkBox|radio|radioButton|dateTimePicker|numericUpDown)_?\d*', name, re.I) is not None
 
-def layout(c, keys, vertical=False):
-	"""Places c's children, sets their loc/size/tab/anchor, returns c's own content size."""
+def layout(c, keys, vertical=False, force=None):
+	"""Places c's children, sets their loc/size/tab/anchor/dock, returns c's own content size; force: the width
+	c's rows take (a tab page's, shared with the other pages)."""
 	kids = sorted([k for k in c.children if k.name in keys], key=lambda k: (k.tab, k.seq))
-	bars = [k for k in kids if is_bar(k)] if not vertical else []
+	# what the code widens to the form's width has nothing at its right (place), and no bar but the form's beside it;
+	# a box of buttons only is a bar, at the right of the rest, top to bottom (a long one inside the form: a box)
+	wide = any(has_stretch(k) for k in kids if not k.isbar)
+	bars = [k for k in kids if (is_bar(k) and (c.name == '$this' or len(k.children) <= 8)) or (k.isbar and c.name == '$this')] \
+		if not vertical and (c.name == '$this' or not wide) else []
+	if wide and any(k.isbar for k in bars):     # only the bar the code counts stands beside what it widens
+		bars = [k for k in bars if k.isbar]
 	kids = [k for k in kids if k not in bars]
 	gb = c.type.split('.')[-1] == 'GroupBox'
 	top = 20 if gb else (4 if c.kind == 'page' else 0)
 	left = 8 if gb else (4 if c.kind == 'page' else 0)
 	if c.kind == 'tabs':
-		w = h = 0
+		if not kids:          # a tab control the code moves pages to and from, hidden
+			c.visible = 'False'
 		for i, p in enumerate(kids):
 			p.tab = i
 			p.text = p.text or readable(p.name)
-			pw, ph = layout(p, keys)
+		# the pages share one width: the one that gives the most compact box over all pages
+		best = (None, None)
+		for pwidth in (TAB_WIDTHS if len(kids) > 1 else []):
+			w = h = 0
+			for p in kids:
+				pw, ph = layout(p, keys, False, pwidth)
+				w, h = max(w, pw), max(h, ph)
+			score = (w > FORMW, max(w / ASPECT, h), w * h)
+			if best[0] is None or score < best[0]:
+				best = (score, pwidth)
+		w = h = 0
+		for p in kids:
+			pw, ph = layout(p, keys, False, best[1])
 			w, h = max(w, pw), max(h, ph)
 		for p in kids:
 			p.loc, p.size = (4, 26), (w, h)
 		return (max(w + 8, 200), h + 32)
 	# group the children into rows: [label, field], buttons and checks side by side, the rest alone
 	# each field gets a label: first the label named like it, then the plain labels in order
-	labels = [k for k in kids if k.kind == 'label']
-	fields = [k for k in kids if k.kind == 'field']
+	labels = [k for k in kids if k.kind == 'label' and not k.dynamic]    # a label showing a value labels nothing
+	for l in labels:       # (laid out again: paired anew)
+		l.text = None
+	# a panel holding just one field stands for it
+	inner = dict((k, k) for k in kids if k.kind == 'field')
+	for k in kids:
+		ks = [x for x in k.children if x.name in keys]
+		if k.type.split('.')[-1] == 'Panel' and len(ks) == 1 and ks[0].kind == 'field':
+			inner[k] = ks[0]
+	fields = [k for k in kids if k in inner]
 	pair = {}
 	for f in fields:
-		fr = readable(f.name).lower().replace(' ', '')
+		fr = readable(inner[f].name).lower().replace(' ', '')
 		for l in labels:
 			lr = readable(l.name).lower().replace(' ', '')
-			if l not in pair.values() and not generic(l.name) and not generic(f.name) and \
+			if l not in pair.values() and not generic(l.name) and not generic(inner[f].name) and \
 					(lr == fr or (min(len(lr), len(fr)) > 2 and (fr in lr or lr in fr))):
 				pair[f] = l
 				break
 	free = [l for l in labels if l not in pair.values() and generic(l.name)]
 	free += [l for l in labels if l not in pair.values() and l not in free]
-	for f in fields:
+	for f in sorted(fields, key=lambda f: inner[f] is not f):   # the fields themselves first, then panels holding one
 		if f not in pair and free:
 			pair[f] = free.pop(0)
 	for f, l in pair.items():
-		l.text = readable(l.name) if generic(f.name) and not generic(l.name) else readable(f.name)
-	rows = []
+		l.text = readable(l.name) if generic(inner[f].name) and not generic(l.name) else readable(inner[f].name)
+	# buttons, checks, lone labels and empty boxes side by side, a few a row
+	def sort(k):
+		if k.stretch or k in pair:
+			return None
+		if k.kind == 'box' and not any(x.name in keys for x in k.children):
+			return 'empty'
+		return k.kind if k.kind in ('button', 'check', 'label') else None
+	most = {'button': ROWBUTTONS, 'check': 3, 'label': 3, 'empty': 4}
+	rows, sorts = [], []
 	for k in kids:
 		if k in pair.values():
 			continue
 		if k in pair:
 			rows.append([pair[k], k])
-		elif not vertical and k.kind in ('button', 'check') and rows and rows[-1][0].kind == k.kind and len(rows[-1]) < (4 if k.kind == 'button' else 3):
+			sorts.append(None)
+		elif not vertical and sort(k) and sorts and sorts[-1] == sort(k) and len(rows[-1]) < most[sort(k)]:
 			rows[-1].append(k)
 		else:
 			rows.append([k])
+			sorts.append(sort(k))
 	for r in rows:
 		for k in r:
 			if k.text is None:
 				k.text = readable(k.name)
-	# label column width: the widest label of the container
-	lw = max([text_width(r[0].text) for r in rows if len(r) == 2 and r[0].kind == 'label' and r[1].kind == 'field'] + [60])
-	lw = min(lw, 220)
-	maxh = 10 ** 6 if c.kind == 'root' else MAXH
-	x0, y, colw, right, bottom = left, top, 0, 0, 0
-	tab = 0
+	# every member of a row gets its own size first (a container lays out its own children)
 	for r in rows:
-		sizes = []
 		for k in r:
 			if k.kind in ('box', 'tabs', 'page'):
-				k.size = layout(k, keys, is_bar(k))
+				# a lone container takes the width its parent was given
+				k.size = layout(k, keys, is_bar(k) and len(k.children) <= 8, force - 2 * left if force and len(rows) == 1 and k.kind == 'box' else None)
 				if k.kind == 'box' and k.type.split('.')[-1] == 'GroupBox':
 					k.text = k.text or readable(k.name)
 			else:
 				k.size = leaf_size(k)
-			sizes.append(k.size)
-		if len(r) == 2 and r[0].kind == 'label' and r[1].kind == 'field':
+	# label column width: the widest label of the container
+	lw = max([text_width(r[0].text) for r in rows if len(r) == 2 and r[1] in inner] + [60])
+	lw = min(lw, 220)
+	for r in rows:
+		if len(r) == 2 and r[1] in inner:
 			r[0].size = (lw, 20)
-			sizes = [r[0].size, r[1].size]
-		rw = sum(s[0] for s in sizes) + GAP * (len(sizes) - 1)
-		rh = max(s[1] for s in sizes)
-		if y + rh > maxh and y > top:
-			x0, y = x0 + colw + 3 * GAP, top
-			colw = 0
-		x = x0
-		for k, s in zip(r, sizes):
-			k.loc = (x, y + (rh - s[1]) // 2 if k.kind != 'box' else y)
-			k.tab = tab
-			tab += 1
-			x += s[0] + GAP
-		colw = max(colw, rw)
-		right = max(right, x0 + rw)
-		y += rh + GAP
-		bottom = max(bottom, y)
-		if len(r) == 1 and has_grid(r[0]):
-			r[0].anchor = 'Top, Left, Right'
-	# the last row, when it holds a grid and the container has one column, takes the height left
-	if rows and x0 == left and len(rows[-1]) == 1 and has_grid(rows[-1][0]):
-		rows[-1][0].anchor = 'Top, Bottom, Left, Right'
-	# a bar of buttons stands at the right of the rest, top to bottom
-	right = max(right, 60)
 	for b in bars:
 		b.size = layout(b, keys, True)
-		b.loc = (right + GAP, top)
-		b.anchor = 'Top, Right'
+	bw = sum(GAP + b.size[0] for b in bars)
+	# what the code makes something reach down to (see mintop) comes as soon as the rows above it leave room
+	for p in [r for r in rows if any(k.mintop for k in r)][:1]:
+		above, y = [], top
+		for r in rows:
+			if r is not p and y + rsize(r)[1] <= p[0].mintop:
+				above.append(r)
+				y += rsize(r)[1] + GAP
+		rows = above + [p] + [r for r in rows if r is not p and r not in above]
+	# the rows run down within a width; the width is the one that gives the most compact box
+	# (a form as a whole: the one that fits the screen, FORMW x FORMH, or overflows it least)
+	best = None
+	for width in ([0] if vertical else [force] if force else widths(rows)):
+		w, h = place(rows, width, left, top)
+		if c.name == '$this':
+			score = (max(w + bw - FORMW, 0) + max(h - FORMH, 0), max((w + bw) / ASPECT, h), w * h)
+		else:
+			score = (w + bw > FORMW, max((w + bw) / ASPECT, h), w * h)
+		if best is None or score < best[0]:
+			best = (score, width)
+	right, bottom = place(rows, best[1], left, top)
+	tab = sum(len(r) for r in rows)
+	# a page's lone container fills it
+	if c.kind == 'page' and len(rows) == 1 and len(rows[0]) == 1 and rows[0][0].kind == 'box':
+		rows[0][0].dock = 'Fill'
+	# what the code makes as high as this container less a margin: what follows it keeps to the bottom
+	for i, r in enumerate(rows):
+		for k in r:
+			if k.hstretch and k.hstretch[0] == c.name:
+				bottom = max(bottom, k.loc[1] + k.size[1] + k.hstretch[1])
+				for r2 in rows[i + 1:]:
+					for k2 in r2:
+						k2.anchor = 'Bottom, Left'
+	# a container of what the code widens grows with its parent (the form's last one to the bottom too)
+	for r in rows:
+		for k in r:
+			if not k.stretch and k.kind in ('box', 'tabs') and has_stretch(k):
+				k.anchor = 'Top, Bottom, Left, Right' if c.name == '$this' and r is rows[-1] else 'Top, Left, Right'
+	# a bar of buttons stands at the right of the rest, top to bottom; beside what grows, at the form's
+	# right edge, 2 pixels from it (the code widens to the form's width less the bar's less 10, and the
+	# form is 8 wider than its client area)
+	right = max(right, 60)
+	# a control the code makes something reach down to stands below that (in a bar of the form)
+	if c.name == '$this':
+		for b in bars:
+			for k in b.children:
+				if k.above:
+					k.mintop = max(bottom_of(a) for a in k.above) + GAP
+					b.size = layout(b, keys, True)
+	for b in bars:
+		gap = 2 if wide and c.name == '$this' else GAP
+		b.loc = (right + gap, top)
+		if gap == 2:
+			b.anchor = 'Top, Right'
 		b.tab = tab
 		tab += 1
-		right = right + GAP + b.size[0]
+		right = right + gap + b.size[0]
 		bottom = max(bottom, top + b.size[1] + GAP)
 	return (max(right + left, 60), max(bottom + left - GAP, 30))
+
+def rsize(r):
+	return sum(k.size[0] for k in r) + GAP * (len(r) - 1), max(k.size[1] for k in r)
+
+def widths(rows):
+	"""The widths a container tries: some fixed ones, its widest row, n columns of its rows."""
+	cw = max([rsize(r)[0] for r in rows] + [60])
+	nw = max([rsize(r)[0] for r in rows if not any(has_stretch(k) for k in r)] + [60])
+	return sorted(set(TAB_WIDTHS + [cw] + [n * nw + (n - 1) * 3 * GAP for n in range(1, 7)]))
+
+def place(rows, width, left, top):
+	"""Puts the rows top to bottom within width: a row wider than half of it (or holding what the code
+	widens) alone, each run of narrower ones in as many columns as fit, of even heights. Returns the
+	right and bottom edges."""
+	tab = [0]
+	def put(r, x, y):
+		rh = rsize(r)[1]
+		for k in r:
+			k.loc = (x, y + (rh - k.size[1]) // 2 if k.kind != 'box' else y)
+			k.tab = tab[0]
+			tab[0] += 1
+			x += k.size[0] + GAP
+	def narrow(r):
+		return not any(has_stretch(k) for k in r) and 2 * rsize(r)[0] + 3 * GAP <= width
+	y, right, i = top, left, 0
+	while i < len(rows):
+		if not narrow(rows[i]):
+			y = max([y] + [k.mintop for k in rows[i]])
+			put(rows[i], left, y)
+			rw, rh = rsize(rows[i])
+			right = max(right, left + rw)
+			y += rh + GAP
+			i += 1
+			continue
+		j = i
+		while j < len(rows) and narrow(rows[j]):
+			j += 1
+		seg = rows[i:j]
+		# as many columns as fit in the width (each as wide as its widest row), of even heights
+		def fill(hmax):
+			cols, cy = [[]], 0
+			for r in seg:
+				rh = rsize(r)[1] + GAP
+				if cols[-1] and cy + rh > hmax:
+					cols.append([])
+					cy = 0
+				cols[-1].append(r)
+				cy += rh
+			return cols
+		for n in range(min(len(seg), 8), 0, -1):
+			lo, hi = max(rsize(r)[1] + GAP for r in seg), sum(rsize(r)[1] + GAP for r in seg)
+			while lo < hi:         # the lowest column height that takes n columns at most
+				mid = (lo + hi) // 2
+				if len(fill(mid)) <= n:
+					hi = mid
+				else:
+					lo = mid + 1
+			cols = fill(lo)
+			if sum(max(rsize(r)[0] for r in col) for col in cols) + 3 * GAP * (len(cols) - 1) <= width or n == 1:
+				break
+		x, bottom = left, y
+		for col in cols:
+			cy = y
+			for r in col:
+				put(r, x, cy)
+				cy += rsize(r)[1] + GAP
+			bottom = max(bottom, cy)
+			colw = max(rsize(r)[0] for r in col)
+			right = max(right, x + colw)
+			x += colw + 3 * GAP
+		y = bottom
+		i = j
+	return right, y
 
 # ---- values -------------------------------------------------------------------------------------
 
@@ -481,6 +677,8 @@ def value(key, t, ctls, colindex, root, fname):
 	if short == 'Color':
 		return t, 'Control'
 	if short == 'Boolean':
+		if prop == 'Visible' and c is not None and direct:
+			return t, c.visible
 		if prop in ('Enabled', 'Visible', 'WordWrap', 'IntegralHeight'):
 			return t, 'True'
 		if prop == 'AutoScroll':
@@ -532,6 +730,8 @@ def value(key, t, ctls, colindex, root, fname):
 		return t, 'MiddleLeft'
 	if short == 'AnchorStyles' and c is not None and direct and c is not root:
 		return t, c.anchor
+	if short == 'DockStyle' and c is not None and direct and c is not root:
+		return t, c.dock
 	if short in ENUMS:
 		return t, ENUMS[short]
 	return t, '0'
@@ -578,17 +778,28 @@ def write(path, body):
 		fh.write(data)
 
 def gen_form(f, part):
-	root, ctls, colindex = build_tree(f)
-	if '$this.AutoScroll' in f.keys:     # a form that scrolls keeps one column and a size that fits the screen
-		root.kind = 'root'
+	global ASPECT, ROWBUTTONS
 	placed = set(f.applied) | set(k[:-len('.Location')] for k in f.keys if k.endswith('.Location'))
-	w, h = layout(root, placed)
+	best = None
+	for t in TRIES:
+		ASPECT, ROWBUTTONS = t
+		root, ctls, colindex = build_tree(f)
+		w, h = layout(root, placed)
+		over = max(w - FORMW, 0) + max(h - FORMH, 0)
+		if best is None or over < best[0]:
+			best = (over, t)
+		if not over:
+			break
+	if best[1] != t:
+		ASPECT, ROWBUTTONS = best[1]
+		root, ctls, colindex = build_tree(f)
+		w, h = layout(root, placed)
 	for c in sorted(ctls.values(), key=lambda c: c.seq):   # containers added to nothing (yet): their own layout at 0, 0
 		if c.parent is None and c.children and c.name in placed:
 			c.size = layout(c, placed, is_bar(c))
 			c.parent = root
-	if root.kind == 'root':
-		w, h = min(w, 1000), min(h, 700)
+	if '$this.AutoScroll' in f.keys:     # a form that scrolls keeps a size that fits the screen
+		w, h = min(w, FORMW), min(h, FORMH)
 	root.size = (max(w, 300), max(h, 120))
 	body, seen = [], set()
 	for k, t in f.keys.items():
@@ -603,6 +814,9 @@ def gen_form(f, part):
 			('Text', None)]
 		if c is root:
 			extra = [('ClientSize', 'System.Drawing.Size'), ('Text', None)]
+		else:      # ApplyResources sets whatever the .resx holds for the control: what is not the default too
+			extra += [(p, t) for p, t, d in (('Anchor', 'System.Windows.Forms.AnchorStyles', c.anchor != 'Top, Left'),
+				('Dock', 'System.Windows.Forms.DockStyle', c.dock != 'None'), ('Visible', 'System.Boolean', c.visible != 'True')) if d]
 		for p, t in extra:
 			k = n + '.' + p
 			if k in seen or (p == 'Text' and c is not root and c.kind not in ('label', 'button', 'check', 'page')
