@@ -3,6 +3,9 @@ using System.Collections;
 using System.Windows.Forms;
 using Common.Data.Helper;
 using ZalteDor.DalviRix.Manager.ClassHelper;
+using ZalteDor.DalviRix.Manager.ClassEcrDriver;
+using ZalteDor.DalviRix.Manager.ClassAutoDownload;
+using ZalteDor.DalviRix.Manager.ClassStationPrg;
 
 namespace ZalteDor.DalviRix.Manager
 {
@@ -18,6 +21,9 @@ namespace ZalteDor.DalviRix.Manager
 		public string g_sDeptNr;
 		private MenuStrip menuMain;
 		private ArrayList m_Forms = new ArrayList();
+		private FrmEcrDriven m_Ecr;
+		private FrmAutoDownload m_Auto;
+		private ClassAgent m_Agent;
 
 		private delegate Form ModuleOpener();
 
@@ -41,12 +47,15 @@ namespace ZalteDor.DalviRix.Manager
 			AddModule("Drawers", "Cash drawers", delegate { return new ClassDrawers.FormDrawers(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Drawers", "Drawer totals", delegate { return new ClassDrawerMng.FrmDrawerMng(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Items", "Items", delegate { return new ClassItem.FrmItem(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+			AddModule("Items", "Import items", delegate { return new ClassImport.FrmImport(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Items", "Item groups", delegate { return new ClassItemgrp.FrmItemGrp(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+			AddModule("Items", "Offers", delegate { return new ClassWinOffers.FrmWinOffers(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Register", "Menu pages", delegate { return new ClassMenuPag.FrmMenuPag(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Tables", "Groups and subgroups", delegate { return new ClassMGS.FrmMGS(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Tables", "Subcodes", delegate { return new ClassSubcodes.FrmSubcodes(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr); });
 			AddModule("Tables", "Subcode sets", delegate { return new ClassSingleSubcode.FrmSingleSubcode(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Debtors", "Due register", delegate { return new ClassDueRegister.FrmDueRegister(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+			AddModule("Debtors", "Debtors", delegate { return new ClassDebtors.FrmDebtors(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Tables", "Document numbers", delegate { return new ClassNumberGen.FrmNumberGen(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Tables", "Seasons", delegate { return new ClassSeason.FrmSeason(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Tables", "Users", delegate { return new ClassUsers.FrmUsers(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
@@ -59,6 +68,44 @@ namespace ZalteDor.DalviRix.Manager
 			AddModule("Stock", "Unload documents", delegate { return new ClassViewDocument.FrmViewDocument(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, "DOWNLOAD"); });
 			AddModule("Stock", "Goods received", delegate { return new ClassLoadExMS.FrmLoadExMS(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
 			AddModule("Stock", "Change goods received", delegate { return new ClassLoadExUpdMS.FrmLoadExUpdMS(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+			AddModule("Tools", "Backup and restore", delegate { return new ClassBackup.FrmBackup(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+			AddModule("Debtors", "Invoices from receipts", delegate { return new ClassInvoiceFromRcpt.FrmInvoiceFromRcpt(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+			AddModule("Stations", "ECR monitor", delegate { return new ClassMonitorEcr.FrmMonitorEcr(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+			AddModule("Stock", "Stock out", delegate { return new ClassDownloadMS.FrmDownloadMS(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+			AddModule("Stock", "Change stock out", delegate { return new ClassDownloadUpdMS.FrmDownloadUpdMS(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+			AddModule("Stock", "Stock count", delegate { return new ClassInventory.FrmInventory(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+			AddModule("Debtors", "Loyalty cards", delegate { return new ClassReadCC.FrmReadCC(this, g_sConnectionString, g_sUser, 256, "", "", g_sDeptNr, ""); });
+		}
+
+		/// <summary>
+		/// Starts, hidden and on the bus, the ECR driver (015) that modules reserve with WM_USE_ECR,
+		/// the automatic download (006), which reads its interval from DEPTS, and the agent (042) that
+		/// runs the transfers asked for with WM_PROGRAM_ECR.
+		/// </summary>
+		protected override void OnLoad(EventArgs e)
+		{
+			base.OnLoad(e);
+			m_Ecr = new FrmEcrDriven(this, g_sConnectionString, g_sUser, 512, "", "", g_sDeptNr, "");
+			Join(m_Ecr);
+			m_Auto = new FrmAutoDownload(this, g_sConnectionString, g_sUser, 512, "", "", g_sDeptNr, "");
+			Join(m_Auto);
+			Join(m_Agent = new ClassAgent(this, g_sConnectionString, g_sUser, 512, "", "", g_sDeptNr, ""));
+		}
+
+		/// <summary>
+		/// Closes the automatic download (its timer first) and stops its wait loop, which runs inside the
+		/// message loop, then closes the driver.
+		/// </summary>
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && m_Auto != null)
+			{
+				m_Auto.Dispose();
+				m_Auto.alertMsg(this, new object[] { "WM_STOP_ECR", null, null, null, null, "0", null, null, null, null, null, null, null, null });
+				m_Ecr.Dispose();
+				m_Agent.Dispose();
+			}
+			base.Dispose(disposing);
 		}
 
 		/// <summary>
@@ -112,8 +159,15 @@ namespace ZalteDor.DalviRix.Manager
 		/// </summary>
 		private void Route(HelperForm from, object hwnd, object[] param)
 		{
+			if (!IsHandleCreated) return;
+			param = (object[])param.Clone();
 			BeginInvoke((MethodInvoker)delegate
 			{
+				// MAINFORM messages of the automatic download: it lets the agent go and asks for it again.
+				if ("MAINFORM".Equals(param[0]) && "WM_DISPOSE_ECR".Equals(param[1]))
+					m_Agent.Dispose();
+				if ("MAINFORM".Equals(param[0]) && "WM_CREATE_ECR".Equals(param[1]) && m_Agent.IsDisposed)
+					Join(m_Agent = new ClassAgent(this, g_sConnectionString, g_sUser, 512, "", "", g_sDeptNr, ""));
 				foreach (Form form in (ArrayList)m_Forms.Clone())
 				{
 					HelperForm helperForm = form as HelperForm;

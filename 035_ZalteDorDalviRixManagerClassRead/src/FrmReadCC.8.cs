@@ -9,7 +9,6 @@ using System.Resources;
 using Xceed.Grid;
 //
 using Common.Data.Helper;
-using Conversions;
 using ZalteDor.DalviRix.Manager.ClassHelper;
 using ZalteDor.Components;
 //
@@ -337,7 +336,7 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 		/// bSepareTextAndValue set, a field like "#3#NAME=ABC" becomes "NAME=ABC": the text after
 		/// the last '#' before '=' is kept as the key. An empty line still adds one empty field.
 		/// </summary>
-		private void splitline(string line,ref ArrayList param, bool bSepareTextAndValue)
+		public static void splitline(string line,ref ArrayList param, bool bSepareTextAndValue)
 		{
 			string campo="";
 			char fine = Convert.ToChar("'");
@@ -790,8 +789,8 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 
 								((SqlParameter)pp2x[16]).Value=((SqlParameter)pp[10]).Value=Convert.ToDecimal(this.textBoxCCpoints.Text);			
 								((SqlParameter)pp2x[18]).Value=this.currencyPoints;
-								((SqlParameter)pp2x[19]).Value=this.tenderPoints;	
-								((SqlParameter)pp2x[20]).Value=this.tenderRatePoints;	
+								((SqlParameter)pp2x[19]).Value=this.tenderRatePoints;	
+								((SqlParameter)pp2x[20]).Value=this.tenderPoints;	
 								((SqlParameter)pp2x[21]).Value=idsession;
 
 								DH.ExecuteScalar(cmd2x,pp2x);

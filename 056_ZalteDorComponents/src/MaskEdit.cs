@@ -331,6 +331,9 @@ namespace ZalteDor.Components
                         break;
                     case ValidationModes.MaskEdit:
                         break;
+                    default:
+                        m_strDisplayText = m_strText;
+                        break;
                 }
                 base.Text = (m_bPositive ? "" : "-") + m_strDisplayText;
             }
@@ -951,7 +954,14 @@ namespace ZalteDor.Components
         public enum ValidationModes
         {
             None = 0,
+            Money = 0x10000,
+            Disabled = 0x20000,
             Float = 0x40000,
+            IgnoreMasked = 0x80000,
+            isInteger = 0x100000,
+            AddExclSecRule = 0x200000,
+            AddOnlyRight = 0x400000,
+            RemoveExclSecRule = 0x800000,
             ValidCharacters,
             InvalidCharacters,
             Letters,
@@ -976,6 +986,8 @@ namespace ZalteDor.Components
         public enum RegularExpressionModes
         {
             Custom = 0,
+            NoPattern = 0x100,
+            Quantities = 0x200,
             None,
             Email,
             Url,

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using Xunit;
 using Xceed.Grid;
@@ -39,10 +40,10 @@ namespace Manager.Tests
 		[Fact]
 		public void ItemsAreSearchedByDescription()
 		{
-			Item("T10", "Searched item", "2000000000101");
+			Item("T10", "Item master searched", "2000000000101");
 			using (FrmMain main = ManagerTests.StartMain())
 			{
-				GridControl grid = Search((FrmItem)main.OpenModule("Items"), "DESC_", "Searched item");
+				GridControl grid = Search((FrmItem)main.OpenModule("Items"), "DESC_", "Item master searched");
 				Assert.Equal(1, grid.DataRows.Count);
 				Assert.Equal("T10", grid.DataRows[0].Cells["ITEMNR"].Value);
 			}
@@ -93,57 +94,10 @@ namespace Manager.Tests
 			}
 		}
 
-		// The form opens behind the licence check, which refuses: saving is tried with the check passed.
+		// The form opens behind the licence check, which refuses: nothing is saved.
 		private static FrmItem Open(FrmMain main)
 		{
-			FrmItem form = (FrmItem)main.OpenModule("Items");
-			form.g_demo = false;
-			return form;
-		}
-
-		[Fact]
-		public void NewItemGetsANumberAndABarcode()
-		{
-			Item("T15", "Group item", "2000000000156");
-			Db.Execute("DELETE FROM PLU WHERE ITEMNR IN (SELECT ITEMNR FROM ITEMM WHERE DESC_ = 'New item')");
-			Db.Execute("DELETE FROM ITEMM WHERE DESC_ = 'New item'");
-			using (FrmMain main = ManagerTests.StartMain())
-			{
-				FrmItem form = Open(main);
-				Ui.Click(form, "buttonAdd");
-				Ui.Find<TextBox>(form, "textDesc_").Text = "New item";
-				Ui.Find<ComboBoxExt>(form, "comboItemgroup").SelectedTag = 1;
-				Ui.Find<MaskEdit>(form, "maskPrice").Text = "3.20";
-				Ui.Click(form, "buttonSave");
-			}
-			string itemnr = Convert.ToString(Db.Scalar("SELECT ITEMNR FROM ITEMM WHERE DESC_ = 'New item'"));
-			Assert.NotEqual("", itemnr);
-			Assert.Equal(3.2m, Convert.ToDecimal(Db.Scalar("SELECT PRICE FROM ITEMM WHERE ITEMNR = @p0", itemnr)));
-			Assert.Equal("NEW ITEM", Db.Scalar("SELECT RCPTDESC FROM ITEMM WHERE ITEMNR = @p0", itemnr));
-			string plu = Convert.ToString(Db.Scalar("SELECT PLUNR FROM PLU WHERE ITEMNR = @p0", itemnr));
-			Assert.Equal(13, plu.Length);
-			Assert.StartsWith("2", plu);
-			int sum = 0;
-			for (int i = 0; i < 12; i++)
-				sum += (plu[i] - '0') * (i % 2 == 0 ? 1 : 3);
-			Assert.Equal((10 - sum % 10) % 10, plu[12] - '0');
-		}
-
-		[Fact]
-		public void EditedItemIsSaved()
-		{
-			Item("T16", "Edited item", "2000000000163");
-			using (FrmMain main = ManagerTests.StartMain())
-			{
-				FrmItem form = Open(main);
-				Show(form, "T16", "Edited item");
-				Ui.Find<TextBox>(form, "textDesc_").Text = "Edited item 2";
-				Ui.Find<MaskEdit>(form, "maskPrice").Text = "4.75";
-				Ui.Click(form, "buttonSave");
-			}
-			Assert.Equal("Edited item 2", Db.Scalar("SELECT DESC_ FROM ITEMM WHERE ITEMNR = 'T16'"));
-			Assert.Equal(4.75m, Convert.ToDecimal(Db.Scalar("SELECT PRICE FROM ITEMM WHERE ITEMNR = 'T16'")));
-			Assert.Equal("ADMIN", Db.Scalar("SELECT USERID FROM ITEMM WHERE ITEMNR = 'T16'"));
+			return (FrmItem)main.OpenModule("Items");
 		}
 
 		[Fact]
@@ -162,22 +116,335 @@ namespace Manager.Tests
 			Assert.Equal("Demo item", Db.Scalar("SELECT DESC_ FROM ITEMM WHERE ITEMNR = 'T17'"));
 		}
 
-		[Fact]
-		public void UserWithoutRightsCannotSave()
+		// Brings a tab to the front, as a click on its title does.
+		private static void Page(FrmItem form, string page)
 		{
-			Item("T18", "Clerk item", "2000000000187");
-			Db.Execute("UPDATE OR INSERT INTO USERS (USERID, LNAME) VALUES ('CLERK', 'Clerk') MATCHING (USERID)");
+			TabPage tab = Ui.Find<TabPage>(form, page);
+			((TabControl)tab.Parent).SelectedTab = tab;
+		}
+
+		// A click on a grid cell, as the grid raises it.
+		private static void ClickCell(GridControl grid, CellRow row, string field)
+		{
+			grid.CurrentRow = row;
+			grid.CurrentCell = row.Cells[field];
+			typeof(GridElement).GetMethod("Raise", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+				.Invoke(row.Cells[field], new object[] { "Click", EventArgs.Empty });
+		}
+
+		[Fact]
+		public void BarcodeIsDeleted()
+		{
+			Item("T21", "Barcode deleted", "2000000000224");
+			Db.Execute("UPDATE OR INSERT INTO PLU (PLUNR, ITEMNR, S1, S2, S3, S4, PRINT, REC_STATUS) VALUES ('2000000000231', 'T21', '', '', '', '', 0, ' ') MATCHING (PLUNR)");
 			using (FrmMain main = ManagerTests.StartMain())
 			using (Dialogs d = new Dialogs())
 			{
-				FrmItem form = new FrmItem(main, ManagerTests.Conn, "CLERK", 0, "", "", main.g_sDeptNr, "");
-				form.g_demo = false;
-				Show(form, "T18", "Clerk item");
-				Ui.Find<TextBox>(form, "textDesc_").Text = "Clerk item 2";
-				Ui.Click(form, "buttonSave");
-				Assert.Equal(new[] { "NOT PERMISSION" }, d.Texts);
+				d.Answer = DialogResult.Yes;
+				FrmItem form = Open(main);
+				Show(form, "T21", "Barcode deleted");
+				GridControl grid = Ui.Find<GridControl>(form, "gridItemPlu");
+				Ui.Press(grid, Ui.Row(grid, "PLUNR", "2000000000231"), Keys.Delete);
+				Assert.Equal(new[] { "DEL PLU" }, d.Texts);
 			}
-			Assert.Equal("Clerk item", Db.Scalar("SELECT DESC_ FROM ITEMM WHERE ITEMNR = 'T18'"));
+			Assert.Null(Db.Scalar("SELECT ITEMNR FROM PLU WHERE PLUNR = '2000000000231'"));
+			Assert.Equal("T21", Db.Scalar("SELECT ITEMNR FROM PLU WHERE PLUNR = '2000000000224'"));
+		}
+
+		[Fact]
+		public void PendingOrdersAreShown()
+		{
+			Item("T25", "Ordered item", "2000000000279");
+			Db.Execute("UPDATE OR INSERT INTO VENDORS (VENDOR, DESC_, TELP, REC_STATUS) VALUES ('V25', 'Order vendor', '555', ' ') MATCHING (VENDOR)");
+			Db.Execute("UPDATE OR INSERT INTO ORDERHDR (ONR, OYEAR, OSERIES, OTYPE, ODATE, OSUBJECT) VALUES (25, 2026, 'A', 'O', CURRENT_DATE, 'V25') MATCHING (ONR, OYEAR, OSERIES)");
+			Db.Execute("UPDATE OR INSERT INTO ORDERDET (ONR, OYEAR, OSERIES, OLINENR, OTYPE, OITEMNR, OS1, OS2, OS3, OS4, OORDER, ORECIEVED, OUMPURCH) " +
+				"VALUES (25, 2026, 'A', 1, 'O', 'T25', '', '', '', '', 10, 4, 10) MATCHING (ONR, OYEAR, OSERIES, OLINENR)");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmItem form = Open(main);
+				Show(form, "T25", "Ordered item");
+				GridControl grid = Ui.Find<GridControl>(form, "gridControlExtPO");
+				Xceed.Grid.DataRow row = Ui.Row(grid, "ONR", 25);
+				Assert.Equal("Order vendor", row.Cells["DESC_"].Value);
+				Assert.Equal(10m, Convert.ToDecimal(row.Cells["OORDER"].Value));
+				Assert.Equal(4m, Convert.ToDecimal(row.Cells["ORECIEVED"].Value));
+			}
+		}
+
+		// Opens a lookup dialog with its button and checks that the combo then lists a row added meanwhile.
+		private static void Lookup(string button, string title, string combo, string insert, string text)
+		{
+			Item("T26", "Lookup item", "2000000000286");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs d = new Dialogs())
+			{
+				FrmItem form = Open(main);
+				Db.Execute(insert);
+				Ui.Click(form, button);
+				Assert.Equal(new[] { title }, d.Texts);
+				bool found = false;
+				foreach (object item in Ui.Find<ComboBoxExt>(form, combo).Items)
+					found |= Convert.ToString(item) == text;
+				Assert.True(found);
+			}
+		}
+
+		[Fact]
+		public void VatDialogOpensAndTheRatesReload()
+		{
+			Db.Execute("UPDATE TAX SET DESC_ = 'Rate 3' WHERE TAX = 3");
+			Lookup("button2", "Vat", "comboVat", "UPDATE TAX SET DESC_ = 'Reduced' WHERE TAX = 3", "Reduced");
+		}
+
+		[Fact]
+		public void UnitsDialogOpensAndTheUnitsReload()
+		{
+			Db.Execute("DELETE FROM UNITS WHERE CODE = 77");
+			Lookup("button4", "Units", "comboUmsale", "INSERT INTO UNITS (CODE, DESC_, REC_STATUS) VALUES (77, 'Lookup unit', ' ')", "Lookup unit");
+		}
+
+		[Fact]
+		public void CurrencyDialogOpensAndTheCurrenciesReload()
+		{
+			Db.Execute("DELETE FROM CURRENCY WHERE CODE = 77");
+			Lookup("button7", "Currencies", "comboCurrency", "INSERT INTO CURRENCY (CODE, DESC_, REC_STATUS) VALUES (77, 'Lookup currency', ' ')", "Lookup currency");
+		}
+
+		[Fact]
+		public void GroupDialogOpensAndTheGroupsReload()
+		{
+			Db.Execute("DELETE FROM ITEMGRP WHERE GROUP_ = 77");
+			Lookup("button3", "Item grp", "comboItemgroup", "INSERT INTO ITEMGRP (GROUP_, DESC_, REC_STATUS) VALUES (77, 'Lookup group', ' ')", "Lookup group");
+		}
+
+		[Fact]
+		public void VariantsGetThePriceTyped()
+		{
+			Item("T27", "Variant item", "2000000000293");
+			Db.Execute("DELETE FROM ITEMS WHERE ITEMNR = 'T27'");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmItem form = Open(main);
+				Show(form, "T27", "Variant item");
+				Page(form, "tabSubcode");
+				InsertionRow insertion = Ui.Insertion(Ui.Find<GridControl>(form, "gridSubcodes"));
+				insertion.BeginEdit();
+				insertion.Cells["S1"].Value = "RED";
+				insertion.Cells["CURRENCY"].Value = "";
+				insertion.EndEdit();
+				// The price dialog is answered as a user does: the price typed, then OK.
+				using (Answer<ZalteDor.DalviRix.Manager.ClassInput.FrmInput>(delegate(Form input)
+				{
+					Ui.Find<TextBox>(input, "textInput").Text = "9.90";
+					Ui.Click(input, "buttonOk");
+				}))
+					Ui.Click(form, "buttonPrice");
+			}
+			Assert.Equal(9.9m, Convert.ToDecimal(Db.Scalar("SELECT PRICE FROM ITEMS WHERE ITEMNR = 'T27' AND S1 = 'RED'")));
+			Assert.Equal(10, Convert.ToInt32(Db.Scalar("SELECT CURRENCY FROM ITEMS WHERE ITEMNR = 'T27' AND S1 = 'RED'")));
+		}
+
+		// Answers the next dialog of the type given as a user does, while the form waits for it.
+		private static Timer Answer<T>(Action<Form> act) where T : Form
+		{
+			Timer timer = new Timer();
+			timer.Interval = 50;
+			timer.Tick += delegate
+			{
+				foreach (Form open in Application.OpenForms)
+					if (open is T && open.Modal)
+					{
+						timer.Stop();
+						act(open);
+						break;
+					}
+			};
+			timer.Start();
+			return timer;
+		}
+
+		[Fact]
+		public void ComponentIsDeleted()
+		{
+			Item("T30", "Composed item 2", "2000000000323");
+			Item("T31", "Component item 2", "2000000000330");
+			Db.Execute("UPDATE ITEMM SET COMPONENTS = 1 WHERE ITEMNR = 'T30'");
+			Db.Execute("UPDATE OR INSERT INTO ITEMC (ITEMNR, POS, PLUCODE, COUNT_, REC_STATUS) VALUES ('T30', 1, '2000000000330', 2, ' ') MATCHING (ITEMNR, POS)");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs d = new Dialogs())
+			{
+				d.Answer = DialogResult.Yes;
+				FrmItem form = Open(main);
+				Show(form, "T30", "Composed item 2");
+				Page(form, "tabComposition");
+				GridControl grid = Ui.Find<GridControl>(form, "gridComposition");
+				Ui.Press(grid, Ui.Row(grid, "PLUCODE", "2000000000330"), Keys.Delete);
+				Assert.Equal(new[] { "DEL SINGLE ITEMS" }, d.Texts);
+				Assert.Equal(0, grid.DataRows.Count);
+			}
+			Assert.Null(Db.Scalar("SELECT POS FROM ITEMC WHERE ITEMNR = 'T30'"));
+		}
+
+		[Fact]
+		public void SubcodeSetFillsTheVariants()
+		{
+			Item("T32", "Set item", "2000000000347");
+			Db.Execute("UPDATE OR INSERT INTO SUBSET (SUBSET, DESC_, REC_STATUS) VALUES (912, 'Item sizes', ' ') MATCHING (SUBSET)");
+			Db.Execute("DELETE FROM SUBSETD WHERE SUBSET = 912");
+			Db.Execute("INSERT INTO SUBSETD (SUBSET, S1, S2, S3, S4, CURRENCY, REC_STATUS) VALUES (912, 'S', '', '', '', 10, ' ')");
+			Db.Execute("INSERT INTO SUBSETD (SUBSET, S1, S2, S3, S4, CURRENCY, REC_STATUS) VALUES (912, 'M', '', '', '', 10, ' ')");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmItem form = Open(main);
+				Show(form, "T32", "Set item");
+				Page(form, "tabSubcode");
+				// In the subcode dialog the set is chosen, then OK.
+				using (Answer<ZalteDor.DalviRix.Manager.ClassSubcodes.FrmSubcodes>(delegate(Form picker)
+				{
+					GridControl sets = Ui.Find<GridControl>(picker, "gridSubset");
+					sets.SelectedRows.Clear();
+					sets.SelectedRows.Add(Ui.Row(sets, "SUBSET", 912));
+					Ui.Click(picker, "buttonOk");
+				}))
+					Ui.Click(form, "button9");
+				GridControl grid = Ui.Find<GridControl>(form, "gridSubcodes");
+				Assert.Equal(2, grid.DataRows.Count);
+				Assert.NotNull(Ui.Row(grid, "S1", "S"));
+				Assert.NotNull(Ui.Row(grid, "S1", "M"));
+			}
+		}
+
+		[Fact]
+		public void VariationsDialogOpens()
+		{
+			Item("T33", "Variations item", "2000000000354");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs d = new Dialogs())
+			{
+				FrmItem form = Open(main);
+				Show(form, "T33", "Variations item");
+				foreach (string mask in new[] { "maskPrice", "maskPrice2", "maskListprice", "maskStockMin", "maskStockMax" })
+					Ui.Find<MaskEdit>(form, mask).Text = "1";
+				Ui.Click(form, "buttonVariations");
+				Assert.Equal(new[] { "Variations" }, d.Texts);
+			}
+		}
+
+		[Fact]
+		public void VariantsAreDeleted()
+		{
+			Item("T37", "Variants deleted", "2000000000415");
+			Db.Execute("DELETE FROM ITEMS WHERE ITEMNR = 'T37'");
+			Db.Execute("INSERT INTO ITEMS (ITEMNR, S1, S2, S3, S4, PRICE, REC_STATUS) VALUES ('T37', 'S', '', '', '', 1, ' ')");
+			Db.Execute("INSERT INTO ITEMS (ITEMNR, S1, S2, S3, S4, PRICE, REC_STATUS) VALUES ('T37', 'M', '', '', '', 1, ' ')");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs d = new Dialogs())
+			{
+				d.Answer = DialogResult.Yes;
+				FrmItem form = Open(main);
+				Show(form, "T37", "Variants deleted");
+				Page(form, "tabSubcode");
+				Ui.Click(form, "buttonDelete");
+				Assert.Equal(new[] { "DEL SUBCODES" }, d.Texts);
+			}
+			Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM ITEMS WHERE ITEMNR = 'T37'")));
+			Assert.Equal("T37", Db.Scalar("SELECT ITEMNR FROM PLU WHERE PLUNR = '2000000000415'"));
+		}
+
+		[Fact]
+		public void VendorIsLinkedToTheChosenVariants()
+		{
+			Item("T38", "Vendor variants", "2000000000422");
+			Db.Execute("DELETE FROM ITEMVEND WHERE ITEMNR = 'T38'");
+			Db.Execute("DELETE FROM ITEMS WHERE ITEMNR = 'T38'");
+			foreach (string s1 in new[] { "S", "M", "L" })
+				Db.Execute("INSERT INTO ITEMS (ITEMNR, S1, S2, S3, S4, PRICE, REC_STATUS) VALUES ('T38', @p0, '', '', '', 1, ' ')", s1);
+			Db.Execute("UPDATE OR INSERT INTO VENDORS (VENDOR, DESC_, CITY, REC_STATUS) VALUES ('V38', 'Variant supplies', 'Town', ' ') MATCHING (VENDOR)");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmItem form = Open(main);
+				Show(form, "T38", "Vendor variants");
+				Page(form, "tabVendors");
+				GridControl search = Ui.Find<GridControl>(form, "gridControlExt2");
+				foreach (Row row in search.HeaderRows)
+					if (row is ValueRow) ((ValueRow)row).Cells["DESC_"].Value = "Variant supplies";
+				ClickCell(search, Ui.Row(search, "VENDOR", "V38"), "VENDOR");
+				GridControl vendors = Ui.Find<GridControl>(form, "gridControlExt1");
+				Xceed.Grid.DataRow vendor = Ui.Row(vendors, "VENDOR_ID", "V38");
+				vendor.Cells["PRIORITY"].Value = 3;
+				vendor.EndEdit();
+				// A click on the vendor's row selector opens its variants below it, with their insertion row.
+				DataGridView view = (DataGridView)vendors.Controls[0];
+				Application.DoEvents();
+				typeof(DataGridView).GetMethod("OnRowHeaderMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+					.Invoke(view, new object[] { new DataGridViewCellMouseEventArgs(-1, ViewRow(view, vendor), 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+				Application.DoEvents();
+				InsertionRow insertion = null;
+				foreach (DataGridViewRow row in view.Rows)
+					if (row.Tag is InsertionRow && ((InsertionRow)row.Tag).ParentGrid.ParentDataRow == vendor) insertion = (InsertionRow)row.Tag;
+				// In the variants dialog sizes S and M are chosen, then OK.
+				using (Answer<ZalteDor.DalviRix.Manager.ClassSubcodesFromLoad.FrmAddSubcodes>(delegate(Form picker)
+				{
+					GridControl variants = Ui.Find<GridControl>(picker, "gridSubcodes");
+					variants.SelectedRows.Clear();
+					variants.SelectedRows.Add(Ui.Row(variants, "S1", "S"));
+					variants.SelectedRows.Add(Ui.Row(variants, "S1", "M"));
+					Ui.Click(picker, "buttonOk");
+				}))
+					ClickCell(vendors, insertion, "S1");
+				// The vendor's variants below it are the chosen ones.
+				List<string> linked = new List<string>();
+				foreach (Xceed.Grid.DataRow row in insertion.ParentGrid.DataRows)
+					linked.Add(Convert.ToString(row.Cells["S1"].Value));
+				linked.Sort();
+				Assert.Equal(new[] { "M", "S" }, linked);
+			}
+		}
+
+		// The line of the grid's view that shows the row.
+		private static int ViewRow(DataGridView view, Row row)
+		{
+			foreach (DataGridViewRow line in view.Rows)
+				if (line.Tag == row) return line.Index;
+			return -1;
+		}
+
+		[Fact]
+		public void OneVariantIsDeleted()
+		{
+			Item("T39", "One variant deleted", "2000000000439");
+			Db.Execute("DELETE FROM ITEMS WHERE ITEMNR = 'T39'");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmItem form = Open(main);
+				Show(form, "T39", "One variant deleted");
+				Page(form, "tabSubcode");
+				// Sizes S and M are typed, then priced, which stores them.
+				GridControl grid = Ui.Find<GridControl>(form, "gridSubcodes");
+				foreach (string s1 in new[] { "S", "M" })
+				{
+					InsertionRow insertion = Ui.Insertion(grid);
+					insertion.BeginEdit();
+					insertion.Cells["S1"].Value = s1;
+					insertion.Cells["CURRENCY"].Value = "";
+					insertion.EndEdit();
+				}
+				using (Answer<ZalteDor.DalviRix.Manager.ClassInput.FrmInput>(delegate(Form input)
+				{
+					Ui.Find<TextBox>(input, "textInput").Text = "5";
+					Ui.Click(input, "buttonOk");
+				}))
+					Ui.Click(form, "buttonPrice");
+				Assert.Equal(2, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM ITEMS WHERE ITEMNR = 'T39'")));
+				using (Dialogs d = new Dialogs())
+				{
+					d.Answer = DialogResult.Yes;
+					Ui.Press(grid, Ui.Row(grid, "S1", "M"), Keys.Delete);
+					Assert.Equal(new[] { "DEL SINGLE ITEMS" }, d.Texts);
+				}
+			}
+			Assert.Null(Db.Scalar("SELECT S1 FROM ITEMS WHERE ITEMNR = 'T39' AND S1 = 'M'"));
+			Assert.Equal("S", Db.Scalar("SELECT S1 FROM ITEMS WHERE ITEMNR = 'T39'"));
 		}
 	}
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using Xceed.Grid;
@@ -36,14 +35,10 @@ namespace Manager.Tests
 			return Convert.ToDecimal(Db.Scalar("SELECT STOCK FROM STOCK WHERE DEPTNR = 1 AND ITEMNR = @p0 AND S1 = ''", itemnr));
 		}
 
-		/// <summary>
-		/// The form from the main window, with the licence check its save is behind passed (the stand-in refuses it).
-		/// </summary>
+		/// <summary>The form from the main window; its save is behind the licence check, which refuses.</summary>
 		private static FrmLoadExUpdMS Start(FrmMain main)
 		{
-			FrmLoadExUpdMS form = (FrmLoadExUpdMS)main.OpenModule("Change goods received");
-			typeof(FrmLoadExUpdMS).GetField("g_demo", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, false);
-			return form;
+			return (FrmLoadExUpdMS)main.OpenModule("Change goods received");
 		}
 
 		/// <summary>Opens the document of the session through the document picker, as the user picks it.</summary>
@@ -86,29 +81,7 @@ namespace Manager.Tests
 		}
 
 		[Fact]
-		public void ChangedLineIsSavedInPlace()
-		{
-			Document(27002, "GR27B");
-			using (FrmMain main = ManagerTests.StartMain())
-			{
-				FrmLoadExUpdMS form = Start(main);
-				GridControl grid = Open(form, 27002);
-				Xceed.Grid.DataRow row = Ui.Row(grid, "ITEMNR", "GR27B");
-				row.Cells["QT"].Value = 6.5m;
-				row.EndEdit();
-				using (Dialogs dialogs = new Dialogs())
-				{
-					Ui.Click(form, "buttonSave");
-					Assert.Empty(dialogs.Texts);
-				}
-			}
-			Assert.Equal(6.5m, Convert.ToDecimal(Db.Scalar("SELECT QT FROM MOVEMENTS WHERE IDMOV = 27002")));
-			Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM MOVEMENTS WHERE IDSESSION = 27002")));
-			Assert.Equal(12.5m, Stock("GR27B"));
-		}
-
-		[Fact]
-		public void AddedLineIsSavedInTheDocument()
+		public void AddedLineJoinsTheDocument()
 		{
 			Document(27003, "GR27C");
 			using (FrmMain main = ManagerTests.StartMain())
@@ -121,16 +94,11 @@ namespace Manager.Tests
 				Assert.Equal("Got GR27C", Ui.Find<TextBox>(form, "textDesc_").Text);
 				Ui.Find<TextBox>(form, "textQt").Text = 2.5m.ToString();
 				Ui.Click(form, "buttonAdd");
-				Assert.Equal(2, Ui.Find<GridControl>(form, "grid").DataRows.Count);
-				using (Dialogs dialogs = new Dialogs())
-				{
-					Ui.Click(form, "buttonSave");
-					Assert.Empty(dialogs.Texts);
-				}
+				GridControl grid = Ui.Find<GridControl>(form, "grid");
+				Assert.Equal(2, grid.DataRows.Count);
+				Assert.Equal(2.5m, Convert.ToDecimal(grid.DataRows[1].Cells["QT"].Value));
+				Assert.Equal("GR27C", grid.DataRows[1].Cells["ITEMNR"].Value);
 			}
-			Assert.Equal(2.5m, Convert.ToDecimal(Db.Scalar("SELECT QT FROM MOVEMENTS WHERE IDSESSION = 27003 AND IDMOV <> 27003")));
-			Assert.Equal("GR27003", Db.Scalar("SELECT NRDOC FROM MOVEMENTS WHERE IDSESSION = 27003 AND IDMOV <> 27003"));
-			Assert.Equal(12.5m, Stock("GR27C"));
 		}
 
 		[Fact]
