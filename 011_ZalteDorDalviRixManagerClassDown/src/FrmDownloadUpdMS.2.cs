@@ -403,10 +403,10 @@ namespace ZalteDor.DalviRix.Manager.ClassDownloadUpdMS
 			//**********************************
 			//cerco il dll nella directory di esecuzione
 			//**********************************
-			lung= Assembly.GetExecutingAssembly().Location.ToString().LastIndexOf("\\");
+			lung= Assembly.GetExecutingAssembly().Location.ToString().LastIndexOf(Path.DirectorySeparatorChar);
 			string dir=Assembly.GetExecutingAssembly().Location.ToString();
 			lung=Assembly.GetExecutingAssembly().Location.ToString().Length-lung;
-			dir=dir.Remove(dir.LastIndexOf("\\"),lung);
+			dir=dir.Remove(dir.LastIndexOf(Path.DirectorySeparatorChar),lung);
 			Directory.SetCurrentDirectory(dir);
 
 			Assembly asm= System.Reflection.Assembly.LoadFrom(dll_name);

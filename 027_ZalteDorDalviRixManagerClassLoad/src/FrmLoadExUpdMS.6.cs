@@ -327,10 +327,10 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
 			}
 			
 			string filepath = System.Reflection.Assembly.GetExecutingAssembly().Location.ToString();
-			// Cuts the path from the last backslash on, leaving the folder of the executing
+			// Cuts the path from the last path separator on, leaving the folder of the executing
 			// assembly. It becomes the current directory so that a relative dll_name resolves
 			// there.
-			filepath = filepath.Remove(filepath.LastIndexOf("\\"),filepath.Length - filepath.LastIndexOf("\\"));
+			filepath = filepath.Remove(filepath.LastIndexOf(System.IO.Path.DirectorySeparatorChar),filepath.Length - filepath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
 			System.IO.Directory.SetCurrentDirectory(filepath);
 					
 			Assembly gendll = Assembly.LoadFrom(dll_name);

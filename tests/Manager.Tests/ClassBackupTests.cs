@@ -21,22 +21,21 @@ namespace Manager.Tests
 
 		/// <summary>
 		/// Points the server's alias "manager" (Firebird 3's databases.conf, where the form looks up the current
-		/// database) at a file while a test runs, then takes the line out again.
+		/// database) at a file while a test runs, in place of the line db/create writes, then puts that back.
 		/// </summary>
 		private sealed class Alias : IDisposable
 		{
 			private const string Conf = "/etc/firebird/3.0/databases.conf";
-			private readonly string m_Line;
+			private readonly string m_Before = File.ReadAllText(Conf);
 
 			public Alias(string path)
 			{
-				m_Line = "manager=" + path;
-				File.WriteAllText(Conf, m_Line + "\n" + File.ReadAllText(Conf));
+				File.WriteAllText(Conf, System.Text.RegularExpressions.Regex.Replace(m_Before, "(?m)^manager=.*\n", "") + "manager=" + path + "\n");
 			}
 
 			public void Dispose()
 			{
-				File.WriteAllText(Conf, File.ReadAllText(Conf).Replace(m_Line + "\n", ""));
+				File.WriteAllText(Conf, m_Before);
 			}
 		}
 
@@ -149,8 +148,8 @@ namespace Manager.Tests
 			string name = "created" + DateTime.Now.Ticks;
 			try
 			{
+				// The current database through the alias that db/create gives it.
 				using (new Install())
-				using (new Alias(Database))
 				using (FrmMain main = ManagerTests.StartMain())
 				using (Dialogs dialogs = new Dialogs())
 				{
