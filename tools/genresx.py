@@ -1,7 +1,7 @@
 #!/usr/bin/env python3
 # Writes the .resx of every Localizable form (and user control) of the parts, and each part's Localize.resx,
 # from the designer code (shared/DESIGN.md, "Resources"). Usage: python3 tools/genresx.py [NOTES_DIR] [PART...]
-# NOTES_DIR (default /work/notes/resx-items) gets one <part-folder>.txt per part with its EmbeddedResource lines.
+# NOTES_DIR, if given, gets one <part-folder>.txt per part with its EmbeddedResource lines; without it they are printed.
 import base64, os, re, struct, sys
 from xml.sax.saxutils import escape
 
@@ -141,6 +141,14 @@ HSTRETCH = re.compile(r'(?<![\w.])(?:this\s*\.\s*)?(\w+)\s*\.\s*Height\s*=\s*(?:
 ADDR = re.compile(r'(?:(?:this\s*\.\s*)?(\w+)\s*\.\s*)?(?:Controls|TabPages)\s*\.\s*AddRange\s*\(\s*new\s+[\w.]+\s*\[\s*\]\s*\{([^}]*)\}')
 COLADD = re.compile(r'(?:this\s*\.\s*)?(\w+)\s*\.\s*Columns\s*\.\s*Add\s*\(\s*(?:this\s*\.\s*)?(\w+)\s*\)')
 LIT = re.compile(r'(?:this\s*\.\s*)?(\w+)\s*\.\s*TabIndex\s*=\s*(\d+)\s*;')
+# a grid with a search row ("grid.FixedHeaderRows.Add(valueRow1)"): its columns' FormatSpecifier picks the search's SQL
+VALROW = re.compile(r'(?:this\s*\.\s*)?(\w+)\s*\.\s*(?:Fixed)?HeaderRows\s*\.\s*Add\s*\(\s*(?:this\s*\.\s*)?(\w+)\s*\)')
+COLINIT = re.compile(r'(?:this\s*\.\s*)?(\w+)\s*\.\s*Initialize\s*\(\s*@?"([^"]*)"\s*(?:,\s*typeof\s*\(\s*([\w.]+)\s*\))?')
+TEXTFIELD = re.compile(r'DESC|NAME|SKEY|CITY|TXT')   # descriptions, names, search keys, cities: searched by a part
+# the code stacks what it adds below what a container holds ("c1.Location = new Point(0, panelSx.Controls.Count * P)"):
+# a list, as high as four fields and scrolling
+STACK = re.compile(r'(?<![\w.])(?:this\s*\.\s*)?(\w+)\s*\.\s*Controls\s*\.\s*Count\b')
+LISTSIZE = (230, 200)
 
 class Src:
 	def __init__(self, path):
@@ -277,6 +285,8 @@ class Ctl:
 		self.dock = 'None'
 		self.visible = 'True'
 		self.isbar = False
+		self.partial = False    # a search row's text column: found by a part of the text ("a", CONTAINING)
+		self.stack = False
 
 def build_tree(f):
 	ctls, seq = {}, 0
@@ -345,6 +355,16 @@ def build_tree(f):
 		cols.setdefault(m.group(1), [])
 		if m.group(2) not in cols[m.group(1)]:
 			cols[m.group(1)].append(m.group(2))
+	for m in VALROW.finditer(text):
+		if m.group(2) in ctls and ctls[m.group(2)].type.endswith('ValueRow'):
+			for n in cols.get(m.group(1), []):
+				i = [x for x in COLINIT.finditer(text) if x.group(1) == n]
+				if n in ctls and i and TEXTFIELD.search(i[0].group(2).split('.')[-1].upper()) and \
+						(i[0].group(3) or 'string').split('.')[-1].lower() == 'string':
+					ctls[n].partial = True
+	for m in STACK.finditer(text):
+		if m.group(1) in ctls and ctls[m.group(1)].kind == 'box':
+			ctls[m.group(1)].stack = True
 	colindex = {}
 	for g, cs in cols.items():
 		for i, c in enumerate(cs):
@@ -494,6 +514,8 @@ def layout(c, keys, vertical=False, force=None):
 				k.size = layout(k, keys, is_bar(k) and len(k.children) <= 8, force - 2 * left if force and len(rows) == 1 and k.kind == 'box' else None)
 				if k.kind == 'box' and k.type.split('.')[-1] == 'GroupBox':
 					k.text = k.text or readable(k.name)
+				if k.stack:
+					k.size = LISTSIZE
 			else:
 				k.size = leaf_size(k)
 	# label column width: the widest label of the container
@@ -555,13 +577,15 @@ def layout(c, keys, vertical=False, force=None):
 					b.size = layout(b, keys, True)
 	for b in bars:
 		gap = 2 if wide and c.name == '$this' else GAP
-		b.loc = (right + gap, top)
+		# a bar the code makes something beside it reach down to stands below that
+		y = max([top] + [a.loc[1] + a.size[1] + GAP for a in b.above if a.parent is c])
+		b.loc = (right + gap, y)
 		if gap == 2:
 			b.anchor = 'Top, Right'
 		b.tab = tab
 		tab += 1
 		right = right + gap + b.size[0]
-		bottom = max(bottom, top + b.size[1] + GAP)
+		bottom = max(bottom, y + b.size[1] + GAP)
 	return (max(right + left, 60), max(bottom + left - GAP, 30))
 
 def rsize(r):
@@ -653,6 +677,8 @@ def value(key, t, ctls, colindex, root, fname):
 			return None, ''
 		if prop in ('Title', 'Caption', 'HeaderText'):
 			return None, readable(obj)
+		if prop == 'FormatSpecifier' and c is not None and direct and c.partial:
+			return None, 'a'
 		return None, ''
 	if t.endswith('.Icon') and c is not None and c.type.split('.')[-1] == 'ErrorProvider':
 		return 'icon', None
@@ -682,7 +708,7 @@ def value(key, t, ctls, colindex, root, fname):
 		if prop in ('Enabled', 'Visible', 'WordWrap', 'IntegralHeight'):
 			return t, 'True'
 		if prop == 'AutoScroll':
-			return t, 'True' if c is root else 'False'
+			return t, 'True' if c is root or (c is not None and c.stack) else 'False'
 		if prop == 'Multiline' and c is not None and c.kind == 'grid':
 			return t, 'True'
 		return t, 'False'
@@ -801,6 +827,8 @@ def gen_form(f, part):
 	if '$this.AutoScroll' in f.keys:     # a form that scrolls keeps a size that fits the screen
 		w, h = min(w, FORMW), min(h, FORMH)
 	root.size = (max(w, 300), max(h, 120))
+	if re.search(r'FormBorderStyle\s*=\s*[\w.]*Fixed3D', '\n'.join(s.text for s in f.srcs)):
+		root.size = (root.size[0] + 2, root.size[1] + 2)    # the 3D border the code gives the form is 2 pixels wider
 	body, seen = [], set()
 	for k, t in f.keys.items():
 		vt, v = value(k, t, ctls, colindex, root, f.name)
@@ -840,11 +868,12 @@ def gen_form(f, part):
 
 def main():
 	args = sys.argv[1:]
-	notes = '/work/notes/resx-items'
+	notes = None
 	if args and not re.match(r'\d{3}_', args[0]):
 		notes = args.pop(0)
 	parts = args or sorted(d for d in os.listdir(ROOT) if re.match(r'\d{3}_', d))
-	os.makedirs(notes, exist_ok=True)
+	if notes:
+		os.makedirs(notes, exist_ok=True)
 	for part in parts:
 		srcs, forms, loc_keys, loc_names, loc_dyn = scan_part(part)
 		asm = part_assembly(part, srcs)
@@ -867,7 +896,9 @@ def main():
 			for d in loc_dyn:
 				lines.append('<!-- non-literal key, falls back as the code does: %s -->' % d)
 			print('%s: Localize.resx (%d keys)' % (part, len(loc_keys)))
-		if lines:
+		if lines and not notes:
+			print('\n'.join(lines))
+		elif lines:
 			with open(os.path.join(notes, part + '.txt'), 'w') as fh:
 				fh.write('\n'.join(lines) + '\n')
 

@@ -189,7 +189,7 @@ namespace Manager.Tests
 		}
 
 		[Fact]
-		public void SearchFindsAndShowsADebtor()
+		public void SearchByPartOfTheNameFindsAndShowsADebtor()
 		{
 			Debtor("D9003", "Searched Debtor 9003", "12345678903");
 			using (FrmMain main = ManagerTests.StartMain())
@@ -197,7 +197,7 @@ namespace Manager.Tests
 			{
 				FrmDebtors form = Open(main);
 				GridControl grid = Ui.Find<GridControl>(form, "gridDebtors");
-				Filter(grid).Cells[1].Value = "Searched Debtor 9003";
+				Filter(grid).Cells[1].Value = "debtor 9003";
 				Xceed.Grid.DataRow found = Ui.Row(grid, "D.DEBTOR", "D9003");
 				Assert.Equal(1, grid.DataRows.Count);
 				ClickCell(grid, found, "D.DEBTOR");

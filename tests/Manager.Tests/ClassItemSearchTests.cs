@@ -45,6 +45,34 @@ namespace Manager.Tests
 		}
 
 		[Fact]
+		public void DialogShowsTheItemsFoundInView()
+		{
+			Item("SRC6", "Dialog walnut item", "");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Timer timer = new Timer())
+			{
+				string seen = null;
+				timer.Interval = 50;
+				timer.Tick += delegate
+				{
+					foreach (Form form in new System.Collections.ArrayList(Application.OpenForms))
+						if (form is FrmItemSearch && form.Visible)
+						{
+							timer.Stop();
+							GridControl grid = Filter((FrmItemSearch)form, "DESC_", "alog walnut");
+							System.Drawing.Rectangle bounds = form.RectangleToClient(grid.Parent.RectangleToScreen(grid.Bounds));
+							seen = grid.DataRows.Count + " " + (grid.Height >= 100) + " " + form.ClientRectangle.Contains(bounds) + " " + form.HorizontalScroll.Visible + " " + form.VerticalScroll.Visible;
+							form.Close();
+						}
+				};
+				timer.Start();
+				// as the item form opens it for a component: a dialog (view mode 8 + 512)
+				new FrmItemSearch(main, ManagerTests.Conn, main.g_sUser, 520, "", "", main.g_sDeptNr, false);
+				Assert.Equal("1 True True False False", seen);
+			}
+		}
+
+		[Fact]
 		public void BarcodeReturnsItsItem()
 		{
 			Item("SRC2", "Barcode item", "");

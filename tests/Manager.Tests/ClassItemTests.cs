@@ -38,12 +38,12 @@ namespace Manager.Tests
 		}
 
 		[Fact]
-		public void ItemsAreSearchedByDescription()
+		public void ItemsAreSearchedByPartOfTheDescription()
 		{
 			Item("T10", "Item master searched", "2000000000101");
 			using (FrmMain main = ManagerTests.StartMain())
 			{
-				GridControl grid = Search((FrmItem)main.OpenModule("Items"), "DESC_", "Item master searched");
+				GridControl grid = Search((FrmItem)main.OpenModule("Items"), "DESC_", "master search");
 				Assert.Equal(1, grid.DataRows.Count);
 				Assert.Equal("T10", grid.DataRows[0].Cells["ITEMNR"].Value);
 			}

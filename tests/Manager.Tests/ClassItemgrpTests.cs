@@ -40,12 +40,12 @@ namespace Manager.Tests
 		}
 
 		[Fact]
-		public void GroupsAreSearchedByDescription()
+		public void GroupsAreSearchedByPartOfTheDescription()
 		{
 			Group(903, "Searched group");
 			using (FrmMain main = ManagerTests.StartMain())
 			{
-				GridControl grid = Search(Open(main), "Searched group");
+				GridControl grid = Search(Open(main), "ched gro");
 				Assert.Equal(1, grid.DataRows.Count);
 				Assert.Equal("903", Ui.Row(grid, "GROUP_", 903).Cells["GROUP_"].Value);
 			}

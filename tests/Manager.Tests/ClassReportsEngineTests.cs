@@ -84,6 +84,34 @@ namespace Manager.Tests
 		}
 
 		[Fact]
+		public void FourParametersShowInsideTheirPanels()
+		{
+			Db.Execute("UPDATE OR INSERT INTO REPORTS (REPID, DESC_, LAYOUT, FLAG) VALUES (906, 'Four fields', 'Four.rpt', NULL) MATCHING (REPID)");
+			Db.Execute("DELETE FROM LISTAPARAMETRI WHERE IDOBJ = 906");
+			for (int i = 1; i <= 4; i++)
+				Db.Execute("INSERT INTO LISTAPARAMETRI (IDREC, IDOBJ, PARAM, TITLE, DESCR_, ID_COMPONENTE, PANNELLO, SEARCH) VALUES (@p0, 906, @p1, @p2, @p2, 1, @p3, 0)",
+					90600 + i, i, "P" + i, i <= 2 ? "sx" : "ce");
+			List<string> texts = new List<string>();
+			List<string> seen = new List<string>();
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				using (ClassReportsTests.InDialog(delegate(FrmReportEngine engine)
+				{
+					foreach (string name in new string[] { "panelSx", "panelCe" })
+					{
+						Control panel = engine.Controls.Find(name, true)[0];
+						foreach (Control field in panel.Controls)
+							seen.Add(field.Name + " " + (panel.ClientRectangle.Contains(field.Bounds) && engine.ClientRectangle.Contains(panel.Bounds)));
+					}
+					Ui.Click(engine, "button3");
+				}, texts))
+					ShowReport(main, 906);
+			}
+			Assert.Empty(texts);
+			Assert.Equal(new[] { "90601 True", "90602 True", "90603 True", "90604 True" }, seen);
+		}
+
+		[Fact]
 		public void ReportWithoutParametersIsShownAtOnce()
 		{
 			Db.Execute("UPDATE OR INSERT INTO REPORTS (REPID, DESC_, LAYOUT, FLAG) VALUES (905, 'Price list', 'Prices.rpt', NULL) MATCHING (REPID)");

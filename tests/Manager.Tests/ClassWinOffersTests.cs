@@ -82,7 +82,7 @@ namespace Manager.Tests
 		}
 
 		[Fact]
-		public void SearchesOffersByText()
+		public void SearchesOffersByPartOfTheText()
 		{
 			SetUpOffer();
 			using (FrmMain main = ManagerTests.StartMain())
@@ -91,7 +91,7 @@ namespace Manager.Tests
 				FrmWinOffers form = (FrmWinOffers)main.OpenModule("Offers");
 				GridControl grid = Ui.Find<GridControl>(form, "gridOffer");
 				foreach (Row row in grid.HeaderRows)
-					if (row is ValueRow) ((ValueRow)row).Cells["TXT"].Value = "0 Spring offer";
+					if (row is ValueRow) ((ValueRow)row).Cells["TXT"].Value = "Spring off";
 				Assert.Equal(1, grid.DataRows.Count);
 				Assert.Equal("9101", Convert.ToString(grid.DataRows[0].Cells["OFFER"].Value));
 			}
