@@ -622,6 +622,8 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
 				DataCell dc = (DataCell) sender ;
                 this.g_sWhere = string.Format(" WHERE DEBTOR = '{0}'", escapeSql(dc.Value.ToString()));
 				fillForm();
+				LoadInvoicePage();
+				LoadDueRegisterPage();
                 this.gridDebtors.ScrollBars = GridScrollBars.None;
                 this.gridDebtors.Height = g_iGridHeigthMin;
                 this.panelPage.Visible = false;

@@ -13,9 +13,10 @@ public partial class FrmDebtors : HelperForm
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Label label1;
         /// <summary>
-        /// Starts at zero because it has no initializer.
+        /// The money's decimals: two, as the value field's designer Decimals and the card amounts
+        /// (NUMERIC(15,2)) have them.
         /// </summary>
-        private int precision;
+        private int precision = 2;
         private System.Windows.Forms.ImageList imageList;
         private System.Windows.Forms.Button buttonClose;
         private Crownwood.Magic.Controls.TabPage General;

@@ -497,6 +497,8 @@
                           dsItemPlu.Clear();
                           var dataHelper = Common.Data.Helper.DataHelperFactory.GetHelper(Common.Data.Helper.DataHelperType.OleDb);
                           dataHelper.FillDataset(g_sConnectionString, CommandType.Text, String.Format("SELECT PLUNR, ITEMNR AS ITEMNR_, S1, S2, S3, S4, PRINT FROM PLU WHERE ITEMNR='{0}' AND REC_STATUS <> 'A'", textItemnr.Text.Replace("'", "''")), dsItemPlu, new[] { "PLU" });
+                          dsSubcodes.Clear();
+                          dataHelper.FillDataset(g_sConnectionString, CommandType.Text, "SELECT S1, S2, S3, S4, CURRENCY, PRICE, SUBTXT, REC_STATUS FROM ITEMS WHERE ITEMNR = @ITEMNR AND REC_STATUS <> 'A'", dsSubcodes, new[] { "ITEMS" }, new System.Data.SqlClient.SqlParameter("@ITEMNR", textItemnr.Text));
 
                           /* load buttons itemc */
                           dsItemc.Clear();

@@ -23,7 +23,8 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 		// Driver replies are matched against this name in slot 3.
 		private string module = "ClassReadCC";
 		private bool inWaitAnswer = false;
-		private int precision;
+		// The money's decimals: two, as the value fields (Decimals 2) and the card amounts have them.
+		private int precision = 2;
 		private string cardOwnerIdentifier = "";
 		private string cardNumber = "";
 		private int cardCounter;

@@ -55,14 +55,13 @@ namespace ZalteDor.DalviRix.Manager.ParserTxt
 				}
 				ReadRow row = new ReadRow();
 				row.barcode = parts[0];
-				row.description = "";
 				row.qt = qt;
 				m_Rows.Add(row);
 			}
 			return log == null || log.Length == 0;
 		}
 
-		/// <summary>The rows read by AnalyzeFileFormat (ReadRow: barcode, quantity).</summary>
+		/// <summary>The rows read by AnalyzeFileFormat (ReadRow: barcode, quantity; the file gives no description, so it is null).</summary>
 		public ArrayList ReadFileRow()
 		{
 			return m_Rows;

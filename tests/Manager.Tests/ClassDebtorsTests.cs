@@ -250,6 +250,25 @@ namespace Manager.Tests
 		}
 
 		[Fact]
+		public void AddedDebtorWithAnExistingCodeIsRefused()
+		{
+			Debtor("D9011", "Kept 9011", "12345678911");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmDebtors form = Open(main);
+				Ui.Click(form, "buttonAdd");
+				Ui.Find<TextBox>(form, "textDebtor").Text = "D9011";
+				Ui.Find<TextBox>(form, "textLname").Text = "Intruso";
+				Ui.Find<TextBox>(form, "textVat").Text = "12345678981";
+				Ui.Click(form, "buttonSave");
+				Assert.Single(dialogs.Texts);
+				Assert.Contains("PRIMARY", dialogs.Texts[0]);
+			}
+			Assert.Equal("Kept 9011", Db.Scalar("SELECT LNAME FROM DEBTORS WHERE DEBTOR = 'D9011'"));
+		}
+
+		[Fact]
 		public void EditedDebtorIsSaved()
 		{
 			Debtor("D9001", "  AAA first", "12345678901");
@@ -331,6 +350,24 @@ namespace Manager.Tests
 				Assert.Equal("A", viewer.Parameters["serieFatt"]);
 				Assert.Equal("2026", viewer.Parameters["annoFatt"]);
 				Assert.Equal("1", viewer.Parameters["negozio"]);
+			}
+		}
+
+		[Fact]
+		public void PickedDebtorShowsItsOwnInvoices()
+		{
+			Debtor("D9001", "  AAA first", "12345678901");
+			Debtor("D9002", "  AAB second", "12345678902");
+			Db.Execute("UPDATE OR INSERT INTO INVHDR (IDREC, DEPTNR, NRDOC, INVNR, INVSERIES, INVYEAR, INVDATE, INVTYPE, SUBJECT, TOTALAMNT, TAXTOTAL, REC_STATUS) VALUES (90021, 1, 'F90021', 16, 'A', 2026, '2026-03-01', 'F', 'D9002', 61, 11, ' ') MATCHING (IDREC)");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				// The form opens on the first debtor; the second is picked from the search.
+				FrmDebtors form = Show(main, "D9002");
+				GridControl invoices = Ui.Find<GridControl>(form, "gridControl1");
+				Assert.NotNull(Ui.Row(invoices, "IDREC", 90021));
+				Assert.Null(Ui.Row(invoices, "IDREC", 90011));
+				Assert.Empty(dialogs.Texts);
 			}
 		}
 
@@ -673,15 +710,15 @@ namespace Manager.Tests
 			AxCOECRCOMLib.AxCoEcrCom.Card = "00,CC9038,00,0,010126,0,0,0,0,0,1,000000,0,0,0,0,0,";
 			try
 			{
-				Assert.Equal(new[] { "Movements", "OK SAVE CC" }, NewOnRegister("D9038", 9038, "radioButtonCc", "15", "0"));
-				Assert.Equal("15", Reader()[8]);
+				Assert.Equal(new[] { "Movements", "OK SAVE CC" }, NewOnRegister("D9038", 9038, "radioButtonCc", "20.5", "0"));
+				Assert.Equal("20.50", Reader()[8]);
 				Assert.Equal("0", Reader()[9]);
 			}
 			finally
 			{
 				AxCOECRCOMLib.AxCoEcrCom.Card = "10";
 			}
-			Assert.Equal(15m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = 'CC9038' AND TENDERID = 91")));
+			Assert.Equal(20.5m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = 'CC9038' AND TENDERID = 91")));
 		}
 
 		[Fact]
@@ -735,7 +772,7 @@ namespace Manager.Tests
 					Ui.Click(form, "buttonChangeCC");
 					Assert.Equal(new[] { "CHANGE CC q", "Movements", "CHANGE CC n 1 CC9040NEW" }, dialogs.Texts);
 				}
-				Assert.Equal(new[] { "00", "CC9040NEW", "01", "10", "5" }, new[] { Reader()[0], Reader()[1], Reader()[2], Reader()[8], Reader()[9] });
+				Assert.Equal(new[] { "00", "CC9040NEW", "01", "10.00", "5" }, new[] { Reader()[0], Reader()[1], Reader()[2], Reader()[8], Reader()[9] });
 			}
 			finally
 			{

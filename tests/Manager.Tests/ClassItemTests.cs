@@ -446,5 +446,28 @@ namespace Manager.Tests
 			Assert.Null(Db.Scalar("SELECT S1 FROM ITEMS WHERE ITEMNR = 'T39' AND S1 = 'M'"));
 			Assert.Equal("S", Db.Scalar("SELECT S1 FROM ITEMS WHERE ITEMNR = 'T39'"));
 		}
+
+		[Fact]
+		public void ShownItemHoldsItsOwnVariants()
+		{
+			Item("T40", "Zvariants A", "2000000000446");
+			Item("T41", "Zvariants B", "2000000000453");
+			Db.Execute("DELETE FROM ITEMS WHERE ITEMNR IN ('T40', 'T41')");
+			foreach (string v in new[] { "T40 SHORT", "T40 LONG", "T41 BRASS", "T41 STEEL" })
+				Db.Execute("INSERT INTO ITEMS (ITEMNR, S1, S2, S3, S4, PRICE, REC_STATUS) VALUES (@p0, @p1, '', '', '', 1, ' ')", v.Split(' ')[0], v.Split(' ')[1]);
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmItem form = Open(main);
+				Show(form, "T40", "Zvariants A");
+				GridControl grid = Ui.Find<GridControl>(form, "gridSubcodes");
+				Assert.Equal(2, grid.DataRows.Count);
+				Assert.NotNull(Ui.Row(grid, "S1", "SHORT"));
+				Ui.Click(form, "buttonNext");
+				Assert.Equal("T41", Ui.Find<TextBox>(form, "textItemnr").Text);
+				Assert.Equal(2, grid.DataRows.Count);
+				Assert.NotNull(Ui.Row(grid, "S1", "BRASS"));
+				Assert.NotNull(Ui.Row(grid, "S1", "STEEL"));
+			}
+		}
 	}
 }

@@ -39,8 +39,8 @@ namespace Manager.Tests
 			}
 		}
 
-		// Card 123456 (type 01: C2) of debtor D900, as the register reports it, and its record.
-		private const string Card = "00,123456,01,0,010126,0,0,5,25,150,1,311227,0,0,0,D900,0,Rossi Mario";
+		// Card 123456 (type 01: C2) of debtor D900, as the register reports it (money with its decimals), and its record.
+		private const string Card = "00,123456,01,0,010126,0,0,5,25.00,150,1,311227,0,0,0,D900,0,Rossi Mario";
 
 		private static void SetupCard()
 		{
@@ -141,17 +141,19 @@ namespace Manager.Tests
 					Pick(form, "comboBox4", 90);
 					Pick(form, "comboBox3", 1);
 					Ui.Find<ZalteDor.Components.MaskEdit>(form, "textBoxP2a").Text = "20";
-					Ui.Find<ZalteDor.Components.MaskEdit>(form, "textBoxV2a").Text = "10";
+					Ui.Find<ZalteDor.Components.MaskEdit>(form, "textBoxV2a").Text = "7.5";
 					Ui.Click(form, "buttonLoadUnload");
 					Assert.Empty(d.Texts);
 				}
+				// The cents reach the register: 25.00 on the card and 7.50 loaded.
+				Assert.Equal("32.50", AxCOECRCOMLib.AxCoEcrCom.Card.Split(',')[8]);
 			}
 			finally
 			{
 				AxCOECRCOMLib.AxCoEcrCom.Card = "10";
 			}
 			Assert.Equal(20m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = '123456' AND TENDERID = 90")));
-			Assert.Equal(10m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = '123456' AND TENDERID = 1")));
+			Assert.Equal(7.5m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = '123456' AND TENDERID = 1")));
 		}
 
 		[Fact]

@@ -88,6 +88,9 @@ namespace Manager.Tests
 		{
 			Movement(95401, 95401, 1, "CAR", null, DateTime.Today, " ");
 			Movement(95402, 95401, 1, "CAR", null, DateTime.Today, " ");
+			// Its first line received 10 of item T954, which the shop's stock holds.
+			Db.Execute("UPDATE MOVEMENTS SET ITEMNR = 'T954', S1 = '', S2 = '', S3 = '', S4 = '', QT = 10, STOCKSIGN = 1 WHERE IDMOV = 95401");
+			Db.Execute("UPDATE OR INSERT INTO STOCK (DEPTNR, ITEMNR, S1, S2, S3, S4, STOCK) VALUES (1, 'T954', '', '', '', '', 10) MATCHING (DEPTNR, ITEMNR, S1, S2, S3, S4)");
 			using (FrmMain main = ManagerTests.StartMain())
 			{
 				FrmViewDocument form = (FrmViewDocument)main.OpenModule("Load documents");
@@ -102,6 +105,7 @@ namespace Manager.Tests
 				Assert.Null(Ui.Row(grid, "IDSESSION", 95401));
 			}
 			Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM MOVEMENTS WHERE IDSESSION = 95401")));
+			Assert.Equal(0m, Convert.ToDecimal(Db.Scalar("SELECT STOCK FROM STOCK WHERE DEPTNR = 1 AND ITEMNR = 'T954'")));
 		}
 	}
 }
