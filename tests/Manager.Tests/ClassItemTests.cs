@@ -467,7 +467,17 @@ namespace Manager.Tests
 				Assert.Equal(2, grid.DataRows.Count);
 				Assert.NotNull(Ui.Row(grid, "S1", "BRASS"));
 				Assert.NotNull(Ui.Row(grid, "S1", "STEEL"));
+				// the stored variants shown take a new price, and stay one row each
+				Page(form, "tabSubcode");
+				using (Answer<ZalteDor.DalviRix.Manager.ClassInput.FrmInput>(delegate(Form input)
+				{
+					Ui.Find<TextBox>(input, "textInput").Text = "3";
+					Ui.Click(input, "buttonOk");
+				}))
+					Ui.Click(form, "buttonPrice");
 			}
+			Assert.Equal(2, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM ITEMS WHERE ITEMNR = 'T41' AND PRICE = 3")));
+			Assert.Equal(2, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM ITEMS WHERE ITEMNR = 'T41'")));
 		}
 	}
 }
