@@ -40,6 +40,25 @@ namespace ZalteDor.DalviRix.Manager.ClassImport
 			m_DelegateAddString = new DelegateAddString(AddString);
 			m_DelegateProgressBarIncr = new DelegateProgressBarIncr(ProgressBarIncr);
 			m_DelegateThreadFinished = new DelegateThreadFinished(ThreadFinished);
+			// key control: without a licence the import reads and logs but writes nothing (g_demo)
+			bool demo2 = false;
+			if (controlActivate)
+			{
+				string sKey = "";
+				if (LocalizeSmartkey("SMARTKEY_LABEL") == "ST_OK")
+				{
+					sKey = ReadSmartkey("SMARTKEY_LABEL", "SMARTKEY_PASSWORD");
+					if (sKey.Length > 0)
+					{
+						if ((Convert.ToInt32(sKey[controlByte]) & 1) != 1)
+							g_demo = true;
+						else
+							demo2 = true;
+					}
+				}
+				if (!demo2)
+					g_demo = !check_key();
+			}
 			if ((g_iViewmode & (int)ViewMode.AUTODOCK) == (int)ViewMode.AUTODOCK)
 			{
 				MdiParent = owner;

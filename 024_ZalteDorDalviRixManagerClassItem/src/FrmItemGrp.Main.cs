@@ -51,6 +51,26 @@ namespace ZalteDor.DalviRix.Manager.ClassItemgrp
 
 			InitializeComponent();
 
+			// key control: without a licence the groups are shown but not saved (g_demo)
+			bool demo2 = false;
+			if (controlActivate)
+			{
+				string sKey = "";
+				if (LocalizeSmartkey("SMARTKEY_LABEL") == "ST_OK")
+				{
+					sKey = ReadSmartkey("SMARTKEY_LABEL", "SMARTKEY_PASSWORD");
+					if (sKey.Length > 0)
+					{
+						if ((Convert.ToInt32(sKey[controlByte]) & 1) != 1)
+							g_demo = true;
+						else
+							demo2 = true;
+					}
+				}
+				if (!demo2)
+					g_demo = !check_key();
+			}
+
 			if ((g_iViewmode & (int)enViewMode.EMBEDED) == (int)enViewMode.EMBEDED)
 			{
 				ControlBox = true;

@@ -176,9 +176,8 @@ namespace ZalteDor.DalviRix.Manager.ClassWinOffers
         private bool g_demo = false;
         #region New Construct
         /// <summary>
-        /// Opens the offers form with the lookup lists and window mode taken from the caller. When
-        /// the licence key check fails the constructor returns early with g_demo set, and the form
-        /// may already be on screen by then.
+        /// Opens the offers form with the lookup lists and window mode taken from the caller. The
+        /// licence key check sets g_demo before the form is shown.
         /// </summary>
         public FrmWinOffers(Form owner,
             string conn,
@@ -291,39 +290,6 @@ namespace ZalteDor.DalviRix.Manager.ClassWinOffers
 			combos.DisplayMember = "DESC_";
 			combos.ValueMember = "CODE";
 			gridMGS.Columns["S"].CellViewer = combos;
-			// Bit 0x100 takes priority over 0x200. A view mode with both bits set opens as a
-			// maximised MDI child.
-			if ((g_iViewmode & 0x100) == 0x100)
-			{
-				ControlBox = true;
-				// Setting MdiParent assumes the owner is an MDI container; owner is used only in
-				// this branch.
-				MdiParent = owner;
-				WindowState = FormWindowState.Maximized;
-				Show();
-			}
-			else if ((g_iViewmode & 0x200) == 0x200)
-			{
-				ControlBox = false;
-				WindowState = FormWindowState.Normal;
-				// ShowDialog blocks until the dialog is closed, so everything after this line runs
-				// only after the user has closed the form.
-				ShowDialog();
-			}
-			else
-			{
-				Show();
-			}
-            // Select each page in the tabcontrol, from last to first
-            for (int m = tabOffers.TabPages.Count; m > 0; m-- )
-            {
-                Crownwood.Magic.Controls.TabPage page = tabOffers.TabPages[m - 1];
-                page.Selected = true;
-            }
-			// gridOffer is made the selected control and starts at its minimum height, set after
-			// the page loop so the page selection does not change it.
-			gridOffer.Select();
-			gridOffer.Height = g_iGridHeigthMin;
 			// key control
             bool demo2 = false;
 			// The key check runs only when controlActivate is set; otherwise g_demo keeps its
@@ -367,9 +333,6 @@ namespace ZalteDor.DalviRix.Manager.ClassWinOffers
                     if (!KeyResult)
                     {
                         g_demo = true;
-                        // The early return skips nothing further in this constructor, but the form
-                        // is already shown at this point with g_demo true.
-                        return;
                     }
                     else
                     {
@@ -377,6 +340,39 @@ namespace ZalteDor.DalviRix.Manager.ClassWinOffers
                     }
                 }
 			}
+			// Bit 0x100 takes priority over 0x200. A view mode with both bits set opens as a
+			// maximised MDI child.
+			if ((g_iViewmode & 0x100) == 0x100)
+			{
+				ControlBox = true;
+				// Setting MdiParent assumes the owner is an MDI container; owner is used only in
+				// this branch.
+				MdiParent = owner;
+				WindowState = FormWindowState.Maximized;
+				Show();
+			}
+			else if ((g_iViewmode & 0x200) == 0x200)
+			{
+				ControlBox = false;
+				WindowState = FormWindowState.Normal;
+				// ShowDialog blocks until the dialog is closed, so everything after this line runs
+				// only after the user has closed the form.
+				ShowDialog();
+			}
+			else
+			{
+				Show();
+			}
+            // Select each page in the tabcontrol, from last to first
+            for (int m = tabOffers.TabPages.Count; m > 0; m-- )
+            {
+                Crownwood.Magic.Controls.TabPage page = tabOffers.TabPages[m - 1];
+                page.Selected = true;
+            }
+			// gridOffer is made the selected control and starts at its minimum height, set after
+			// the page loop so the page selection does not change it.
+			gridOffer.Select();
+			gridOffer.Height = g_iGridHeigthMin;
         }
         #endregion
 

@@ -81,59 +81,68 @@ namespace Manager.Tests
 		}
 
 		[Fact]
-		public void NewGroupIsSavedWithItsVatMainGroupAndPage()
+		public void SavingANewGroupIsRefusedWithoutALicence()
 		{
 			Db.Execute("DELETE FROM ITEMGRP WHERE GROUP_ = 901");
 			Db.Execute("DELETE FROM MENPAG WHERE MENUPAGE = 901");
-			Db.Execute("UPDATE OR INSERT INTO H (CODE, DESC_, REC_STATUS) VALUES (7, 'Food', '  ') MATCHING (CODE)");
 			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs d = new Dialogs())
 			{
 				FrmItemGrp form = Open(main);
 				Ui.Click(form, "buttonAdd");
 				Ui.Find<TextBox>(form, "textIdGrpNr").Text = "901";
 				Ui.Find<TextBox>(form, "textDescr").Text = "Bakery";
-				Ui.Find<ComboBoxExt>(form, "comboVat").SelectedTag = 2;
-				Ui.Find<ComboBoxExt>(form, "comboGruppo").SelectedTag = 7;
 				Ui.Click(form, "buttonSave");
+				Assert.Equal(new[] { "DEMO VERSION" }, d.Texts);
 			}
-			Assert.Equal("Bakery", Db.Scalar("SELECT DESC_ FROM ITEMGRP WHERE GROUP_ = 901"));
-			Assert.Equal("BAKERY", Db.Scalar("SELECT RCPTDESC FROM ITEMGRP WHERE GROUP_ = 901"));
-			Assert.Equal(2, Convert.ToInt32(Db.Scalar("SELECT TAX FROM ITEMGRP WHERE GROUP_ = 901")));
-			Assert.Equal(7, Convert.ToInt32(Db.Scalar("SELECT WINGROUP FROM ITEMGRP WHERE GROUP_ = 901")));
-			Assert.Equal("Bakery", Db.Scalar("SELECT TITLE FROM MENPAG WHERE MENUPAGE = 901"));
+			Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM ITEMGRP WHERE GROUP_ = 901")));
+			Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM MENPAG WHERE MENUPAGE = 901")));
 		}
 
 		[Fact]
-		public void EditedGroupAndItsPageAreSaved()
+		public void SavingFromTheItemsGroupDialogIsRefusedWithoutALicence()
 		{
 			Group(902, "Edited group");
+			Db.Execute("UPDATE TAX SET DESC_ = 'Rate ' || TAX WHERE COALESCE(TRIM(DESC_), '') = ''");
+			string[] texts = null;
+			string shown = null;
 			using (FrmMain main = ManagerTests.StartMain())
 			{
-				FrmItemGrp form = Open(main);
-				OpenGroup(form, "Edited group", 902);
-				Ui.Find<TextBox>(form, "textDescr").Text = "Dairy";
-				Ui.Find<ComboBoxExt>(form, "comboVat").SelectedTag = 3;
-				Ui.Click(form, "buttonSave");
+				Form items = main.OpenModule("Items");
+				ClassWinOffersTests.InDialog<FrmItemGrp>(delegate(FrmItemGrp form)
+				{
+					using (Dialogs d = new Dialogs())
+					{
+						OpenGroup(form, "Edited group", 902);
+						Ui.Find<TextBox>(form, "textDescr").Text = "Dairy";
+						Ui.Click(form, "buttonSave");
+						texts = d.Texts.ToArray();
+						shown = Ui.Find<TextBox>(form, "textDescr").Text;
+					}
+				}, false);
+				Ui.Click(items, "button3");
 			}
-			Assert.Equal("Dairy", Db.Scalar("SELECT DESC_ FROM ITEMGRP WHERE GROUP_ = 902"));
-			Assert.Equal(3, Convert.ToInt32(Db.Scalar("SELECT TAX FROM ITEMGRP WHERE GROUP_ = 902")));
-			Assert.Equal("Dairy", Db.Scalar("SELECT TITLE FROM MENPAG WHERE MENUPAGE = 902"));
+			Assert.Equal(new[] { "DEMO VERSION" }, texts);
+			Assert.Equal("Edited group", shown);
+			Assert.Equal("Edited group", Db.Scalar("SELECT DESC_ FROM ITEMGRP WHERE GROUP_ = 902"));
+			Assert.Equal("Edited group", Db.Scalar("SELECT TITLE FROM MENPAG WHERE MENUPAGE = 902"));
 		}
 
 		[Fact]
-		public void AddingToTheRegisterSavesTheGroupFirst()
+		public void AddingToTheRegisterIsRefusedWithoutALicence()
 		{
-			// The register keyboard manager (ClassRegisterManagement.dll) is not part of the
-			// program: the job saves the group and stops there.
+			// The group is saved first, which the licence refuses: the register is not reached.
 			Group(907, "Register group");
 			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs d = new Dialogs())
 			{
 				FrmItemGrp form = Open(main);
 				OpenGroup(form, "Register group", 907);
 				Ui.Find<TextBox>(form, "textDescr").Text = "Register key";
 				Ui.Click(form, "buttonAddOnRegister");
+				Assert.Equal(new[] { "DEMO VERSION" }, d.Texts);
 			}
-			Assert.Equal("Register key", Db.Scalar("SELECT DESC_ FROM ITEMGRP WHERE GROUP_ = 907"));
+			Assert.Equal("Register group", Db.Scalar("SELECT DESC_ FROM ITEMGRP WHERE GROUP_ = 907"));
 		}
 	}
 }
