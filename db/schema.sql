@@ -2749,6 +2749,10 @@ END^
 SET TERM ; ^
 COMMIT;
 
+/* 033 FrmOffers (ClassOffers), opened from 023's items: the offer with its kind (TYPE_ 0-4), condition (CONDTYPE 0-4)
+   and the items, item groups and groups it applies to, in the tables and procedures of 052's section and
+   SP_NEW_OFITEM (051's); nothing of its own. */
+
 /* 051 FrmWinFilter (ClassWinFilter): the items picked for an offer are stored in OFITEM (052's section); a line
    stored already is kept. */
 SET TERM ^ ;

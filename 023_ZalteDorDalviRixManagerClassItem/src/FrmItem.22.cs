@@ -328,7 +328,7 @@ namespace ZalteDor.DalviRix.Manager.ClassItem
             const int Privilege = 512;
 
             string Whereoff = comboOffer.SelectedTag.ToString();
-            ClassWinOffers.FrmWinOffers frmOffers = new ClassWinOffers.FrmWinOffers(this, g_sConnectionString, g_sUser, 8 + Privilege, " WHERE OFFER = " + Whereoff + " ", "new_off_from_item", g_sDeptNr, Whereoff);
+            FrmOffers frmOffers = new FrmOffers(this, g_sConnectionString, g_sUser, 8 + Privilege, " WHERE OFFER = " + Whereoff + " ", "new_off_from_item", g_sDeptNr, Whereoff);
         }
 
         /// <summary>

@@ -13,6 +13,7 @@ using Xceed.Grid;
 using Common.Data;
 using AxGridControlExtCtl;
 using Common.Data.Helper;
+using DataRow = System.Data.DataRow;
 
 namespace ZalteDor.DalviRix.Manager.ClassOffers
 {

@@ -6,7 +6,7 @@ using ZalteDor.Components;
 using ZalteDor.DalviRix.Manager;
 using ZalteDor.DalviRix.Manager.ClassFilter;
 using ZalteDor.DalviRix.Manager.ClassItem;
-using ZalteDor.DalviRix.Manager.ClassWinOffers;
+using ZalteDor.DalviRix.Manager.ClassOffers;
 
 namespace Manager.Tests
 {
@@ -28,7 +28,7 @@ namespace Manager.Tests
 			ComboBoxExt combo = Ui.Find<ComboBoxExt>(item, "comboOffer");
 			typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(combo, new object[] { EventArgs.Empty });
 			combo.SelectedTag = 9101;
-			ClassWinOffersTests.InDialog<FrmWinOffers>(delegate(FrmWinOffers offers)
+			ClassWinOffersTests.InDialog<FrmOffers>(delegate(FrmOffers offers)
 			{
 				Crownwood.Magic.Controls.TabControl tabs = Ui.Find<Crownwood.Magic.Controls.TabControl>(offers, "tabOffers");
 				tabs.TabPages[tabs.TabPages.Count - 1].Selected = true;

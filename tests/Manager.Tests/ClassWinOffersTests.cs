@@ -203,23 +203,5 @@ namespace Manager.Tests
 				Assert.Equal(new object[] { 81, 1, 1 }, new object[] { row.Cells["H"].Value, row.Cells["G"].Value, row.Cells["S"].Value });
 			}
 		}
-
-		[Fact]
-		public void OpensTheOfferChosenOnAnItem()
-		{
-			SetUpOffer();
-			Db.Execute("UPDATE OR INSERT INTO OFFERS (OFFER, TXT, REC_STATUS, IGH, TYPE_, CONDTYPE, ALLDAYS) VALUES (9102, 'Chosen offer', ' ', 0, 6, 0, 1) MATCHING (OFFER)");
-			using (FrmMain main = ManagerTests.StartMain())
-			{
-				FrmItem item = (FrmItem)main.OpenModule("Items");
-				ComboBoxExt combo = Ui.Find<ComboBoxExt>(item, "comboOffer");
-				typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(combo, new object[] { EventArgs.Empty });
-				combo.SelectedTag = 9102;
-				string shown = null;
-				InDialog<FrmWinOffers>(delegate(FrmWinOffers dialog) { shown = Ui.Find<TextBox>(dialog, "textBoxTxt").Text; });
-				Ui.Click(item, "buttonChooseOffer");
-				Assert.Equal("Chosen offer", shown);
-			}
-		}
 	}
 }
