@@ -77,10 +77,10 @@ namespace ZalteDor.DalviRix.Manager.ClassOffers
 			this.gridOfitem = new Xceed.Grid.GridControlExt();
 			this.gridOfgrp = new Xceed.Grid.GridControlExt();
 			this.gridMGS = new Xceed.Grid.GridControlExt();
-			this.column1 = new Xceed.Grid.Column();
-			this.column2 = new Xceed.Grid.Column();
-			this.column3 = new Xceed.Grid.Column();
-			this.column4 = new Xceed.Grid.Column();
+			this.colOFFER = new Xceed.Grid.Column();
+			this.colTXT = new Xceed.Grid.Column();
+			this.colVALIDFROM = new Xceed.Grid.Column();
+			this.colVALIDUNTIL = new Xceed.Grid.Column();
 			this.columnManagerRow4 = new Xceed.Grid.ColumnManagerRow();
 			this.columnManagerRow1 = new Xceed.Grid.ColumnManagerRow();
 			this.columnManagerRow2 = new Xceed.Grid.ColumnManagerRow();
@@ -131,6 +131,7 @@ namespace ZalteDor.DalviRix.Manager.ClassOffers
 			this.panel1.Controls.Add(this.CpyDescr);
 			this.panel1.Controls.Add(this.tabOffers);
 			this.panel1.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("panel1.Dock")));
+			this.panel1.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("panel1.Anchor")));
 			this.panel1.Location = ((System.Drawing.Point)(resources.GetObject("panel1.Location")));
 			this.panel1.Name = "panel1";
 			this.panel1.Size = ((System.Drawing.Size)(resources.GetObject("panel1.Size")));
@@ -148,6 +149,7 @@ namespace ZalteDor.DalviRix.Manager.ClassOffers
 			this.panel2.Controls.Add(this.panelPage);
 			this.panel2.Controls.Add(this.tabControl1);
 			this.panel2.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("panel2.Dock")));
+			this.panel2.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("panel2.Anchor")));
 			this.panel2.Location = ((System.Drawing.Point)(resources.GetObject("panel2.Location")));
 			this.panel2.Name = "panel2";
 			this.panel2.Size = ((System.Drawing.Size)(resources.GetObject("panel2.Size")));
@@ -224,25 +226,26 @@ namespace ZalteDor.DalviRix.Manager.ClassOffers
 			// 
 			// gridOffer
 			// 
-			this.gridOffer.Columns.Add(this.column1);
-			this.gridOffer.Columns.Add(this.column2);
-			this.gridOffer.Columns.Add(this.column3);
-			this.gridOffer.Columns.Add(this.column4);
+			this.gridOffer.Columns.Add(this.colOFFER);
+			this.gridOffer.Columns.Add(this.colTXT);
+			this.gridOffer.Columns.Add(this.colVALIDFROM);
+			this.gridOffer.Columns.Add(this.colVALIDUNTIL);
 			this.gridOffer.FixedHeaderRows.Add(this.columnManagerRow4);
 			this.gridOffer.HeaderRows.Add(this.valueRow1);
 			this.gridOffer.ReadOnly = true;
+			this.gridOffer.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("gridOffer.Anchor")));
 			this.gridOffer.Location = ((System.Drawing.Point)(resources.GetObject("gridOffer.Location")));
 			this.gridOffer.Name = "gridOffer";
 			this.gridOffer.Size = ((System.Drawing.Size)(resources.GetObject("gridOffer.Size")));
 			this.gridOffer.TabIndex = ((int)(resources.GetObject("gridOffer.TabIndex")));
-			this.column1.Initialize("OFFER", typeof(string));
-			this.column1.Title = resources.GetString("column1.Title");
-			this.column2.Initialize("TXT", typeof(string));
-			this.column2.Title = resources.GetString("column2.Title");
-			this.column3.Initialize("VALIDFROM", typeof(string));
-			this.column3.Title = resources.GetString("column3.Title");
-			this.column4.Initialize("VALIDUNTIL", typeof(string));
-			this.column4.Title = resources.GetString("column4.Title");
+			this.colOFFER.Initialize("OFFER", typeof(string));
+			this.colOFFER.Title = resources.GetString("colOFFER.Title");
+			this.colTXT.Initialize("TXT", typeof(string));
+			this.colTXT.Title = resources.GetString("colTXT.Title");
+			this.colVALIDFROM.Initialize("VALIDFROM", typeof(string));
+			this.colVALIDFROM.Title = resources.GetString("colVALIDFROM.Title");
+			this.colVALIDUNTIL.Initialize("VALIDUNTIL", typeof(string));
+			this.colVALIDUNTIL.Title = resources.GetString("colVALIDUNTIL.Title");
 			this.cellvalueRow1TXT.Initialize("TXT");
 			this.valueRow1.Cells.Add(this.cellvalueRow1TXT);
 			// 
@@ -257,10 +260,12 @@ namespace ZalteDor.DalviRix.Manager.ClassOffers
 			// 
 			// tabOffers
 			// 
+			this.tabOffers.BackColor = System.Drawing.Color.SteelBlue;
 			this.tabOffers.TabPages.Add(this.tabGeneral);
 			this.tabOffers.TabPages.Add(this.tabItem);
 			this.tabOffers.TabPages.Add(this.tabItemgrp);
 			this.tabOffers.TabPages.Add(this.tabMGS);
+			this.tabOffers.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("tabOffers.Anchor")));
 			this.tabOffers.Location = ((System.Drawing.Point)(resources.GetObject("tabOffers.Location")));
 			this.tabOffers.Name = "tabOffers";
 			this.tabOffers.Size = ((System.Drawing.Size)(resources.GetObject("tabOffers.Size")));
@@ -268,6 +273,7 @@ namespace ZalteDor.DalviRix.Manager.ClassOffers
 			// 
 			// tabGeneral
 			// 
+			this.tabGeneral.BackColor = System.Drawing.Color.SteelBlue;
 			this.tabGeneral.Controls.Add(this.label2);
 			this.tabGeneral.Controls.Add(this.textOffer);
 			this.tabGeneral.Controls.Add(this.label3);
@@ -292,7 +298,10 @@ namespace ZalteDor.DalviRix.Manager.ClassOffers
 			this.tabGeneral.Controls.Add(this.label11);
 			this.tabGeneral.Controls.Add(this.textMax);
 			this.tabGeneral.Controls.Add(this.groupBox4);
+			this.tabGeneral.Location = ((System.Drawing.Point)(resources.GetObject("tabGeneral.Location")));
 			this.tabGeneral.Name = "tabGeneral";
+			this.tabGeneral.Size = ((System.Drawing.Size)(resources.GetObject("tabGeneral.Size")));
+			this.tabGeneral.TabIndex = ((int)(resources.GetObject("tabGeneral.TabIndex")));
 			this.tabGeneral.Title = resources.GetString("tabGeneral.Title");
 			// 
 			// label2
@@ -719,9 +728,13 @@ namespace ZalteDor.DalviRix.Manager.ClassOffers
 			// 
 			// tabItem
 			// 
+			this.tabItem.BackColor = System.Drawing.Color.SteelBlue;
 			this.tabItem.Controls.Add(this.gridOfitem);
 			this.tabItem.Controls.Add(this.buttonAddItem);
+			this.tabItem.Location = ((System.Drawing.Point)(resources.GetObject("tabItem.Location")));
 			this.tabItem.Name = "tabItem";
+			this.tabItem.Size = ((System.Drawing.Size)(resources.GetObject("tabItem.Size")));
+			this.tabItem.TabIndex = ((int)(resources.GetObject("tabItem.TabIndex")));
 			this.tabItem.Title = resources.GetString("tabItem.Title");
 			// 
 			// gridOfitem
@@ -773,8 +786,12 @@ namespace ZalteDor.DalviRix.Manager.ClassOffers
 			// 
 			// tabItemgrp
 			// 
+			this.tabItemgrp.BackColor = System.Drawing.Color.SteelBlue;
 			this.tabItemgrp.Controls.Add(this.gridOfgrp);
+			this.tabItemgrp.Location = ((System.Drawing.Point)(resources.GetObject("tabItemgrp.Location")));
 			this.tabItemgrp.Name = "tabItemgrp";
+			this.tabItemgrp.Size = ((System.Drawing.Size)(resources.GetObject("tabItemgrp.Size")));
+			this.tabItemgrp.TabIndex = ((int)(resources.GetObject("tabItemgrp.TabIndex")));
 			this.tabItemgrp.Title = resources.GetString("tabItemgrp.Title");
 			// 
 			// gridOfgrp
@@ -792,8 +809,12 @@ namespace ZalteDor.DalviRix.Manager.ClassOffers
 			// 
 			// tabMGS
 			// 
+			this.tabMGS.BackColor = System.Drawing.Color.SteelBlue;
 			this.tabMGS.Controls.Add(this.gridMGS);
+			this.tabMGS.Location = ((System.Drawing.Point)(resources.GetObject("tabMGS.Location")));
 			this.tabMGS.Name = "tabMGS";
+			this.tabMGS.Size = ((System.Drawing.Size)(resources.GetObject("tabMGS.Size")));
+			this.tabMGS.TabIndex = ((int)(resources.GetObject("tabMGS.TabIndex")));
 			this.tabMGS.Title = resources.GetString("tabMGS.Title");
 			// 
 			// gridMGS

@@ -75,10 +75,10 @@ namespace ZalteDor.DalviRix.Manager.ClassOffers
 		private System.Windows.Forms.CheckBox checkBox7;
 		private System.Windows.Forms.CheckBox checkBox8;
 		private Xceed.Grid.GridControlExt gridOffer;
-		private Xceed.Grid.Column column1;
-		private Xceed.Grid.Column column2;
-		private Xceed.Grid.Column column3;
-		private Xceed.Grid.Column column4;
+		private Xceed.Grid.Column colOFFER;
+		private Xceed.Grid.Column colTXT;
+		private Xceed.Grid.Column colVALIDFROM;
+		private Xceed.Grid.Column colVALIDUNTIL;
 		private Xceed.Grid.ColumnManagerRow columnManagerRow4;
 		private Xceed.Grid.ValueRow valueRow1;
 		private Xceed.Grid.ValueCell cellvalueRow1TXT;
