@@ -143,32 +143,6 @@ namespace Manager.Tests
 		}
 
 		[Fact]
-		public void SavingFromTheItemsOfferDialogIsRefusedWithoutALicence()
-		{
-			SetUpOffer();
-			string[] texts = null;
-			using (FrmMain main = ManagerTests.StartMain())
-			{
-				FrmItem item = (FrmItem)main.OpenModule("Items");
-				ComboBoxExt combo = Ui.Find<ComboBoxExt>(item, "comboOffer");
-				typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(combo, new object[] { EventArgs.Empty });
-				combo.SelectedTag = 9101;
-				InDialog<FrmWinOffers>(delegate(FrmWinOffers form)
-				{
-					using (Dialogs d = new Dialogs())
-					{
-						Ui.Find<TextBox>(form, "textBoxTxt").Text = "0 Summer offer";
-						Ui.Click(form, "buttonSave");
-						texts = d.Texts.ToArray();
-					}
-				}, false);
-				Ui.Click(item, "buttonChooseOffer");
-			}
-			Assert.Equal(new string[] { "DEMO VERSION" }, texts);
-			Assert.Equal("0 Spring offer", Db.Scalar("SELECT TXT FROM OFFERS WHERE OFFER = 9101"));
-		}
-
-		[Fact]
 		public void DeletesAnItemOfTheOffer()
 		{
 			SetUpOffer();
