@@ -100,8 +100,9 @@ namespace Xceed.Grid
 					return true;
 				if (m_Row != null && m_Row.ReadOnly)
 					return true;
+				// A row set not read-only leaves out the grid's ReadOnly, not its columns' own.
 				Column column = ParentColumn;
-				return column != null && column.ReadOnly;
+				return column != null && (m_Row != null && m_Row.m_bReadOnly == false ? column.m_bReadOnly : column.ReadOnly);
 			}
 			set
 			{

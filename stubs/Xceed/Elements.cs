@@ -236,7 +236,7 @@ namespace Xceed.Grid
 		private string m_sTitle;
 		private int m_iWidth = 100;
 		private int m_iVisibleIndex = -1;
-		private bool m_bReadOnly;
+		internal bool m_bReadOnly;
 		private SortDirection m_SortDirection = SortDirection.None;
 		internal Type m_DataType = typeof(object);
 

@@ -720,6 +720,15 @@ namespace Xceed.Grid
 					DataBoundColumn column = new DataBoundColumn();
 					column.Initialize(field.ColumnName);
 					m_Columns.Add(column);
+					// An insertion row gets a cell for each column made here.
+					foreach (RowList list in new RowList[] { m_FixedHeaderRows, m_HeaderRows, m_FooterRows })
+						foreach (Row row in list)
+							if (row is InsertionRow)
+							{
+								InsertionCell cell = new InsertionCell();
+								cell.Initialize(field.ColumnName);
+								((InsertionRow)row).Cells.Add(cell);
+							}
 				}
 			}
 			m_Table = table;
@@ -795,12 +804,12 @@ namespace Xceed.Grid
 			// row then becomes current, and selected if nothing else is (as after data binding).
 			bool bChanged = false;
 			foreach (Row row in new ArrayList(m_SelectedRows.m_Items))
-				if (row is DataRow && !Holds(items, (DataRow)row))
+				if (!Holds(items, row))
 				{
 					m_SelectedRows.m_Items.Remove(row);
 					bChanged = true;
 				}
-			if (m_CurrentRow == null || (m_CurrentRow is DataRow && !Holds(items, (DataRow)m_CurrentRow)))
+			if (m_CurrentRow == null || !Holds(items, m_CurrentRow))
 			{
 				Row row = items.Count > 0 ? (Row)SortedRows()[0] : FirstFixedCellRow();
 				m_CurrentRow = row;
@@ -817,10 +826,13 @@ namespace Xceed.Grid
 		}
 
 		/// <summary>
-		/// Whether the data row (of the grid or of a detail grid) is among the grid's rows.
+		/// Whether the data row (of the grid or of a detail grid) or the group's header row is among
+		/// the grid's rows.
 		/// </summary>
-		private static bool Holds(ArrayList items, DataRow row)
+		private bool Holds(ArrayList items, Row row)
 		{
+			if (!(row is DataRow))
+				return row.m_Group == null || m_Groups.Contains(row.m_Group);
 			return row.m_Detail == null ? items.Contains(row)
 				: items.Contains(row.m_Detail.ParentDataRow) && row.m_Detail.DataRows.Contains(row);
 		}
@@ -1749,7 +1761,7 @@ namespace Xceed.Grid
 			Cell cell = ViewCellModel(m_View.CurrentCell.RowIndex, m_View.CurrentCell.ColumnIndex);
 			Row oldRow = m_CurrentRow;
 			if (oldRow != row && oldRow is CellRow && ((CellRow)oldRow).IsBeingEdited)
-				BeginInvoke(new MethodInvoker(delegate { EndRowEdit(oldRow); }));
+				EndRowEdit(oldRow);
 			Cell oldCell = m_CurrentCell;
 			m_CurrentRow = row;
 			m_CurrentCell = cell;

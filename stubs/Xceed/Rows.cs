@@ -35,7 +35,7 @@ namespace Xceed.Grid
 	public class Row : VisualGridElement, ISupportInitialize
 	{
 		private RowSelector m_RowSelector = new RowSelector();
-		private bool m_bReadOnly;
+		internal bool? m_bReadOnly;
 		internal Group m_Group;
 
 		public int Height = 18;
@@ -51,7 +51,8 @@ namespace Xceed.Grid
 
 		public override bool ReadOnly
 		{
-			get { return m_bReadOnly || (m_Grid != null && m_Grid.ReadOnly && !(this is InsertionRow)); }
+			// The row's own setting wins over the grid's.
+			get { return m_bReadOnly.HasValue ? m_bReadOnly.Value : m_Grid != null && m_Grid.ReadOnly && !(this is InsertionRow); }
 			set
 			{
 				m_bReadOnly = value;

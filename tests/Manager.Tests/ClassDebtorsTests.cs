@@ -412,6 +412,29 @@ namespace Manager.Tests
 		}
 
 		[Fact]
+		public void CardsAreClickedOneAfterAnotherAfterASave()
+		{
+			Debtor("D9029", "Loyal 9029", "12345678929");
+			CardTenders();
+			LoyaltyCard("D9029", "2000000099045");
+			LoyaltyCard("D9029", "2000000099052");
+			Db.Execute("UPDATE DEBTCREDIT_ANAG SET DESC_ = 'Second card' WHERE CARDNR = '2000000099052'");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmDebtors form = Loyalty(main, "D9029");
+				SelectCard(form, "2000000099045");
+				Ui.Find<TextBox>(form, "textBoxFcDesc").Text = "Saved card";
+				Ui.Click(form, "buttonSaveFidelity");
+				SelectCard(form, "2000000099052");
+				Assert.Equal("Second card", Ui.Find<TextBox>(form, "textBoxFcDesc").Text);
+				SelectCard(form, "2000000099045");
+				Assert.Equal("Saved card", Ui.Find<TextBox>(form, "textBoxFcDesc").Text);
+				Assert.DoesNotContain("GENERIC DB ERR", dialogs.Texts);
+			}
+		}
+
+		[Fact]
 		public void ReplacedLoyaltyCardKeepsItsBalance()
 		{
 			Debtor("D9022", "Loyal 9022", "12345678922");

@@ -251,6 +251,25 @@ namespace Manager.Tests
 		}
 
 		[Fact]
+		public void TheViewsAreSwitchedBackAndForth()
+		{
+			Debtor("D17SWITCH", "Rossi Switch");
+			string amount = null;
+			List<string> texts = BehindTheRefusal(delegate(FrmDueRegister form)
+			{
+				Choose(form, "Rossi Switch", "D17SWITCH");
+				Document(form, "D17SWITCHF2").HeaderRows[0].IsSelected = true;
+				Ui.Find<RadioButton>(form, "radioButton2").Checked = true;
+				Ui.Find<RadioButton>(form, "radioButton1").Checked = true;
+				Document(form, "D17SWITCHF2").HeaderRows[0].IsSelected = true;
+				amount = Ui.Find<TextBox>(form, "textBoxAmount").Text;
+				Ui.Click(form, "buttonPaymentCancel");
+			});
+			Assert.Equal(new[] { "Protection" }, texts);
+			Assert.Equal(80m, decimal.Parse(amount));
+		}
+
+		[Fact]
 		public void APaymentLeftOnThePageIsNotRecorded()
 		{
 			Debtor("D17CANCEL", "Rossi Cancel");

@@ -28,7 +28,7 @@ namespace Manager.Tests
 		{
 			GridControl grid = Ui.Find<GridControl>(form, "gridItem");
 			foreach (Row row in grid.FixedHeaderRows)
-				if (row is ValueRow) ((ValueRow)row).Cells[field].Value = value;
+				if (row is ValueRow) Assert.True(Ui.Type(grid, row, field, value));
 			return grid;
 		}
 
@@ -50,10 +50,22 @@ namespace Manager.Tests
 			Item("SRC2", "Barcode item", "");
 			Db.Execute("UPDATE OR INSERT INTO PLU (PLUNR, ITEMNR, REC_STATUS) VALUES ('8000000000021', 'SRC2', '  ') MATCHING (PLUNR)");
 			using (FrmMain main = ManagerTests.StartMain())
+			using (Timer user = new Timer())
 			{
-				FrmItemSearch form = Open(main);
-				Filter(form, "PLUNR", "8000000000021");
-				Assert.True(form.IsDisposed);
+				// Opened as its callers open it, as a dialog: the user types the barcode in the search row.
+				user.Interval = 50;
+				user.Tick += delegate
+				{
+					foreach (Form open in Application.OpenForms)
+						if (open is FrmItemSearch && open.Visible)
+						{
+							user.Stop();
+							Filter((FrmItemSearch)open, "PLUNR", "8000000000021");
+							return;
+						}
+				};
+				user.Start();
+				FrmItemSearch form = new FrmItemSearch(main, ManagerTests.Conn, main.g_sUser, 8 + 512, "", "", main.g_sDeptNr, false);
 				Assert.Equal("SRC2", form.array_out_itemsearch[0]);
 				Assert.Equal("8000000000021", form.array_out_itemsearch[1]);
 			}

@@ -211,6 +211,38 @@ namespace Manager.Tests
 		}
 
 		[Fact]
+		public void NewCurrencyIsAddedInTheCurrencyDialog()
+		{
+			Db.Execute("DELETE FROM CURRENCY WHERE CODE = 78");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Timer user = new Timer())
+			{
+				FrmItem form = Open(main);
+				// The dialog opens modal: the user types the currency in its insertion row and saves.
+				user.Interval = 50;
+				user.Tick += delegate
+				{
+					foreach (Form open in Application.OpenForms)
+						if (open is ZalteDor.DalviRix.Manager.ClassCurrency.FrmCurrency && open.Visible)
+						{
+							user.Stop();
+							GridControl grid = Ui.Find<GridControl>(open, "gridCurrency");
+							InsertionRow insertion = Ui.Insertion(grid);
+							Ui.Type(grid, insertion, "CODE", "78");
+							Ui.Type(grid, insertion, "DESC_", "Added currency");
+							insertion.EndEdit();
+							Ui.Click(open, "buttonSave");
+							Ui.Click(open, "buttonClose");
+							return;
+						}
+				};
+				user.Start();
+				Ui.Click(form, "button7");
+			}
+			Assert.Equal("Added currency", Db.Scalar("SELECT DESC_ FROM CURRENCY WHERE CODE = 78"));
+		}
+
+		[Fact]
 		public void GroupDialogOpensAndTheGroupsReload()
 		{
 			Db.Execute("DELETE FROM ITEMGRP WHERE GROUP_ = 77");

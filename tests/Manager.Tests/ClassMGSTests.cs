@@ -124,6 +124,23 @@ namespace Manager.Tests
 		}
 
 		[Fact]
+		public void RenamedGroupIsSavedOnClickingAnotherRow()
+		{
+			SetUpGroups();
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmMGS form = Open(main);
+				GridControl groups = Ui.Find<GridControl>(form, "gridG");
+				Assert.True(Ui.Type(groups, Ui.Row(groups, "CODE", 1), "DESC_", "Mineral water"));
+				((DataGridView)groups.Controls[0]).CurrentCell = Ui.ViewCell(groups, Ui.Row(groups, "CODE", 2), "DESC_");
+				Assert.Equal(new string[0], dialogs.Texts);
+			}
+			Assert.Equal("Mineral water", Db.Scalar("SELECT DESC_ FROM G WHERE HCODE = 71 AND CODE = 1"));
+			Assert.Equal("Bread", Db.Scalar("SELECT DESC_ FROM G WHERE HCODE = 71 AND CODE = 2"));
+		}
+
+		[Fact]
 		public void DeletesAGroup()
 		{
 			SetUpGroups();

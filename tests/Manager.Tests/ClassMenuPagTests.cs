@@ -166,7 +166,7 @@ namespace Manager.Tests
 							user.Stop();
 							GridControl items = Ui.Find<GridControl>(open, "gridItem");
 							foreach (Row row in items.FixedHeaderRows)
-								if (row is ValueRow) ((ValueRow)row).Cells["DESC_"].Value = "Cheddar cheese";
+								if (row is ValueRow) Ui.Type(items, row, "DESC_", "Cheddar cheese");
 							Ui.Press(items, Ui.Row(items, "ITEMNR", "CHEDDAR"), Keys.Enter);
 							return;
 						}

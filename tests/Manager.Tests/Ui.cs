@@ -43,6 +43,26 @@ namespace Manager.Tests
 			return null;
 		}
 
+		/// <summary>The cell of the grid's view showing the row's field, once the view has caught up with the grid.</summary>
+		public static DataGridViewCell ViewCell(GridControl grid, Row row, string field)
+		{
+			Application.DoEvents();
+			foreach (DataGridViewRow viewRow in ((DataGridView)grid.Controls[0]).Rows)
+				foreach (DataGridViewCell cell in viewRow.Cells)
+					if (viewRow.Tag == row && ((Column)cell.OwningColumn.Tag).FieldName == field) return cell;
+			return null;
+		}
+
+		/// <summary>Text typed over a cell of the grid's view, then Enter: false if the cell takes no typing.</summary>
+		public static bool Type(GridControl grid, Row row, string field, string text)
+		{
+			DataGridView view = (DataGridView)grid.Controls[0];
+			view.CurrentCell = ViewCell(grid, row, field);
+			if (!view.BeginEdit(true)) return false;
+			view.EditingControl.Text = text;
+			return view.EndEdit();
+		}
+
 		/// <summary>The grid's data row whose field has the value given.</summary>
 		public static Xceed.Grid.DataRow Row(GridControl grid, string field, object value)
 		{
