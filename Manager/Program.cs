@@ -13,8 +13,13 @@ namespace ZalteDor.DalviRix.Manager
 		public static void Main()
 		{
 			Application.EnableVisualStyles();
-			Application.Run(new FrmMain(ConfigurationManager.ConnectionStrings["Manager"].ConnectionString,
-				ConfigurationManager.AppSettings["User"]));
+			FrmMain main = new FrmMain(ConfigurationManager.ConnectionStrings["Manager"].ConnectionString,
+				ConfigurationManager.AppSettings["User"]);
+			ApplicationContext context = new ApplicationContext(main);
+			// The automatic download's wait loop (006) runs inside the message loop: the window closed there, its
+			// DoEvents takes the quit. Quit again, past the gone window, once back in Application.Run.
+			main.Disposed += delegate { Application.Idle += delegate { context.MainForm = null; Application.ExitThread(); }; };
+			Application.Run(context);
 		}
 	}
 }

@@ -345,8 +345,8 @@ namespace ZalteDor.DalviRix.Manager.ClassAutoDownload
                         // is sent on the first pass where two minutes have passed, checked every
                         // 100 ms.
                         ElapsedTime = (long)(((TimeSpan)(DateTime.Now - start)).TotalSeconds);
-                        } while (ElapsedTime < iTime && pause == false);
-                    if (pause == false)
+                        } while (ElapsedTime < iTime && pause == false && alt == false);
+                    if (pause == false && alt == false)
                         {
                         param[0] = "WM_PROGRAM_ECR";
                         param[5] = "0";

@@ -719,6 +719,11 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 			// after its pass.
 			do {
 			} while (movimenti.ThreadState == System.Threading.ThreadState.Running);
+			// Ends the loader as a manual run does: a suspended one would outlive the program.
+			if (movimenti.ThreadState == System.Threading.ThreadState.Suspended) {
+				movimenti.Resume();
+				movimenti.Abort();
+			}
 
 			open = false;
 			myarray = new object[14];
