@@ -47,7 +47,8 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 		private IDbDataParameter[] tpchip = null;
 		private IDbDataParameter[] tpoffer = null;
 		private IDbDataParameter[] tptot = null;
-		private IDbConnection connection = null;
+		// One for each thread: the movements' loader thread and the totals' load on the form's run at once.
+		[ThreadStatic] private static IDbConnection connection;
 		private IDbCommand command = null;
 		private delegate void ShowFormDelegate(bool bShow);
 		private delegate bool SignalRefreshDelegate(object sender, ArrayList list);
@@ -55,7 +56,7 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 		private delegate void ShowFormWithPanelDelegate(bool bShow, int num_ecr_work);
 		private System.Windows.Forms.Button buttonExit;
 		private System.Windows.Forms.Button buttonSuspend;
-		private IDbTransaction trans = null;
+		[ThreadStatic] private static IDbTransaction trans;
 
 		private bool stopElaboraTxt = false;
 		private Thread movimenti;

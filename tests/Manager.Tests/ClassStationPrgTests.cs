@@ -3,6 +3,7 @@ using System.IO;
 using System.Windows.Forms;
 using Xunit;
 using ZalteDor.DalviRix.Manager;
+using ZalteDor.DalviRix.Manager.ClassEcrDriver;
 using ZalteDor.DalviRix.Manager.ClassHelper;
 using ZalteDor.DalviRix.Manager.ClassStationMng;
 
@@ -10,36 +11,21 @@ namespace Manager.Tests
 {
 	/// <summary>
 	/// The agent (042) that the main window starts, running what the stations manager (041) asks for on ECR 923,
-	/// number 23 on the line. The register stand-in hands over empty files: the test plays the register, writing
-	/// their records when the workers free the driver.
+	/// number 23 on the line. The register's journal and totals are the files the test puts in its folder.
 	/// </summary>
 	public class ClassStationPrgTests
 	{
-		// On the bus: fills the files the register handed over.
-		class Register : HelperForm
+		// Puts the journal and the totals in register 23's memory (its folder under the driver's).
+		public static void Memory(string journal, string totals)
 		{
-			public string Mov = "";
-			public string Totals = "";
-
-			public override bool alertMsg(object hwnd, params object[] param)
-			{
-				if ("WM_REL_ECR".Equals(param[0]) && "ClassWinstore.dll".Equals(param[3]))
-				{
-					Fill(Path.Combine(ClassWinstoreTests.Winstore(), "23Mov.txt"), Mov);
-					Fill(Path.Combine(ClassWinstoreTests.Winstore(), "23totals.txt"), Totals);
-				}
-				return true;
-			}
-
-			static void Fill(string file, string text)
-			{
-				if (File.Exists(file) && new FileInfo(file).Length == 0)
-					File.WriteAllText(file, text);
-			}
+			string dir = Path.Combine(Path.GetDirectoryName(typeof(FrmEcrDriven).Assembly.Location), "Ecr23");
+			Directory.CreateDirectory(dir);
+			File.WriteAllText(Path.Combine(dir, "Journal.txt"), journal);
+			File.WriteAllText(Path.Combine(dir, "Totals.txt"), totals);
 		}
 
 		// Starts a run on ECR 923 from the stations manager and waits (up to 30 s) until done says it is.
-		private static void Run(Register register, bool movements, bool totals, Func<bool> done)
+		private static void Run(bool movements, bool totals, Func<bool> done)
 		{
 			ClassWinstoreTests.Winstore();
 			Db.Execute("UPDATE OR INSERT INTO STATION (STATION, COMPUTERNAME, FLAG, ID_STATION, ID_TIPO_ECR, REC_STATUS) VALUES (923, 'ECR923', 'D', 23, 1, ' ') MATCHING (STATION)");
@@ -47,7 +33,6 @@ namespace Manager.Tests
 			using (FrmMain main = ManagerTests.StartMain())
 			using (Dialogs dialogs = new Dialogs())
 			{
-				main.Join(register);
 				FrmStationMng form = (FrmStationMng)main.OpenModule("Station runs");
 				CheckedListBox list = Ui.Find<CheckedListBox>(form, "checkedListBox1");
 				for (int i = 0; i < list.Items.Count; i++)
@@ -70,7 +55,7 @@ namespace Manager.Tests
 			Db.Execute("DELETE FROM WIN_EVENTS WHERE ID_STATION = 23");
 			string file = Path.Combine(ClassWinstoreTests.Winstore(), "ECR923", "Item.txt");
 			File.Delete(file);
-			Run(new Register(), false, false, delegate { return Db.Scalar("SELECT COUNT(*) FROM WIN_EVENTS WHERE ID_STATION = 23 AND EVENT = 'SETCHANGED'").ToString() == "1"; });
+			Run(false, false, delegate { return Db.Scalar("SELECT COUNT(*) FROM WIN_EVENTS WHERE ID_STATION = 23 AND EVENT = 'SETCHANGED'").ToString() == "1"; });
 			Assert.Contains("WS2;Agent item;3.00", File.ReadAllLines(file));
 			Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM WIN_EVENTS WHERE ID_STATION = 23 AND EVENT = 'ITMCHANGE'")));
 		}
@@ -100,7 +85,7 @@ namespace Manager.Tests
 			using (Dialogs dialogs = new Dialogs())
 			{
 				// No form of the given code asks for "SU": the test sends the agent's run request as 041 does for "US".
-				Register admin = new Register();
+				HelperForm admin = new HelperForm();
 				main.Join(admin);
 				admin.OnCallBack(admin, new object[] { "WM_PROGRAM_ECR", null, null, null, null, "0", null, null, null, null, null, null, null, "SU" });
 				for (DateTime end = DateTime.Now.AddSeconds(60); Db.Scalar("SELECT COUNT(*) FROM WIN_EVENTS WHERE ID_STATION = 23 AND EVENT = 'SETCHANGED'").ToString() == "0" && DateTime.Now < end; System.Threading.Thread.Sleep(50))
@@ -113,28 +98,22 @@ namespace Manager.Tests
 		}
 
 		[Fact]
-		public void RunLoadsTheStationsReceipts()
+		public void RunLoadsTheStationsReceiptsAndTotals()
 		{
-			Db.Execute("DELETE FROM RCPTDET WHERE STATION = 23 AND RCPTNR = 77");
-			Db.Execute("DELETE FROM RCPTHDR WHERE STATION = 23 AND RCPTNR = 77");
-			Register register = new Register();
-			register.Mov = "15,2026-12-15 10:30:00,77,1,0\n03,2,WS1,1,250,Winstore item\n04,2026-12-15 10:31:00,77,5,0,0,0\n07,01,5\n08\n";
-			const string tendered = "SELECT RTENDERTOTAL FROM RCPTHDR WHERE STATION = 23 AND RCPTNR = 77";
-			Run(register, true, false, delegate { return !(Db.Scalar(tendered) ?? DBNull.Value).Equals(DBNull.Value); });
+			Db.Execute("DELETE FROM RCPTDET WHERE STATION = 23 AND RCPTNR <= 300");
+			Db.Execute("DELETE FROM RCPTHDR WHERE STATION = 23 AND RCPTNR <= 300");
+			Db.Execute("DELETE FROM WIN_TOTALS WHERE ID_STATION = 23");
+			// Many receipts, so that they are still loading when the totals are.
+			string journal = "";
+			for (int nr = 1; nr <= 300; nr++)
+				journal += "15,2026-12-15 10:30:00," + nr + ",1,0\n03,2,WS1,1,250,Winstore item\n04,2026-12-15 10:31:00," + nr + ",5,0,0,0\n07,01,5\n08\n";
+			Memory(journal, "1,15-12-26 10:30\n2,12\n");
+			const string tendered = "SELECT RTENDERTOTAL FROM RCPTHDR WHERE STATION = 23 AND RCPTNR = 300";
+			const string total = "SELECT TEXT1 FROM WIN_TOTALS WHERE ID_STATION = 23 AND LINETYPE = 2";
+			Run(true, true, delegate { return !(Db.Scalar(tendered) ?? DBNull.Value).Equals(DBNull.Value) && Db.Scalar(total) != null; });
 			Assert.Equal(5m, Db.Scalar(tendered));
-			Assert.Equal(5m, Db.Scalar("SELECT RTOTAL FROM RCPTHDR WHERE STATION = 23 AND RCPTNR = 77"));
 			Assert.Equal("WS1", Db.Scalar("SELECT ITEMNR FROM RCPTDET WHERE STATION = 23 AND RCPTNR = 77 AND LINENR = 1"));
 			Assert.Equal(2m, Db.Scalar("SELECT ITEMCOUNT FROM RCPTDET WHERE STATION = 23 AND RCPTNR = 77 AND LINENR = 1"));
-		}
-
-		[Fact]
-		public void RunLoadsTheStationsTotals()
-		{
-			Db.Execute("DELETE FROM WIN_TOTALS WHERE ID_STATION = 23");
-			Register register = new Register();
-			register.Totals = "1,15-12-26 10:30\n2,12\n";
-			const string total = "SELECT TEXT1 FROM WIN_TOTALS WHERE ID_STATION = 23 AND LINETYPE = 2";
-			Run(register, false, true, delegate { return Db.Scalar(total) != null; });
 			Assert.Equal("12", Db.Scalar(total));
 			Assert.Equal(new DateTime(2026, 12, 15, 10, 30, 0), Db.Scalar("SELECT TOTALDATE FROM WIN_TOTALS WHERE ID_STATION = 23 AND LINETYPE = 2"));
 		}

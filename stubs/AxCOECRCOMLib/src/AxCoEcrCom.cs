@@ -5,6 +5,12 @@
 // upload of a file), keeps the card in its reader (written by #47, loaded and erased by keys), answers
 // with the register's codes (0 done, 18 already open, 2054 busy) and raises CommandComplete and
 // ProgressCtrl afterwards on the thread that created it.
+// Register n keeps its memory in the folder Ecr<n> under CURDIR, where a user or a test puts it:
+// Journal.txt, its receipts in the records of a movements download (15/13 opens: date, number,
+// operator; 04 ends: date, number, total; 07 tender: its number 1 cash, 2 cheques, 3 tickets, 4 card,
+// amount), and Totals.txt, its totals as a totals download gives them. #30 'DM' hands over the
+// journal and 'RM' clears it; #3 hands over the totals and the closure #27 clears them. Its status
+// (EcrConfStr 4) comes from its key mode, its reservation and its journal.
 using System;
 using System.Collections;
 using System.ComponentModel;
@@ -40,6 +46,8 @@ namespace AxCOECRCOMLib
 		private int m_iEcr = 0;
 		private int m_iPending = 0;
 		private int m_iTotal = 0;
+		private int m_iKey = 1;
+		private bool m_bReserved = false;
 
 		public AxCoEcrCom()
 		{
@@ -128,7 +136,39 @@ namespace AxCOECRCOMLib
 		/// </summary>
 		public string EcrConfStr(int idStr)
 		{
+			if ((idStr & 0xFFFF) == 4)
+				return Status(idStr >> 16 == 0 ? m_iEcr : idStr >> 16);
 			return (idStr & 0xFFFF) == 5 ? Card : "";
+		}
+
+		/// <summary>
+		/// Status 4 of register ecr: "key reserved operator receipt subtotal total cash cheques tickets card",
+		/// the key mode, 1 while reserved, the operator and number of the last receipt of its journal, 0 (no
+		/// receipt open), the journal's receipts total and its tenders.
+		/// </summary>
+		private string Status(int ecr)
+		{
+			string op = "0", nr = "0";
+			decimal[] amount = new decimal[6];
+			string file = Memory(ecr, "Journal.txt");
+			foreach (string line in File.Exists(file) ? File.ReadAllLines(file) : new string[0])
+			{
+				string[] f = line.Split(',');
+				decimal value;
+				int tender;
+				if ((f[0] == "15" || f[0] == "13") && f.Length > 3)
+				{
+					nr = f[2].Trim();
+					op = f[3].Trim();
+				}
+				else if (f[0] == "04" && f.Length > 3 && decimal.TryParse(f[3], NumberStyles.Number, CultureInfo.InvariantCulture, out value))
+					amount[1] += value;
+				else if (f[0] == "07" && f.Length > 2 && int.TryParse(f[1], out tender) && tender >= 1 && tender <= 4
+					&& decimal.TryParse(f[2], NumberStyles.Number, CultureInfo.InvariantCulture, out value))
+					amount[tender + 1] += value;
+			}
+			return string.Format(CultureInfo.InvariantCulture, "{0} {1} {2} {3} {4} {5} {6} {7} {8} {9}", m_iKey, m_bReserved ? 1 : 0, op, nr,
+				amount[0], amount[1], amount[2], amount[3], amount[4], amount[5]);
 		}
 
 		/// <summary>
@@ -145,7 +185,7 @@ namespace AxCOECRCOMLib
 			return 0;
 		}
 
-		// One "#n #k=v, #k, ..." command; the register keeps no sales, so the files it hands over are empty.
+		// One "#n #k=v, #k, ..." command.
 		private int Execute(string cmd)
 		{
 			Hashtable arg = new Hashtable();
@@ -172,16 +212,20 @@ namespace AxCOECRCOMLib
 				case "#47":
 					return Write(arg);
 				case "#29":
-				case "#15":
-				case "#27":
+					m_bReserved = arg.ContainsKey("#1");
 					return OK;
+				case "#15":
+					m_iKey = Convert.ToInt32(arg["#1"]);
+					return OK;
+				case "#27":
+					return Erase("Totals.txt");
 				case "#3":
-					return WriteFile((string)arg["#2"]);
+					return HandOver("Totals.txt", (string)arg["#2"]);
 				case "#30":
 					if ("RM".Equals(arg["#1"]))
-						return OK;
+						return Erase("Journal.txt");
 					if ("DM".Equals(arg["#1"]))
-						return WriteFile((string)arg["#2"]);
+						return HandOver("Journal.txt", (string)arg["#2"]);
 					break;
 			}
 			return UNKNOWN_COMMAND;
@@ -238,17 +282,34 @@ namespace AxCOECRCOMLib
 			return OK;
 		}
 
-		private int WriteFile(string name)
+		// A file of the selected register's memory copied to the file named, empty when it keeps none.
+		private int HandOver(string memory, string name)
 		{
 			try
 			{
-				File.WriteAllText(LocalPath(name), "");
+				string file = Memory(m_iEcr, memory);
+				if (File.Exists(file))
+					File.Copy(file, LocalPath(name), true);
+				else
+					File.WriteAllText(LocalPath(name), "");
 				return OK;
 			}
 			catch (Exception)
 			{
 				return FILE_ERROR;
 			}
+		}
+
+		private int Erase(string memory)
+		{
+			if (File.Exists(Memory(m_iEcr, memory)))
+				File.Delete(Memory(m_iEcr, memory));
+			return OK;
+		}
+
+		private string Memory(int ecr, string name)
+		{
+			return Path.Combine(m_sCurDir.Replace('\\', Path.DirectorySeparatorChar), Path.Combine("Ecr" + ecr, name));
 		}
 
 		// A path the callers give Windows-style, relative to CURDIR.
