@@ -56,5 +56,26 @@ namespace Manager.Tests
 				Assert.Equal(true, other.Granted);
 			}
 		}
+
+		[Fact]
+		public void MonitorShowsTheRegistersStatus()
+		{
+			Db.Execute("UPDATE OR INSERT INTO STATION (STATION, COMPUTERNAME, FLAG, ID_STATION, ID_TIPO_ECR, REC_STATUS) VALUES (923, 'ECR923', 'D', 23, 1, ' ') MATCHING (STATION)");
+			ClassStationPrgTests.Memory("15,2026-12-15 10:30:00,78,4,0\n04,2026-12-15 10:31:00,78,7.5,0,0,0\n07,01,7.5\n08\n", "");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmMonitorEcr form = (FrmMonitorEcr)main.OpenModule("ECR monitor");
+				DataTable rows = (DataTable)Ui.Find<DataGrid>(form, "dataGrid1").DataSource;
+				Pump(delegate { return rows.Select("Ecr = 23 AND Nr = '78'").Length == 1; });
+				DataRow row = rows.Select("Ecr = 23")[0];
+				Assert.Equal("78", row["Nr"]);
+				Assert.Equal("4", row["Op"]);
+				Assert.Equal(7.5m, row["TotFisc"]);
+				Assert.Equal(7.5m, row["Contante"]);
+				Ui.Click(form, "buttonClose");
+				Assert.Empty(dialogs.Texts);
+			}
+		}
 	}
 }

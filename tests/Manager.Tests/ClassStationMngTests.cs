@@ -91,5 +91,25 @@ namespace Manager.Tests
 				Assert.Empty(dialogs.Texts);
 			}
 		}
+
+		[Fact]
+		public void StationSwitchedOnInGeneralOptionsIsListed()
+		{
+			Db.Execute("DELETE FROM STATION WHERE FLAG = 'D' AND ID_STATION = 1");
+			Db.Execute("UPDATE DEPTS SET DOWNLOAD = 0, PORTTYPE = 'RS232' WHERE DEPTNR = 1");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				Form options = main.OpenModule("General options");
+				Ui.Find<TextBox>(options, "textProtLoc").Text = "P1";
+				Ui.Click(options, "buttonSaveSetting");
+				object station = Db.Scalar("SELECT STATION FROM STATION WHERE FLAG = 'D' AND ID_STATION = 1 AND REC_STATUS <> 'A'");
+				object name = Db.Scalar("SELECT TRIM(COMPUTERNAME) FROM STATION WHERE STATION = @p0", station);
+				FrmStationMng form = (FrmStationMng)main.OpenModule("Station runs");
+				CheckedListBox list = Ui.Find<CheckedListBox>(form, "checkedListBox1");
+				Assert.True(list.GetItemChecked(Item(list, name + " (ECR n° " + station + " : Ecr)")));
+				Assert.Empty(dialogs.Texts);
+			}
+		}
 	}
 }

@@ -268,5 +268,21 @@ namespace Manager.Tests
 				Assert.Empty(dialogs.Texts);
 			}
 		}
+
+		[Fact]
+		public void EcrTypeIsChosenByLineModelAndFirmware()
+		{
+			Db.Execute("UPDATE OR INSERT INTO STATION (STATION, COMPUTERNAME, FLAG, ID_STATION, ID_TIPO_ECR, DEFAULTMENU, REC_STATUS) VALUES (804, 'ECR-4', 'D', 4, NULL, 0, ' ') MATCHING (STATION)");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmStation form = new FrmStation(main, ManagerTests.Conn, "ADMIN", 0, " WHERE STATION = 804", "", main.g_sDeptNr, "");
+				foreach (string combo in new string[] { "comboLinea", "comboModello", "comboFirmware" })
+					Ui.Find<ComboBox>(form, combo).SelectedIndex = 0;
+				Ui.Click(form, "buttonSaveConf");
+				Assert.Empty(dialogs.Texts);
+			}
+			Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT ID_TIPO_ECR FROM STATION WHERE STATION = 804")));
+		}
 	}
 }
