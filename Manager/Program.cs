@@ -18,7 +18,9 @@ namespace ZalteDor.DalviRix.Manager
 			ApplicationContext context = new ApplicationContext(main);
 			// The automatic download's wait loop (006) runs inside the message loop: the window closed there, its
 			// DoEvents takes the quit. Quit again, past the gone window, once back in Application.Run.
-			main.Disposed += delegate { Application.Idle += delegate { context.MainForm = null; Application.ExitThread(); }; };
+			EventHandler quit = null;
+			quit = delegate { Application.Idle -= quit; context.MainForm = null; Application.ExitThread(); };
+			main.Disposed += delegate { Application.Idle += quit; };
 			Application.Run(context);
 		}
 	}
