@@ -227,6 +227,12 @@
               /// </summary>
               private void buttonRefresh_Click(object sender, System.EventArgs e){ object[] pList = { "Bravo" }; OnCallBack(0, pList); }
 
+              /// <summary>The shown item's stored variants in the variants grid (dsSubcodes "ITEMS").</summary>
+              private void fillSubcodes(Common.Data.Helper.DataHelper helper) {
+                  dsSubcodes.Clear();
+                  helper.FillDataset(g_sConnectionString, CommandType.Text, "SELECT S1, S2, S3, S4, CURRENCY, PRICE, SUBTXT, REC_STATUS FROM ITEMS WHERE ITEMNR = @ITEMNR AND REC_STATUS <> 'A'", dsSubcodes, new[] { "ITEMS" }, new System.Data.SqlClient.SqlParameter("@ITEMNR", textItemnr.Text));
+              }
+
               private void fillForm() {
                   set_default();
                   gridComposition.DataRows.Clear();
@@ -497,8 +503,7 @@
                           dsItemPlu.Clear();
                           var dataHelper = Common.Data.Helper.DataHelperFactory.GetHelper(Common.Data.Helper.DataHelperType.OleDb);
                           dataHelper.FillDataset(g_sConnectionString, CommandType.Text, String.Format("SELECT PLUNR, ITEMNR AS ITEMNR_, S1, S2, S3, S4, PRINT FROM PLU WHERE ITEMNR='{0}' AND REC_STATUS <> 'A'", textItemnr.Text.Replace("'", "''")), dsItemPlu, new[] { "PLU" });
-                          dsSubcodes.Clear();
-                          dataHelper.FillDataset(g_sConnectionString, CommandType.Text, "SELECT S1, S2, S3, S4, CURRENCY, PRICE, SUBTXT, REC_STATUS FROM ITEMS WHERE ITEMNR = @ITEMNR AND REC_STATUS <> 'A'", dsSubcodes, new[] { "ITEMS" }, new System.Data.SqlClient.SqlParameter("@ITEMNR", textItemnr.Text));
+                          fillSubcodes(dataHelper);
 
                           /* load buttons itemc */
                           dsItemc.Clear();

@@ -361,8 +361,7 @@ namespace ZalteDor.DalviRix.Manager.ClassItem
 					aHelper.FillDataset(g_sConnectionString, CommandType.Text,
 						string.Format("SELECT PLUNR, ITEMNR AS ITEMNR_, S1, S2, S3, S4, PRINT FROM PLU WHERE ITEMNR='{0}'",
 						textItemnr.Text.Replace("'","''")), this.dsItemPlu, "PLU");
-					dsSubcodes.Clear();
-					aHelper.FillDataset(g_sConnectionString, CommandType.Text, "SELECT S1, S2, S3, S4, CURRENCY, PRICE, SUBTXT, REC_STATUS FROM ITEMS WHERE ITEMNR = @ITEMNR AND REC_STATUS <> 'A'", dsSubcodes, new[] { "ITEMS" }, new System.Data.SqlClient.SqlParameter("@ITEMNR", textItemnr.Text));
+					fillSubcodes(aHelper);
 
 					this.dsItemc.Clear();
 

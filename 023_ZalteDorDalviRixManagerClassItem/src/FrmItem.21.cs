@@ -358,8 +358,7 @@ namespace ZalteDor.DalviRix.Manager.ClassItem
                         CommandType.Text,
                         string.Format("SELECT PLUNR, ITEMNR AS ITEMNR_, S1, S2, S3, S4, PRINT FROM PLU WHERE ITEMNR='{0}'", textItemnr.Text.Replace("'", "''")),
                         dsItemPlu, new string[] { dsItemPlu.PLU.TableName });
-                    dsSubcodes.Clear();
-                    pluHlp.FillDataset(g_sConnectionString, CommandType.Text, "SELECT S1, S2, S3, S4, CURRENCY, PRICE, SUBTXT, REC_STATUS FROM ITEMS WHERE ITEMNR = @ITEMNR AND REC_STATUS <> 'A'", dsSubcodes, new[] { "ITEMS" }, new System.Data.SqlClient.SqlParameter("@ITEMNR", textItemnr.Text));
+                    fillSubcodes(pluHlp);
 
                     // Component rows are joined through PLU to ITEMM to get each component's
                     // description. Rows with status 'A' are left out.
