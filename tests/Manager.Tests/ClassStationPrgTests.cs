@@ -73,6 +73,8 @@ namespace Manager.Tests
 			Db.Execute("UPDATE OR INSERT INTO ECROPERATOR (ID, ID_ECR, ECR_OPERATOR, OPERATOR, REC_STATUS) VALUES (923, 23, '7', 'SU23', ' ') MATCHING (ID)");
 			Db.Execute("UPDATE OR INSERT INTO WIN_REPARTI (IDSTATION, WINSTOREREP, DALVIRIXREP, REC_STATUS) VALUES (23, 4, 9, ' ') MATCHING (IDSTATION, WINSTOREREP)");
 			Db.Execute("DELETE FROM WIN_EVENTS WHERE ID_STATION = 23");
+			// The run takes every station with an admin row; the other tests' registers leave it (theirs lie outside its 25 slots).
+			Db.Execute("DELETE FROM WIN_ADMINCONTROL WHERE STATION <> 923");
 			string dir = Path.Combine(ClassWinstoreTests.Winstore(), "ECR923");
 			string options = Convert.ToString(Db.Scalar("SELECT COALESCE(ALFANUM, 0) || ';' || COALESCE(PRINT_ITEMNR, 0) || ';' || COALESCE(FIXED_DEC, 0) || ';' || COALESCE(CARD_ENABLE, 0) FROM GENERAL_OPTIONS WHERE DEPTNR = 1"));
 			string shop = Convert.ToString(Db.Scalar("SELECT DESC_ FROM DEPTS WHERE SELECTED = 1 AND REC_STATUS <> 'A'"));
