@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Xunit;
 using ZalteDor.DalviRix.Manager;
 using ZalteDor.DalviRix.Manager.ClassStationMng;
+using ZalteDor.DalviRix.Manager.ClassStationPrg;
 
 namespace Manager.Tests
 {
@@ -21,6 +22,24 @@ namespace Manager.Tests
 		private static int Item(CheckedListBox list, string text)
 		{
 			return list.Items.IndexOf(text);
+		}
+
+		// Checks the station named and no other, so that Start runs over this test's stations alone.
+		private static void CheckOnly(CheckedListBox list, string text)
+		{
+			for (int i = 0; i < list.Items.Count; i++)
+				list.SetItemChecked(i, list.Items[i].ToString() == text);
+		}
+
+		// Pumps messages until the agent (042) has run what Start asked for: its window shown, its Close button enabled again.
+		private static void WaitForRun()
+		{
+			for (DateTime end = DateTime.Now.AddSeconds(30); DateTime.Now < end; System.Threading.Thread.Sleep(50))
+			{
+				Application.DoEvents();
+				foreach (Form form in Application.OpenForms)
+					if (form is ClassAgent && form.Visible && Ui.Find<Button>(form, "buttonClose").Enabled) return;
+			}
 		}
 
 		[Fact]
@@ -63,10 +82,10 @@ namespace Manager.Tests
 			{
 				FrmStationMng form = (FrmStationMng)main.OpenModule("Station runs");
 				CheckedListBox list = Ui.Find<CheckedListBox>(form, "checkedListBox1");
-				list.SetItemChecked(Item(list, "PC-A (ECR n° 901 : Ecr)"), false);
-				list.SetItemChecked(Item(list, "PC-B (ECR n° 902 : Register)"), true);
+				CheckOnly(list, "PC-B (ECR n° 902 : Register)");
 				Ui.Find<CheckBox>(form, "checkOffers").Checked = true;
 				Ui.Click(form, "buttonStart");
+				WaitForRun();
 				Assert.Empty(dialogs.Texts);
 			}
 			Assert.Equal("A", Convert.ToString(Db.Scalar("SELECT REC_STATUS FROM WIN_USERCONTROL WHERE STATION = 901")).Trim());
@@ -82,9 +101,11 @@ namespace Manager.Tests
 			using (Dialogs dialogs = new Dialogs())
 			{
 				FrmStationMng form = (FrmStationMng)main.OpenModule("Station runs");
+				CheckOnly(Ui.Find<CheckedListBox>(form, "checkedListBox1"), "PC-A (ECR n° 901 : Ecr)");
 				List<object[]> sent = new List<object[]>();
 				form.CallBack += delegate(object hwnd, object[] param) { sent.Add(param); };
 				Ui.Click(form, "buttonStart");
+				WaitForRun();
 				object[] message = sent.Find(delegate(object[] p) { return "WM_PROGRAM_ECR".Equals(p[0]); });
 				Assert.NotNull(message);
 				Assert.Equal("US", message[13]);
