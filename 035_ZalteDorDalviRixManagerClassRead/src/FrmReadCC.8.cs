@@ -704,10 +704,6 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 				return;
 
 
-			// This line assumes a row is selected in gridControl2. It is read before the count
-			// check on dsRelatedDebtors6.
-			Xceed.Grid.DataRow r= (Xceed.Grid.DataRow)this.gridControl2.SelectedRows[0];
-			string debtor = Convert.ToString(r.Cells["DEBTOR"].Value);
 			
 
 			if (this.dsRelatedDebtors6.Tables[0].Rows.Count < 1)
@@ -756,7 +752,7 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 									((SqlParameter)pp[7]).Value="C3";
 							}
 
-							((SqlParameter)pp[8]).Value=debtor;
+							((SqlParameter)pp[8]).Value=Convert.ToString(((Xceed.Grid.DataRow)this.gridControl2.SelectedRows[0]).Cells["DEBTOR"].Value);
 							((SqlParameter)pp[9]).Value="";
 							((SqlParameter)pp[10]).Value=Convert.ToDateTime(this.textBoxCCemdate.Text).Date;				
 							((SqlParameter)pp[11]).Value=Convert.ToDateTime(this.textBoxCCexdate.Text).Date;

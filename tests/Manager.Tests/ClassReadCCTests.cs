@@ -290,6 +290,30 @@ namespace Manager.Tests
 			Assert.Equal("  ", Db.Scalar("SELECT REC_STATUS FROM DEBTCREDIT_ANAG WHERE CARDNR = '123456'"));
 		}
 
+		[Fact]
+		public void OwnerIsNotSavedWhenTheSearchFindsNoDebtor()
+		{
+			SetupCard();
+			Db.Execute("DELETE FROM DEBTCREDIT_ANAG WHERE CARDNR = '555555'");
+			try
+			{
+				using (Dialogs d = new Dialogs())
+				using (FrmMain main = ManagerTests.StartMain())
+				{
+					FrmReadCC form = Read(main, Card.Replace("123456", "555555"));
+					Ui.Find<TextBox>(form, "textBoxLN").Text = "Nobody";
+					Ui.Click(form, "button1");
+					Ui.Click(form, "buttonSaveOwner");
+					Assert.Equal(new string[] { "NO DEBTOR" }, d.Texts.ToArray());
+				}
+			}
+			finally
+			{
+				AxCOECRCOMLib.AxCoEcrCom.Card = "10";
+			}
+			Assert.Null(Db.Scalar("SELECT DEBTOR FROM DEBTCREDIT_ANAG WHERE CARDNR = '555555'"));
+		}
+
 		// Chooses this test's tender (by id) in a tender combo, as the user does: other rows may list other tenders first.
 		private static void Pick(FrmReadCC form, string combo, int tender)
 		{
