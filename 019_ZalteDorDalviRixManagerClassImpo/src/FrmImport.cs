@@ -144,9 +144,11 @@ namespace ZalteDor.DalviRix.Manager.ClassImport
 			m_EventStop.Set();
 		}
 
+		// Run hands over the log even when nothing was added to it (a refused import): null then.
 		private void AddString(string s)
 		{
-			textLog.AppendText(s);
+			if (s != null)
+				textLog.AppendText(s);
 		}
 
 		private void ProgressBarIncr(int maximum, int val, int step)

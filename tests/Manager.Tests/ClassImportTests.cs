@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 using ZalteDor.DalviRix.Manager;
@@ -8,6 +10,19 @@ namespace Manager.Tests
 {
 	public class ClassImportTests
 	{
+		// The form's import thread, which the test waits for before it returns.
+		static Thread ImportThread(Form form)
+		{
+			return (Thread)form.GetType().GetField("m_Thread", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+		}
+
+		// Pumps messages until done or the seconds have passed.
+		static void Pump(Func<bool> done, double seconds = 60)
+		{
+			for (DateTime end = DateTime.Now.AddSeconds(seconds); !done() && DateTime.Now < end; Thread.Sleep(20))
+				Application.DoEvents();
+		}
+
 		[Fact]
 		public void ImportReadsAndLogsTheFileButIsRefusedWithoutALicence()
 		{
@@ -36,6 +51,27 @@ namespace Manager.Tests
 			}
 			Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM PLU WHERE PLUNR IN ('2019000000017', '2019000000024')")));
 			Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM ITEMM WHERE ITEMNR = 'IMP19A' OR DESC_ = 'Imported 19 B'")));
+		}
+
+		[Fact]
+		public void ImportOfGoodLinesRefusedWithoutALicenceShowsItsLogAndTheProgramGoesOn()
+		{
+			string file = Path.Combine(Path.GetTempPath(), "import19good.txt");
+			File.WriteAllLines(file, new string[] { "2019000000031;IMP19C;0;1;1;Imported 19 C;;0;2;3;4;1;;;;note" });
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs d = new Dialogs())
+			{
+				Form form = main.OpenModule("Import items");
+				Ui.Find<TextBox>(form, "textFile").Text = file;
+				Ui.Click(form, "buttonStart");
+				Thread thread = ImportThread(form);
+				Pump(() => !thread.IsAlive);
+				Assert.False(thread.IsAlive);
+				Assert.Equal(new[] { "NOT ALLOWED" }, d.Texts);
+				Assert.Equal("WAIT MESSAGE\r", Ui.Find<TextBox>(form, "textLog").Text);
+				Assert.True(Ui.Find<Button>(form, "buttonStart").Enabled);
+				Assert.NotNull(main.OpenModule("Import items"));
+			}
 		}
 	}
 }
