@@ -117,6 +117,7 @@ namespace ZalteDor.DalviRix.Manager.ClassImport
 			this.Controls.AddRange(new Control[] { this.labelFile, this.textFile, this.buttonBrowse, this.checkStock, this.buttonStart, this.buttonStop, this.progressBar, this.textLog });
 			this.Name = "FrmImport";
 			this.Text = "Import items";
+			this.Closing += new System.ComponentModel.CancelEventHandler(this.FrmImport_Closing);
 		}
 
 		private void buttonBrowse_Click(object sender, EventArgs e)
@@ -155,6 +156,18 @@ namespace ZalteDor.DalviRix.Manager.ClassImport
 		{
 			progressBar.Maximum = maximum;
 			progressBar.Value = Math.Min(val, maximum);
+		}
+
+		// A running import is told to stop and waited for before the window goes, its Invokes on this
+		// form handled meanwhile. Run still reports after it has set stopped, and a refused import
+		// never polls the stop, so the wait is for the thread's end.
+		private void FrmImport_Closing(object sender, System.ComponentModel.CancelEventArgs e)
+		{
+			if (m_Thread == null)
+				return;
+			m_EventStop.Set();
+			while (!m_Thread.Join(100))
+				Application.DoEvents();
 		}
 
 		private void ThreadFinished()

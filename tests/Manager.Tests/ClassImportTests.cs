@@ -73,5 +73,36 @@ namespace Manager.Tests
 				Assert.NotNull(main.OpenModule("Import items"));
 			}
 		}
+
+		[Fact]
+		public void ClosingTheWindowDuringAnImportEndsOnlyTheImport()
+		{
+			string file = Path.Combine(Path.GetTempPath(), "import19large.txt");
+			string[] lines = new string[150000];
+			for (int i = 0; i < lines.Length; i++)
+				lines[i] = (2019100000000 + i) + ";;0;1;1;Imported 19 " + i + ";;0;2;3;4;1;;;;";
+			File.WriteAllLines(file, lines);
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs d = new Dialogs())
+			{
+				Form form = main.OpenModule("Import items");
+				Ui.Find<TextBox>(form, "textFile").Text = file;
+				Ui.Click(form, "buttonStart");
+				TextBox log = Ui.Find<TextBox>(form, "textLog");
+				Pump(() => log.Text != "");
+				Assert.Equal("WAIT MESSAGE\r", log.Text);
+				Thread thread = ImportThread(form);
+				form.Close();
+				// The window waits for its import (answering NOT ALLOWED meanwhile) before it goes.
+				bool runsOn = thread.IsAlive;
+				Pump(() => !thread.IsAlive);
+				Assert.False(runsOn);
+				Assert.False(thread.IsAlive);
+				Assert.True(form.IsDisposed);
+				Assert.Equal(new[] { "NOT ALLOWED" }, d.Texts);
+				Assert.False(main.IsDisposed);
+				Assert.NotNull(main.OpenModule("Import items"));
+			}
+		}
 	}
 }
