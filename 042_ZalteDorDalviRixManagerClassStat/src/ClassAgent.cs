@@ -442,7 +442,7 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 		/// <summary>
 		/// Must run on the UI thread and re-posts itself otherwise. Showing adds a new StatusPanel
 		/// wired to both refresh events. Hiding unhooks and disposes every panel, then waits for
-		/// the loader to leave Running before ending it.
+		/// the loader to leave Running before ending it at its Suspend.
 		/// </summary>
 		private void ShowFormWithPanel(bool bShow, int num_ecr_work)
 		{
@@ -468,7 +468,6 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 					while (movimenti.ThreadState == System.Threading.ThreadState.Running) System.Threading.Thread.Sleep(100);
 					Application.DoEvents();
 					if (movimenti.ThreadState == System.Threading.ThreadState.Suspended) {
-						movimenti.Resume();
 						movimenti.Abort();
 					}
 					this.Hide();
@@ -716,13 +715,14 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 					exc.ToString();
 				}
 			}
-			// Spins without sleeping until the loader leaves Running, i.e. has suspended itself
-			// after its pass.
+			// Spins without sleeping until the loader has suspended itself after its pass (or never
+			// started): one waiting inside its pass (a refused receipt's log) has not.
 			do {
-			} while (movimenti.ThreadState == System.Threading.ThreadState.Running);
-			// Ends the loader as a manual run does: a suspended one would outlive the program.
+			} while ((movimenti.ThreadState & (System.Threading.ThreadState.Suspended | System.Threading.ThreadState.Unstarted | System.Threading.ThreadState.Stopped)) == 0);
+			// Ends the loader as a manual run does: a suspended one would outlive the program. Abort
+			// ends a suspended thread where it is (Mono); resumed first, it would start a new pass
+			// and be aborted inside it with its files open.
 			if (movimenti.ThreadState == System.Threading.ThreadState.Suspended) {
-				movimenti.Resume();
 				movimenti.Abort();
 			}
 
@@ -1259,10 +1259,8 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 			buttonExit.Enabled = true;
 			buttonClose.Enabled = true;
 			buttonSuspend.Enabled = false;
-			// A suspended loader is resumed and given a second before Abort ends it.
+			// A suspended loader is ended at its Suspend, without a new pass.
 			if (movimenti.ThreadState == System.Threading.ThreadState.Suspended) {
-				movimenti.Resume();
-				System.Threading.Thread.Sleep(1000);
 				movimenti.Abort();
 			}
 		}
@@ -1371,8 +1369,8 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 				}
 				Cursor=System.Windows.Forms.Cursors.Default;
 				// Suspends itself after each pass. try_to_do and autodownload resume it after
-				// every movement download, and ShowFormWithPanel or try_to_do end it with Resume
-				// then Abort.
+				// every movement download, and ShowFormWithPanel, try_to_do or autodownload end it
+				// there with Abort.
 				Thread.CurrentThread.Suspend();
 			} while (Thread.CurrentThread.ThreadState == ThreadState.Running);
 		}

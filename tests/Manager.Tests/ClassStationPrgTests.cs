@@ -1,11 +1,15 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 using ZalteDor.DalviRix.Manager;
 using ZalteDor.DalviRix.Manager.ClassEcrDriver;
 using ZalteDor.DalviRix.Manager.ClassHelper;
 using ZalteDor.DalviRix.Manager.ClassStationMng;
+using ZalteDor.DalviRix.Manager.ClassStationPrg;
 
 namespace Manager.Tests
 {
@@ -15,13 +19,34 @@ namespace Manager.Tests
 	/// </summary>
 	public class ClassStationPrgTests
 	{
-		// Puts the journal and the totals in register 23's memory (its folder under the driver's).
-		public static void Memory(string journal, string totals)
+		// Puts the journal and the totals in register 23's memory (its folder under the driver's); gives the journal's path.
+		public static string Memory(string journal, string totals)
 		{
 			string dir = Path.Combine(Path.GetDirectoryName(typeof(FrmEcrDriven).Assembly.Location), "Ecr23");
 			Directory.CreateDirectory(dir);
 			File.WriteAllText(Path.Combine(dir, "Journal.txt"), journal);
 			File.WriteAllText(Path.Combine(dir, "Totals.txt"), totals);
+			return Path.Combine(dir, "Journal.txt");
+		}
+
+		// A receipt of one item at 4 in the journal's records, its line count as given.
+		private static string Receipt(int nr, string count)
+		{
+			Db.Execute("DELETE FROM RCPTDET WHERE STATION = 23 AND RCPTNR = @p0", nr);
+			Db.Execute("DELETE FROM RCPTHDR WHERE STATION = 23 AND RCPTNR = @p0", nr);
+			return "15,2026-11-20 18:00:00," + nr + ",1,0\n03," + count + ",QA-101,1,4,Blue mug\n04,2026-11-20 18:01:00," + nr + ",4,0,0,0\n07,01,4\n08\n";
+		}
+
+		private static bool Loaded(int nr)
+		{
+			return Db.Scalar("SELECT RTENDERTOTAL FROM RCPTHDR WHERE STATION = 23 AND RCPTNR = @p0", nr) is decimal;
+		}
+
+		// The movements loader of the agent's last run (the main window's agent), null before its first run.
+		private static Thread Loader(FrmMain main)
+		{
+			object agent = typeof(FrmMain).GetField("m_Agent", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+			return (Thread)typeof(ClassAgent).GetField("movimenti", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(agent);
 		}
 
 		// Starts a run on ECR 923 from the stations manager and waits (up to 30 s) until done says it is.
@@ -46,6 +71,54 @@ namespace Manager.Tests
 					Application.DoEvents();
 				Assert.Empty(dialogs.Texts);
 			}
+		}
+
+		// The automatic download on, every second, for ECR 923 only, from the main window's start; tick runs every
+		// 100 ms meanwhile. Once done says so (or after 60 s) the window is closed between two runs, as a user does.
+		// Gives the loader threads of the runs.
+		private static List<Thread> AutoDownload(Action tick, Func<bool> done)
+		{
+			Db.Execute("UPDATE OR INSERT INTO STATION (STATION, COMPUTERNAME, FLAG, ID_STATION, ID_TIPO_ECR, REC_STATUS) VALUES (923, 'ECR923', 'D', 23, 1, ' ') MATCHING (STATION)");
+			Db.Execute("UPDATE WIN_ADMINCONTROL SET AUTODWLD = 1, DWLDMOV = 1 WHERE STATION = 923");
+			Db.Execute("UPDATE DEPTS SET DOWNLOAD = 1, DOWNLDTIME = 1, TIMEUNITS = 'S' WHERE DEPTNR = 1");
+			List<Thread> loaders = new List<Thread>();
+			try
+			{
+				using (FrmMain main = ManagerTests.StartMain())
+				using (Dialogs dialogs = new Dialogs())
+				{
+					DateTime end = DateTime.Now.AddSeconds(60);
+					System.Windows.Forms.Timer watch = new System.Windows.Forms.Timer();
+					watch.Interval = 100;
+					watch.Tick += delegate
+					{
+						Thread loader = Loader(main);
+						if (loader != null && !loaders.Contains(loader)) loaders.Add(loader);
+						tick();
+						// A run's loader is unstarted while it downloads, stopped once the run has ended it.
+						if (loader != null && ((loader.ThreadState & ThreadState.Stopped) != 0 && done() || DateTime.Now > end && loader.ThreadState != ThreadState.Unstarted))
+						{
+							watch.Stop();
+							main.Close();
+						}
+					};
+					watch.Start();
+					// The download's wait loop runs inside these DoEvents until the window is closed.
+					while (!main.IsDisposed)
+					{
+						Application.DoEvents();
+						Thread.Sleep(50);
+					}
+					watch.Dispose();
+					Assert.Empty(dialogs.Texts);
+				}
+			}
+			finally
+			{
+				Db.Execute("UPDATE WIN_ADMINCONTROL SET AUTODWLD = 0 WHERE STATION = 923");
+				Db.Execute("UPDATE DEPTS SET DOWNLOAD = 0 WHERE DEPTNR = 1");
+			}
+			return loaders;
 		}
 
 		[Fact]
@@ -118,6 +191,25 @@ namespace Manager.Tests
 			Assert.Equal(2m, Db.Scalar("SELECT ITEMCOUNT FROM RCPTDET WHERE STATION = 23 AND RCPTNR = 77 AND LINENR = 1"));
 			Assert.Equal("12", Db.Scalar(total));
 			Assert.Equal(new DateTime(2026, 12, 15, 10, 30, 0), Db.Scalar("SELECT TOTALDATE FROM WIN_TOTALS WHERE ID_STATION = 23 AND LINETYPE = 2"));
+		}
+
+		[Fact]
+		public void AutomaticDownloadRunsAgainAndAgainAndLeavesNoLoaderBehind()
+		{
+			// The register takes a sale whenever its journal has been handed over, three in all; the loader refuses the
+			// second (its line count is no number) and waits inside its pass to log it.
+			string[] sales = { Receipt(381, "1"), Receipt(382, "x"), Receipt(383, "1") };
+			int sold = 0;
+			string journal = Memory(sales[sold++], "");
+			List<Thread> loaders = AutoDownload(delegate
+			{
+				if (sold < sales.Length && !File.Exists(journal))
+					Memory(sales[sold++], "");
+			}, delegate { return Loaded(383); });
+			Assert.True(Loaded(381) && !Loaded(382) && Loaded(383));
+			Assert.True(loaders.Count >= 3);
+			foreach (Thread loader in loaders)
+				Assert.True(loader.Join(5000));
 		}
 	}
 }
