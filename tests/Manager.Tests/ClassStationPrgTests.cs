@@ -211,5 +211,15 @@ namespace Manager.Tests
 			foreach (Thread loader in loaders)
 				Assert.True(loader.Join(5000));
 		}
+
+		[Fact]
+		public void FirstAutomaticDownloadMakesTheWinstoreFolder()
+		{
+			// No Winstore folder, as on a fresh checkout (the other DLLs' links to it are left).
+			Directory.Delete(ClassWinstoreTests.Winstore(), true);
+			Memory(Receipt(371, "1"), "");
+			AutoDownload(delegate { }, delegate { return Loaded(371); });
+			Assert.True(Loaded(371));
+		}
 	}
 }

@@ -282,12 +282,14 @@ namespace AxCOECRCOMLib
 			return OK;
 		}
 
-		// A file of the selected register's memory copied to the file named, empty when it keeps none.
+		// A file of the selected register's memory copied to the file named, empty when it keeps none;
+		// the folder named for it is made, as the register writes where the caller tells it.
 		private int HandOver(string memory, string name)
 		{
 			try
 			{
 				string file = Memory(m_iEcr, memory);
+				Directory.CreateDirectory(Path.GetDirectoryName(LocalPath(name)));
 				if (File.Exists(file))
 					File.Copy(file, LocalPath(name), true);
 				else
