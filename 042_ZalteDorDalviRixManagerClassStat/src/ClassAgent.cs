@@ -88,7 +88,11 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 		private ArrayList name= new ArrayList();
 
 		//inner debug section
-		private ArrayList log = new ArrayList(new string[] { "", "", "" });
+		// One for each thread, as connection and trans: the loader's message on a receipt it refuses
+		// (set, sent, then emptied) must not overwrite the entries the run has set for its own
+		// step (its totals) before it sends them.
+		[ThreadStatic] private static ArrayList threadlog;
+		private ArrayList log { get { if (threadlog == null) threadlog = new ArrayList(new string[] { "", "", "" }); return threadlog; } }
 
 		//external debug section
 		private ArrayList mov2db= new ArrayList();

@@ -69,6 +69,13 @@ namespace Manager.Tests
 				Ui.Click(form, "buttonStart");
 				for (DateTime end = DateTime.Now.AddSeconds(30); !done() && DateTime.Now < end; System.Threading.Thread.Sleep(50))
 					Application.DoEvents();
+				// The run is over; its window closed once the loader has ended its pass, which ends the loader.
+				Thread loader = Loader(main);
+				for (DateTime end = DateTime.Now.AddSeconds(30); (loader.ThreadState & (ThreadState.Unstarted | ThreadState.Suspended | ThreadState.Stopped)) == 0 && DateTime.Now < end; Thread.Sleep(50))
+					Application.DoEvents();
+				foreach (Form agent in Application.OpenForms)
+					if (agent is ClassAgent) { Ui.Click(agent, "buttonExit"); break; }
+				Assert.True(loader.ThreadState == ThreadState.Unstarted || loader.Join(5000));
 				Assert.Empty(dialogs.Texts);
 			}
 		}
@@ -220,6 +227,18 @@ namespace Manager.Tests
 			Memory(Receipt(371, "1"), "");
 			AutoDownload(delegate { }, delegate { return Loaded(371); });
 			Assert.True(Loaded(371));
+		}
+
+		[Fact]
+		public void RunWithARefusedReceiptStillLoadsTheTotals()
+		{
+			Db.Execute("DELETE FROM WIN_TOTALS WHERE ID_STATION = 23");
+			// The third receipt's line count is no number: the loader keeps it aside.
+			Memory(Receipt(391, "1") + Receipt(392, "1") + Receipt(393, "x"), "1,20-11-26 18:05\n2,49\n");
+			const string total = "SELECT TEXT1 FROM WIN_TOTALS WHERE ID_STATION = 23 AND LINETYPE = 2";
+			Run(true, true, delegate { return Db.Scalar(total) != null; });
+			Assert.True(Loaded(391) && Loaded(392) && !Loaded(393));
+			Assert.Equal("49", Db.Scalar(total));
 		}
 	}
 }
