@@ -18,6 +18,9 @@ namespace Manager.Tests
 
 		public Dialogs()
 		{
+			// The pointer waits in the screen's corner: a box that a worker thread shows in the middle of the screen would
+			// come up under it, and Mono's hover timer, one for every thread, would be started and stopped by two at once.
+			Cursor.Position = System.Drawing.Point.Empty;
 			foreach (Form form in Application.OpenForms)
 				m_Known.Add(form);
 			m_Timer.Interval = 50;

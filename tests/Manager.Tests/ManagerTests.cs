@@ -16,6 +16,9 @@ namespace Manager.Tests
 
 		public static FrmMain StartMain()
 		{
+			// Windows an earlier test left open go first: a test looks for the windows it opens among the open ones.
+			foreach (Form form in new System.Collections.ArrayList(Application.OpenForms))
+				form.Dispose();
 			FrmMain main = new FrmMain(Conn, ConfigurationManager.AppSettings["User"]);
 			main.Show();
 			return main;
