@@ -117,7 +117,7 @@ namespace Manager.Tests
 		public void StationSwitchedOnInGeneralOptionsIsListed()
 		{
 			Db.Execute("DELETE FROM STATION WHERE FLAG = 'D' AND ID_STATION = 1");
-			Db.Execute("UPDATE DEPTS SET DOWNLOAD = 0, PORTTYPE = 'RS232' WHERE DEPTNR = 1");
+			Db.Execute("UPDATE DEPTS SET DOWNLOAD = 0, PORTTYPE = 'RS232', LOCECRPROT = NULL WHERE DEPTNR = 1");
 			using (FrmMain main = ManagerTests.StartMain())
 			using (Dialogs dialogs = new Dialogs())
 			{
