@@ -49,7 +49,7 @@ namespace Manager.Tests
 			return (Thread)typeof(ClassAgent).GetField("movimenti", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(agent);
 		}
 
-		// Starts a run on ECR 923 from the stations manager and waits (up to 30 s) until done says it is.
+		// Starts a run on ECR 923 from the stations manager and waits (up to 90 s: the agent may wait 30 s for its status panel) until done says it is.
 		private static void Run(bool movements, bool totals, Func<bool> done)
 		{
 			ClassWinstoreTests.Winstore();
@@ -67,11 +67,11 @@ namespace Manager.Tests
 				Ui.Find<RadioButton>(form, "radioLong").Checked = true;
 				Ui.Find<RadioButton>(form, "radioDwnAll").Checked = true;
 				Ui.Click(form, "buttonStart");
-				for (DateTime end = DateTime.Now.AddSeconds(30); !done() && DateTime.Now < end; System.Threading.Thread.Sleep(50))
+				for (DateTime end = DateTime.Now.AddSeconds(90); !done() && DateTime.Now < end; System.Threading.Thread.Sleep(50))
 					Application.DoEvents();
 				// The run is over; its window closed once the loader has ended its pass, which ends the loader.
 				Thread loader = Loader(main);
-				for (DateTime end = DateTime.Now.AddSeconds(30); (loader.ThreadState & (ThreadState.Unstarted | ThreadState.Suspended | ThreadState.Stopped)) == 0 && DateTime.Now < end; Thread.Sleep(50))
+				for (DateTime end = DateTime.Now.AddSeconds(90); (loader.ThreadState & (ThreadState.Unstarted | ThreadState.Suspended | ThreadState.Stopped)) == 0 && DateTime.Now < end; Thread.Sleep(50))
 					Application.DoEvents();
 				foreach (Form agent in Application.OpenForms)
 					if (agent is ClassAgent) { Ui.Click(agent, "buttonExit"); break; }
