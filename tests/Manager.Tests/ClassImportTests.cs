@@ -16,13 +16,6 @@ namespace Manager.Tests
 			return (Thread)form.GetType().GetField("m_Thread", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
 		}
 
-		// Pumps messages until done or the seconds have passed.
-		static void Pump(Func<bool> done, double seconds = 60)
-		{
-			for (DateTime end = DateTime.Now.AddSeconds(seconds); !done() && DateTime.Now < end; Thread.Sleep(20))
-				Application.DoEvents();
-		}
-
 		[Fact]
 		public void ImportReadsAndLogsTheFileButIsRefusedWithoutALicence()
 		{
@@ -65,7 +58,7 @@ namespace Manager.Tests
 				Ui.Find<TextBox>(form, "textFile").Text = file;
 				Ui.Click(form, "buttonStart");
 				Thread thread = ImportThread(form);
-				Pump(() => !thread.IsAlive);
+				Ui.Pump(() => !thread.IsAlive, 60);
 				Assert.False(thread.IsAlive);
 				Assert.Equal(new[] { "NOT ALLOWED" }, d.Texts);
 				Assert.Equal("WAIT MESSAGE\r", Ui.Find<TextBox>(form, "textLog").Text);
@@ -89,13 +82,13 @@ namespace Manager.Tests
 				Ui.Find<TextBox>(form, "textFile").Text = file;
 				Ui.Click(form, "buttonStart");
 				TextBox log = Ui.Find<TextBox>(form, "textLog");
-				Pump(() => log.Text != "");
+				Ui.Pump(() => log.Text != "", 60);
 				Assert.Equal("WAIT MESSAGE\r", log.Text);
 				Thread thread = ImportThread(form);
 				form.Close();
 				// The window waits for its import (answering NOT ALLOWED meanwhile) before it goes.
 				bool runsOn = thread.IsAlive;
-				Pump(() => !thread.IsAlive);
+				Ui.Pump(() => !thread.IsAlive, 60);
 				Assert.False(runsOn);
 				Assert.False(thread.IsAlive);
 				Assert.True(form.IsDisposed);

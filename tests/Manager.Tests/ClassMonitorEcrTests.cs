@@ -23,12 +23,6 @@ namespace Manager.Tests
 			}
 		}
 
-		// Pumps messages until done or the seconds have passed.
-		static void Pump(Func<bool> done, double seconds = 15)
-		{
-			for (DateTime end = DateTime.Now.AddSeconds(seconds); !done() && DateTime.Now < end; System.Threading.Thread.Sleep(20))
-				Application.DoEvents();
-		}
 
 		[Fact]
 		public void MonitorHoldsTheDriverListsTheRegistersAndFreesItOnClose()
@@ -41,18 +35,18 @@ namespace Manager.Tests
 				main.Join(other);
 				FrmMonitorEcr form = (FrmMonitorEcr)main.OpenModule("ECR monitor");
 				DataTable rows = (DataTable)Ui.Find<DataGrid>(form, "dataGrid1").DataSource;
-				Pump(delegate { return rows.Select("Ecr = 23").Length == 1; });
+				Ui.Pump(delegate { return rows.Select("Ecr = 23").Length == 1; }, 15);
 				Assert.Single(rows.Select("Ecr = 23"));
-				Pump(delegate { return false; }, 1.5);
+				Ui.Pump(delegate { return false; }, 1.5);
 
 				other.OnCallBack(other, new object[] { "WM_USE_ECR", null, null, "T", "", null, null, null, null, null, null, null, null, "ECRDRIVER" });
-				Pump(delegate { return other.Granted != null; });
+				Ui.Pump(delegate { return other.Granted != null; }, 15);
 				Assert.Equal(false, other.Granted);
 
 				Ui.Click(form, "buttonClose");
 				other.Granted = null;
 				other.OnCallBack(other, new object[] { "WM_USE_ECR", null, null, "T", "", null, null, null, null, null, null, null, null, "ECRDRIVER" });
-				Pump(delegate { return other.Granted != null; });
+				Ui.Pump(delegate { return other.Granted != null; }, 15);
 				Assert.Equal(true, other.Granted);
 			}
 		}
@@ -67,7 +61,7 @@ namespace Manager.Tests
 			{
 				FrmMonitorEcr form = (FrmMonitorEcr)main.OpenModule("ECR monitor");
 				DataTable rows = (DataTable)Ui.Find<DataGrid>(form, "dataGrid1").DataSource;
-				Pump(delegate { return rows.Select("Ecr = 23 AND Nr = '78'").Length == 1; });
+				Ui.Pump(delegate { return rows.Select("Ecr = 23 AND Nr = '78'").Length == 1; }, 15);
 				DataRow row = rows.Select("Ecr = 23")[0];
 				Assert.Equal("78", row["Nr"]);
 				Assert.Equal("4", row["Op"]);

@@ -34,12 +34,12 @@ namespace Manager.Tests
 		// Pumps messages until the agent (042) has run what Start asked for: its window shown, its Close button enabled again.
 		private static void WaitForRun()
 		{
-			for (DateTime end = DateTime.Now.AddSeconds(30); DateTime.Now < end; System.Threading.Thread.Sleep(50))
+			Ui.Pump(delegate
 			{
-				Application.DoEvents();
 				foreach (Form form in Application.OpenForms)
-					if (form is ClassAgent && form.Visible && Ui.Find<Button>(form, "buttonClose").Enabled) return;
-			}
+					if (form is ClassAgent && form.Visible && Ui.Find<Button>(form, "buttonClose").Enabled) return true;
+				return false;
+			}, 30);
 		}
 
 		[Fact]

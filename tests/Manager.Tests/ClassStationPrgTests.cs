@@ -67,12 +67,10 @@ namespace Manager.Tests
 				Ui.Find<RadioButton>(form, "radioLong").Checked = true;
 				Ui.Find<RadioButton>(form, "radioDwnAll").Checked = true;
 				Ui.Click(form, "buttonStart");
-				for (DateTime end = DateTime.Now.AddSeconds(90); !done() && DateTime.Now < end; System.Threading.Thread.Sleep(50))
-					Application.DoEvents();
+				Ui.Pump(done, 90);
 				// The run is over; its window closed once the loader has ended its pass, which ends the loader.
 				Thread loader = Loader(main);
-				for (DateTime end = DateTime.Now.AddSeconds(90); (loader.ThreadState & (ThreadState.Unstarted | ThreadState.Suspended | ThreadState.Stopped)) == 0 && DateTime.Now < end; Thread.Sleep(50))
-					Application.DoEvents();
+				Ui.Pump(delegate { return (loader.ThreadState & (ThreadState.Unstarted | ThreadState.Suspended | ThreadState.Stopped)) != 0; }, 90);
 				foreach (Form agent in Application.OpenForms)
 					if (agent is ClassAgent) { Ui.Click(agent, "buttonExit"); break; }
 				Assert.True(loader.ThreadState == ThreadState.Unstarted || loader.Join(5000));

@@ -21,6 +21,13 @@ namespace Manager.Tests
 			Find<Button>(form, button).PerformClick();
 		}
 
+		/// <summary>Pumps messages until done or the seconds have passed.</summary>
+		public static void Pump(Func<bool> done, double seconds)
+		{
+			for (DateTime end = DateTime.Now.AddSeconds(seconds); !done() && DateTime.Now < end; System.Threading.Thread.Sleep(20))
+				Application.DoEvents();
+		}
+
 		/// <summary>A key pressed on a control that has the focus.</summary>
 		public static void Press(Control control, Keys key)
 		{
