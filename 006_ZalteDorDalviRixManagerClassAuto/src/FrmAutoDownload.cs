@@ -287,7 +287,7 @@ namespace ZalteDor.DalviRix.Manager.ClassAutoDownload
             dt = ds.Tables["DEPTS"];
             // Default of 60 seconds, used when no unit branch below matches.
             ElapsedTime = 60;
-            if (dt.Rows[0]["DOWNLOAD"].ToString().Equals("1") == true)
+            if (dt.Rows.Count > 0 && dt.Rows[0]["DOWNLOAD"].ToString().Equals("1") == true)
                 {
                 if (dt.Rows[0]["TIMEUNITS"].ToString().Equals("S") == true)
                     ElapsedTime = (dt.Rows[0]["DOWNLDTIME"] != System.Convert.DBNull) ? Convert.ToInt32(dt.Rows[0]["DOWNLDTIME"]) : 0;
