@@ -160,6 +160,7 @@ namespace ZalteDor.DalviRix.Manager.ClassBackup {
             catch (Exception e)
             {
                 MessageBox.Show(e.Message);
+                throw;
             }
         }//fine genera batch
 		private void genera_critical_batch(Process myProcess, string pathstart, string op, string source)
@@ -339,6 +340,11 @@ namespace ZalteDor.DalviRix.Manager.ClassBackup {
 						 aggiornaini(aliaz,Db_name);
 					 }
 
+					}
+					else
+					{
+						ButtonChoosebkp_click(sender,e);
+						return;
 					}
 				}
 				else
