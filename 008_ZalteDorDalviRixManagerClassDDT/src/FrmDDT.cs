@@ -1327,9 +1327,9 @@ namespace ZalteDor.DalviRix.Manager.ClassDDT
 				{
 					try
 					{
-						// Every column is read with GetString, so each selected field must come
-						// back as text; a numeric, date or null value throws and ends the loop,
-						// leaving the rows added so far in the grid.
+						// Every column is read with GetString, which gives numbers and dates as
+						// text; an error ends the loop, leaving the rows added so far in the grid.
+						// A null unit description leaves the unit cell empty.
 						IDataReader dataReader=objHelper.ExecuteReader(conn,CommandType.Text,sSQL);						
 						// Rows are cleared only after the reader opens, so a failed query leaves
 						// the previous results on screen.
@@ -1352,7 +1352,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDDT
 							// "S1"; the cells keyed "S2", "S3 - S4" and "S4" are never filled
 							// here. Example: 2, 0, 5, 1 shows as "2 0 5 1".
 							dataRow.Cells["S1"].Value=dataReader.GetString(8)+" "+dataReader.GetString(9)+" "+dataReader.GetString(10)+" "+dataReader.GetString(11);
-							dataRow.Cells["UM"].Value=dataReader.GetString(12);
+							dataRow.Cells["UM"].Value=dataReader.IsDBNull(12) ? null : dataReader.GetString(12);
 							dataRow.EndEdit();			
 						}
 						dataReader.Close();
