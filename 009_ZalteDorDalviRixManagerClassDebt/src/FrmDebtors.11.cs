@@ -476,9 +476,10 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
 
 				Common.Data.Helper.DataHelper connectionHelper = Common.Data.Helper.DataHelperFactory.GetHelper(Common.Data.Helper.DataHelperType.PERVASIVE);
 				IDbConnection conn	 = connectionHelper.CreateConnection(this.g_sConnectionString); 
+				IDataReader reader = null;
 				try
 				{
-					IDataReader reader = connectionHelper.ExecuteReader(conn, CommandType.Text, sqlstr); 
+					reader = connectionHelper.ExecuteReader(conn, CommandType.Text, sqlstr); 
 					// Only the first row is read, and its second column is shown as text in
 					// maskAcq; with no row maskAcq keeps its previous text.
 					if (reader.Read())
@@ -488,6 +489,12 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
 				catch(Exception ex)
 				{
 					MessageBox.Show(ex.ToString());
+				}
+				finally
+				{
+					if (reader != null)
+						reader.Dispose();
+					conn.Dispose();
 				}
 				// Every loaded record ends in view mode, whatever mode was active before, so
 				// updateView always paints the view colours here.
