@@ -259,7 +259,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
 
                 // maskAcq is written only when the procedure returns a row. Otherwise the field
                 // keeps whatever it held before.
-                if (dtTotacqq.Rows.Count > 0)
+                if (dtTotacqq != null && dtTotacqq.Rows.Count > 0)
                 {
                     DataRow drr = dtTotacqq.Rows[0];
                     maskAcq.Text = drr["O_AMOUNT"].ToString();
@@ -497,7 +497,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
 
                 DataTable dtTotacqq = TotacqDS.Tables["TOT"];
 
-                if (dtTotacqq.Rows.Count > 0)
+                if (dtTotacqq != null && dtTotacqq.Rows.Count > 0)
                 {
                     DataRow drr = dtTotacqq.Rows[0];
                     maskAcq.Text = drr["O_AMOUNT"].ToString();
