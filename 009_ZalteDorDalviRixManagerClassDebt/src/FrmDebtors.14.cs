@@ -59,7 +59,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
                         // The 'VI' movements are read by position: row 0 and row 1 must both
                         // exist. Tender 14 decides which of the two rows is treated as points and
                         // which as amount.
-                        if  (ds.Tables[0].Rows.Count>0)
+                        if  (ds.Tables[0].Rows.Count>1)
                         {
                             string sldPoints= Convert.ToString(ds.Tables[0].Rows[0]["AMOUNT"]);
                             string sldAmount=  Convert.ToString(ds.Tables[0].Rows[1]["AMOUNT"]);
@@ -70,7 +70,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
                             if (tenderId==14) 
                             {
                                 textBoxFcPoints.Text = sldPoints;
-                                textBoxFcPoints.Text =sldAmount;
+                                textBoxFcValue.Text =sldAmount;
 
 
                             }
@@ -78,7 +78,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
                             {
 
                                 textBoxFcPoints.Text = sldAmount;
-                                textBoxFcPoints.Text = sldPoints;
+                                textBoxFcValue.Text = sldPoints;
                                 DataSet dsTender=new DataSet();//
 
 								helper.FillDataset(g_sConnectionString, CommandType.Text, 
@@ -160,9 +160,10 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
                             dateTimePicker1.Value= sDate;
 
 
-                             // A loyalty card's end validity may be NULL. The picker is only set
-                             // when a date exists; otherwise only the check box is cleared.
-                             if  ( dr2["ENDVALIDITY"]!=System.DBNull.Value )
+                             // A loyalty card's end validity may be NULL or 1900-01-01 (no end
+                             // date). The picker is only set when a real date exists; otherwise
+                             // only the check box is cleared.
+                             if  ( dr2["ENDVALIDITY"]!=System.DBNull.Value && Convert.ToDateTime(dr2["ENDVALIDITY"]).Date != new DateTime(1900,1,1))
                              {
                                  checkBox3.Checked=true;
                                  DateTime eDate= Convert.ToDateTime(dr2["ENDVALIDITY"]);
