@@ -534,6 +534,10 @@ this.Cursor = Cursors.Default;
 return true;// FINE CON SUCCESSO
 	
 }// FINE TRY PER ECR
+this.Cursor = Cursors.Default;
+rilascioDriver();
+MessageBox.Show(m_ResourceManager.GetString("C_C_ERROR"), "",MessageBoxButtons.OK , MessageBoxIcon.Error ); 
+return false;
 }// TRY ECR
 else 
 {
@@ -796,6 +800,10 @@ this.Cursor = Cursors.Default;
 return true;// FINE CON SUCCESSO
 	
 }// FINE TRY PER ECR
+this.Cursor = Cursors.Default;
+rilascioDriver();
+MessageBox.Show(m_ResourceManager.GetString("C_C_ERROR"), "",MessageBoxButtons.OK , MessageBoxIcon.Error ); 
+return false;
 }// TRY ECR
 else 
 {
