@@ -107,8 +107,8 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
             string tipo = "#9 #4=148";
             string sReparto = "#9 #1=1, #4=147";
             string sPagamento = "#9 #4=145";
-            // This preset command is sent if computing the amount throws, because the catch only
-            // shows a message.
+            // This preset command is replaced by the computed amount; if computing it throws, the
+            // load stops after the message.
             string valore_defalut = "#9 #1=178.00, #4=49";
 
             // Columns 1 to 3 of the selected card-type row are read by position, so the column
@@ -155,6 +155,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
             catch
             {
                 MessageBox.Show(m_ResourceManager.GetString("POINTS"),"",MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
 
             }
 		
