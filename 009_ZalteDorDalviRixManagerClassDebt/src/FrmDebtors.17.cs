@@ -19,6 +19,8 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
 
 //-----------------------------------HELP MENTHODS---------------------
 
+        private bool leggiPuntiCCErrore;
+
         private static string EscapeSql(object value)
         {
             return Convert.ToString(value).Replace("'","''");
@@ -308,6 +310,11 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
                 int punti=0;
                 decimal valore=0;
                 leggiPuntiEValoreCC(ref punti,ref valore);
+                if (leggiPuntiCCErrore)
+                {
+                    this.Cursor = Cursors.Default;
+                    return;
+                }
                 this.textBoxInit_val.Text=Convert.ToString(valore) ;
                 this.textBoxInit_v.Text=Convert.ToString(punti);
                 // If CambiaChipCard fails, the method stops before cambiaCC, so the card number is
@@ -388,7 +395,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
                 // name, and Tables[0] refers to it.
                 dataset.Clear();
                 oDataHelper.FillDataset(g_sConnectionString,CommandType.Text,String.Format("SELECT SUM(AMOUNT) as \"SOMMA\" FROM DEBTCREDIT_SALDO DS WHERE DS.CARDNR='{0}' AND DS.CARDTYPE='{1}' AND DS.CARDCOUNTER={2} AND DS.TENDERID<>'14'",EscapeSql(selected_row.Cells["CARDNR"].Value),EscapeSql(selected_row.Cells["CARDTYPECODE"].Value),selected_row.Cells["CARDCOUNTER"].Value),dataset,"DEBTCREDIT_SALDO");
-                if  ( dataset.Tables[0].Rows.Count>0 )
+                if  ( dataset.Tables[0].Rows.Count>0 && dataset.Tables[0].Rows[0]["SOMMA"]!=DBNull.Value )
                 {
                     valore=Convert.ToDecimal(dataset.Tables[0].Rows[0]["SOMMA"]) ;
                 }
@@ -410,6 +417,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
                
             try
             {
+                leggiPuntiCCErrore=false;
                 // The station combo box is enabled as a side effect of reading the balances.
                 this.comboBoxStation.Enabled=true;
                 Common.Data.Helper.DataHelper oDataHelper = Common.Data.Helper.DataHelperFactory.GetHelper(Common.Data.Helper.DataHelperType.Firebird);
@@ -437,6 +445,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
                 MessageBox.Show( exc1.Message );
                 MessageBox.Show(m_ResourceManager.GetString("GENERIC_DB_ERR"),"",MessageBoxButtons.OK,MessageBoxIcon.Error);
                 // On a database error, punti and valore keep whatever values the caller passed in.
+                leggiPuntiCCErrore=true;
                 g_bFillForm = false;
             }
            
