@@ -101,10 +101,10 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
 						this.textBoxFc.Text = cardnr;
 					}
 					res = this.salvaNuovaTesseraFc(cardnr);
-					// The single & does not short-circuit. LoadUnload_onlyDb runs and books value
-					// and points even when salvaNuovaTesseraFc returned false. Only the message
+					// The && short-circuits, so LoadUnload_onlyDb books value and points only
+					// when salvaNuovaTesseraFc returned true. Only the message
 					// and the label depend on both results.
-					if (res == true & LoadUnload_onlyDb())
+					if (res == true && LoadUnload_onlyDb())
 					{
 						MessageBox.Show(this.m_ResourceManager.GetString("OK_SAVE_FC"), "", MessageBoxButtons.OK, MessageBoxIcon.Information);
 						//creazione file etichette
