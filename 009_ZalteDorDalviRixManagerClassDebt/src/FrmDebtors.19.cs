@@ -116,10 +116,11 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
                 // Set while the controls are loaded so their change handlers do not switch the
                 // screen into edit mode (g_iModeTessere = 1).
                 g_bFillForm = true;
-                if (fidelityDs2.Tables[0].Rows.Count == 0)
+                if (fidelityDs2.Tables[0].Rows.Count == 0 || gridControlExt1.SelectedRows.Count == 0)
                 {
-                    // Returning here leaves g_bFillForm true, so the change handlers that test it
-                    // stay inactive until something clears it.
+                    // Returning here clears g_bFillForm first, so the change handlers that test it
+                    // stay active.
+                    g_bFillForm = false;
                     return;
                 }
                 // The first sorted data row of the selected row's group supplies the fields, so
