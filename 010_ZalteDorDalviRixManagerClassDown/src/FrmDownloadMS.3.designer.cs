@@ -523,6 +523,8 @@ namespace ZalteDor.DalviRix.Manager.ClassDownloadMS
 			path = path.Remove(path.LastIndexOf(System.IO.Path.DirectorySeparatorChar),path.Length-path.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
 
 			System.IO.Directory.SetCurrentDirectory(path);
+			try
+			{
 			System.Reflection.Assembly curAssembly = System.Reflection.Assembly.LoadFrom(dll_name);
 			System.Type myType=null;
 			if (curAssembly!=null)
@@ -530,8 +532,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDownloadMS
 			object myObj = Activator.CreateInstance(myType);
 		
 			
-			try
-			{ZalteDor.DalviRix.Manager.IParser.IParser parser=(ZalteDor.DalviRix.Manager.IParser.IParser)myObj;
+				ZalteDor.DalviRix.Manager.IParser.IParser parser=(ZalteDor.DalviRix.Manager.IParser.IParser)myObj;
 
 				string errore="";
 				bool ok = parser.AnalyzeFileFormat(ref errore);
