@@ -197,9 +197,10 @@ namespace ZalteDor.DalviRix.Manager.ClassDownloadUpdMS
 			catch(Exception ex2)
 			{			
 				MessageBox.Show(getException(ex2));
+				this.Cursor = Cursors.Default;
+				return;
 			}
-			// Reached after a commit and also after an error outside the inner block, so the grid
-			// is emptied and reloaded from the database in both cases.
+			// Reached only after a commit, so the grid is emptied and reloaded from the database.
 			dsDownload.Clear();
 			this.Cursor = Cursors.Default;
 
@@ -296,7 +297,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDownloadUpdMS
 										}
 										else
 										{
-											row.Cells["COST"].Value =DC_PRICE;
+											row.Cells["COST"].Value =(this.lists==2)?DC_PRICE2:((this.lists==3)?DC_LISTPRICE:DC_PRICE);
 										}
 	
 										row.Cells["TAX"].Value = tax;
@@ -409,18 +410,18 @@ namespace ZalteDor.DalviRix.Manager.ClassDownloadUpdMS
 			dir=dir.Remove(dir.LastIndexOf(Path.DirectorySeparatorChar),lung);
 			Directory.SetCurrentDirectory(dir);
 
+			try
+			{
 			Assembly asm= System.Reflection.Assembly.LoadFrom(dll_name);
 			Type type=null;
 			if(asm!=null)
 				type=asm.GetType(class_name);
-			// When the assembly lacks class_name, type is null and CreateInstance throws outside
-			// the try below, so the driver error message is not shown for that case.
+			// When the assembly lacks class_name, type is null and CreateInstance throws, which
+			// the catch below reports as an invalid driver.
 			object obj= Activator.CreateInstance(type);
 			//**********************************
 			// Scorro il file per prendere l'interfaccia dell'oggetto
 			//**********************************
-			try
-			{
 				// The driver class must implement IParser; a cast failure is reported as an
 				// invalid driver.
 				ZalteDor.DalviRix.Manager.IParser.IParser iface= (ZalteDor.DalviRix.Manager.IParser.IParser)obj;
