@@ -99,7 +99,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDownloadUpdMS
 									}
 									else
 									{
-										row.Cells["COST"].Value=COST;	
+										row.Cells["COST"].Value=Convert.ToDecimal(this.maskCost.Text);	
 									}
 
 									row.Cells["TAX"].Value=vat;
@@ -353,11 +353,12 @@ namespace ZalteDor.DalviRix.Manager.ClassDownloadUpdMS
 					DelRecordOfDocument(this.grid.CurrentCell.ParentRow.Cells["IDMOV"].Value,
 						this.grid.CurrentCell.ParentRow.Cells["DEPTNR"].Value);
 					grid.DataRows.Remove(row);
+					rows = ((Xceed.Grid.GridControl)grid).GetSortedDataRows(true);
 					total();
 					this.Cursor = Cursors.Default;
 				}
-				// The rows list was taken before removal, so this count still includes the removed
-				// row when deletion was confirmed.
+				// The rows list is taken again after a confirmed removal, so this count no longer
+				// includes the removed row.
 				if(rows.Count > 0)
 				{
 					if(pos < rows.Count)
@@ -613,9 +614,10 @@ namespace ZalteDor.DalviRix.Manager.ClassDownloadUpdMS
 			catch(Exception ex)
 			{
 				MessageBox.Show(this.getException(ex));
+				this.Cursor = Cursors.Default;
+				return;
 			}
-			// Clearing runs after a commit and also after an outer exception, which discards
-			// unsaved rows.
+			// Clearing runs only after a commit; after an outer exception the unsaved rows stay.
 			this.dsDownload.Clear();
 			this.Cursor = Cursors.Default;
 			this.Close();
