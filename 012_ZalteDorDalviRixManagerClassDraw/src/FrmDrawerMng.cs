@@ -244,6 +244,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDrawerMng
 					if (dsUser.Tables[0].Rows.Count > 0)
 					{
 						rowDfat["USER"]=dsUser.Tables[0].Rows[0]["LNAME"].ToString();
+						rowDfat.AcceptChanges();
 					}
 
 					
