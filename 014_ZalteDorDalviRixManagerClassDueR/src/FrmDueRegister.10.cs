@@ -357,12 +357,15 @@ namespace ZalteDor.DalviRix.Manager.ClassDueRegister
 							arrParams[21].Value=Convert.ToInt32(((Xceed.Grid.CellRow)r).Cells["SEQNR"].Value);
 
 							helper.ExecuteScalar(transaction,CommandType.StoredProcedure,"SP_TRANCHE_PAYMENT",arrParams);
-							transaction.Commit();
+							if(Convert.ToDecimal(arrParams[22].Value)<0)
+								transaction.Rollback();
+							else
+								transaction.Commit();
 							connection.Close();
 							// The stored procedure reports a problem through the parameter at
-							// index 22 by giving a negative value. This is checked after the
-							// commit, so the row is already saved when the message appears, and
-							// the change box is cleared instead of filled.
+							// index 22 by giving a negative value. The row is then rolled back
+							// before the message appears, and the change box is cleared instead
+							// of filled.
 							if(Convert.ToDecimal(arrParams[22].Value)<0)
 							{
 								MessageBox.Show(m_ResourceManager.GetString("PAYMENT_PROBLEM"));
@@ -501,6 +504,12 @@ namespace ZalteDor.DalviRix.Manager.ClassDueRegister
 
 				for(int i=0; i<this.gridControl2.SelectedRows.Count;i++)
 				{
+					bool seen=false;
+					for(int j=0;j<i;j++)
+						if(this.gridControl2.SelectedRows[j].ParentGroup==this.gridControl2.SelectedRows[i].ParentGroup)
+							seen=true;
+					if(seen)
+						continue;
 					deptnr=System.Convert.ToInt32(((Xceed.Grid.CellRow)(this.gridControl2.SelectedRows[i].ParentGroup).GetSortedDataRows(true)[0]).Cells["DEPTNR"].Value);
 					nrdoc=System.Convert.ToString(((Xceed.Grid.CellRow)(this.gridControl2.SelectedRows[i].ParentGroup).GetSortedDataRows(true)[0]).Cells["NRDOC"].Value);
 					doc_station=System.Convert.ToInt32(((Xceed.Grid.CellRow)(this.gridControl2.SelectedRows[i].ParentGroup).GetSortedDataRows(true)[0]).Cells["DOC_STATION"].Value);
