@@ -376,6 +376,16 @@ namespace ZalteDor.DalviRix.Manager.ClassDueRegister
                     // change is 0.
                     while (amountOrig > (decimal)0 && i < this.gridControl2.SelectedRows.Count)
                     {
+                        // A document already counted through another of its instalments is skipped.
+                        bool alreadyCounted = false;
+                        for (int j = 0; j < i; j++)
+                            if (gridControl2.SelectedRows[j].ParentGroup == gridControl2.SelectedRows[i].ParentGroup)
+                                alreadyCounted = true;
+                        if (alreadyCounted)
+                        {
+                            i++;
+                            continue;
+                        }
                         int deptnr = Convert.ToInt32(((DataRow)gridControl2.SelectedRows[i].ParentGroup.GetSortedDataRows(true)[0]).Cells["DEPTNR"].Value);
                         string nrdoc = Convert.ToString(((DataRow)gridControl2.SelectedRows[i].ParentGroup.GetSortedDataRows(true)[0]).Cells["NRDOC"].Value);
                         int doc_station = Convert.ToInt32(((DataRow)gridControl2.SelectedRows[i].ParentGroup.GetSortedDataRows(true)[0]).Cells["DOC_STATION"].Value);
@@ -390,7 +400,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDueRegister
 				
                         DataRow rowPadre = (DataRow)gridControl1.SelectedRows[0];
 
-                        DateTime avv_date = Convert.ToDateTime(((DataRow)gridControl2.Groups[i].HeaderRows[0].ParentGroup.GetSortedDataRows(true)[0]).Cells["OPER_DATE"].Value);
+                        DateTime avv_date = Convert.ToDateTime(((DataRow)gridControl2.SelectedRows[i].ParentGroup.GetSortedDataRows(true)[0]).Cells["OPER_DATE"].Value);
                         string debtor=Convert.ToString(((DataRow)rowPadre).Cells["DEBTOR"].Value);
                         
                         try
