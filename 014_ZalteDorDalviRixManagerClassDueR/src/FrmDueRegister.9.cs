@@ -167,9 +167,8 @@ namespace ZalteDor.DalviRix.Manager.ClassDueRegister
 				//************************************ RATE
 				if (this.gridControl2.Visible)
 				{
-					// Document mode walks only the selected rows of gridControl2. Two selected
-					// rows in the same group would pay that document twice, since each looks up
-					// the same balance.
+					// Document mode walks only the selected rows of gridControl2. A second selected
+					// row of a document already paid in full finds no balance left and is skipped.
 					tot = 0;
 					i = 0;
 					residuo = Convert.ToDecimal(textBoxAmount.Text);
@@ -195,7 +194,9 @@ namespace ZalteDor.DalviRix.Manager.ClassDueRegister
 						{
 							// The balance is read again just before paying, so it includes any
 							// payments made since the preview.
-							tot =	(decimal)DataHelperFactory.GetHelper(DataHelperType.SqlServer2000).ExecuteScalar(g_sConnectionString,CommandType.Text,String.Format("SELECT sum(amount) FROM dueregister WHERE debtor='{0}' and nrdoc='{1}' and doc_series='{2}' and doc_type='{3}' and deptnr={4} and doc_station={5} group by doc_series, nrdoc, deptnr, doc_type, doc_station having sum(amount)>0",debtorcode.Replace("'","''"),nrdoc.Replace("'","''"),series.Replace("'","''"),doctype.Replace("'","''"),depnr,docstation));
+							object totValue = DataHelperFactory.GetHelper(DataHelperType.SqlServer2000).ExecuteScalar(g_sConnectionString,CommandType.Text,String.Format("SELECT sum(amount) FROM dueregister WHERE debtor='{0}' and nrdoc='{1}' and doc_series='{2}' and doc_type='{3}' and deptnr={4} and doc_station={5} group by doc_series, nrdoc, deptnr, doc_type, doc_station having sum(amount)>0",debtorcode.Replace("'","''"),nrdoc.Replace("'","''"),series.Replace("'","''"),doctype.Replace("'","''"),depnr,docstation));
+							if (totValue == null || totValue == DBNull.Value) { i++; continue; }
+							tot = (decimal)totValue;
 							
 						}
 						catch (Exception exc) 
@@ -426,19 +427,20 @@ namespace ZalteDor.DalviRix.Manager.ClassDueRegister
 									((IDataParameter)parameters[20]).Value = this.textBoxNote.Text;
 									((IDataParameter)parameters[21]).Value = Convert.ToInt32(((Xceed.Grid.CellRow)drow1).Cells["SEQNR"].Value);
 									// The procedure may return a negative output in parameter 22,
-									// and this is only checked after the commit.
+									// and this is checked before the commit.
 									helper.ExecuteScalar(transaction, CommandType.StoredProcedure, "SP_TRANCHE_PAYMENT", parameters);
-									transaction.Commit();
-									connection.Close();
-									// A negative result stops the loop and clears the change box.
-									// What was already committed stays, and this tranche is
-									// missing from the journal.
+									// A negative result rolls this tranche back, stops the loop and
+									// clears the change box. What was already committed stays, and
+									// this tranche is missing from the journal.
 									if (Convert.ToDecimal(((IDataParameter)parameters[22]).Value) < 0)
 									{
+										transaction.Rollback();
 										MessageBox.Show(m_ResourceManager.GetString("PAYMENT_PROBLEM"));
 										this.textBoxChange.Text = "";
 										return;
 									}
+									transaction.Commit();
+									connection.Close();
 									diarioPagamenti += "\r" + textBoxDescrizione2.Text.PadRight(20,' ') + 
 										" ** " + Convert.ToString(((Xceed.Grid.CellRow)drow1).Cells["DOC_TYPE"].Value).PadRight(3,' ') + 
 										" ** " + Convert.ToString(((Xceed.Grid.CellRow)drow1).Cells["DOC_DATE"].Value).PadRight(20,' ') + 										
