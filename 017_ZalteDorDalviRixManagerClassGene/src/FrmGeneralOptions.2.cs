@@ -631,9 +631,9 @@ namespace ZalteDor.DalviRix.Manager.ClassGeneralOptions
                 MessageBox.Show("Il negozio non è stato ancora configurato");
             }
 
-            // SelectedItem is null if no protocol type matched or was loaded, and then this line
-            // throws outside any try.
-            if (!this.comboProtocolType.SelectedItem.ToString().Equals("RS485"))
+            // SelectedItem is null if no protocol type matched or was loaded, and then it reads
+            // as an empty string, so the station group is disabled.
+            if (!Convert.ToString(this.comboProtocolType.SelectedItem).Equals("RS485"))
                 this.groupStation.Enabled = false;
             else
             {
@@ -645,7 +645,7 @@ namespace ZalteDor.DalviRix.Manager.ClassGeneralOptions
                     this.setup[i] = '0';
                 String s = new String(this.setup);
             }
-            if (this.comboProtocolType.SelectedItem.ToString().Equals("RS485"))
+            if (Convert.ToString(this.comboProtocolType.SelectedItem).Equals("RS485"))
             {
 
                 try
