@@ -100,7 +100,7 @@ namespace ZalteDor.DalviRix.Manager.ClassImport
                     if (record.InternalCode != "") ((IDataParameter)p[5]).Value = record.InternalCode;
                     else ((IDataParameter)p[5]).Value = " ";
 
-                    // Empty optional fields are skipped. VerifyRecordStructure has already checked
+                    // Empty optional fields are sent as null. VerifyRecordStructure has already checked
                     // that the numeric fields convert.
                     if (record.IdOffer != "") ((IDataParameter)p[6]).Value = Convert.ToInt32(record.IdOffer);
                     if (record.IdDept != "") ((IDataParameter)p[7]).Value = Convert.ToInt32(record.IdDept);
@@ -155,6 +155,7 @@ namespace ZalteDor.DalviRix.Manager.ClassImport
 					{
 						// Any failure rolls back the open batch and ends the import. Rows from
 						// earlier batches stay committed.
+						log = log + "\r\r" + m_ResourceManager.GetString("DB_OPERATION_ERROR") + "\r" + tot_last + " " + m_ResourceManager.GetString("WELL_DONE_COUNT_MESS") + "\r";
 						idbTr.Rollback();
                         cnn.Close();
 						recordsList.Clear();
