@@ -143,7 +143,7 @@ namespace ZalteDor.DalviRix.Manager.ClassInvoiceFromRcpt{
 				try
 				{
 					// Quotes in the debtor code are doubled so they stay inside the SQL literal.
-					ds = h.ExecuteDataset(cn, CommandType.StoredProcedure, string.Format("SELECT DESC_, ADDRESS, VATNR FROM DEBTORS WHERE DEBTOR='{0}'", debtor.Replace("'", "''")));
+					ds = h.ExecuteDataset(cn, CommandType.Text, string.Format("SELECT DESC_, ADDRESS, VATNR FROM DEBTORS WHERE DEBTOR='{0}'", debtor.Replace("'", "''")));
 					dtable = ds.Tables[0];
 					foreach (System.Data.DataRow dr in dtable.Rows)
 					{
@@ -165,7 +165,7 @@ namespace ZalteDor.DalviRix.Manager.ClassInvoiceFromRcpt{
 					// The date is written as MM/dd/yyyy to match the text compared against
 					// EXTRACTDATE(RCPTDATE); the receipt is keyed by store, station, number, date
 					// and type.
-					ds = h.ExecuteDataset(cn,CommandType.StoredProcedure,string.Format("SELECT ITEMCOUNT, BTOAMNT, NTOAMNT, LINENR, RCPTDESC FROM RCPTDET INNER JOIN ITEMM ON RCPTDET.ITEMNR=ITEMM.ITEMNR WHERE DEPTNR={0} AND STATION={1} AND RCPTNR={2} AND EXTRACTDATE(RCPTDATE)='{3}' AND RCPTTYPE='{4}'",store,station,docNr,docDate.ToString("MM/dd/yyyy"),rcptType.Replace("'", "''")));
+					ds = h.ExecuteDataset(cn,CommandType.Text,string.Format("SELECT ITEMCOUNT, BTOAMNT, NTOAMNT, LINENR, RCPTDESC FROM RCPTDET INNER JOIN ITEMM ON RCPTDET.ITEMNR=ITEMM.ITEMNR WHERE DEPTNR={0} AND STATION={1} AND RCPTNR={2} AND EXTRACTDATE(RCPTDATE)='{3}' AND RCPTTYPE='{4}'",store,station,docNr,docDate.ToString("MM/dd/yyyy"),rcptType.Replace("'", "''")));
 					dtable = ds.Tables[0];
 					foreach (System.Data.DataRow dr in dtable.Rows)
 					{
@@ -193,7 +193,7 @@ namespace ZalteDor.DalviRix.Manager.ClassInvoiceFromRcpt{
 				{
 					// Lines numbered 9000 and up are printed as label plus ITEMCOUNT as an amount,
 					// below the totals.
-					ds=h.ExecuteDataset(cn,CommandType.StoredProcedure,string.Format("SELECT ITEMCOUNT, LINENR, DESC_ FROM RCPTDET  WHERE DEPTNR={0} AND STATION={1} AND RCPTNR={2} AND EXTRACTDATE(RCPTDATE)='{3}' AND RCPTTYPE='{4}' AND LINENR >= 9000",store,station,docNr,docDate.ToString("MM/dd/yyyy"),rcptType.Replace("'", "''")));
+					ds=h.ExecuteDataset(cn,CommandType.Text,string.Format("SELECT ITEMCOUNT, LINENR, DESC_ FROM RCPTDET  WHERE DEPTNR={0} AND STATION={1} AND RCPTNR={2} AND EXTRACTDATE(RCPTDATE)='{3}' AND RCPTTYPE='{4}' AND LINENR >= 9000",store,station,docNr,docDate.ToString("MM/dd/yyyy"),rcptType.Replace("'", "''")));
 					dtable = ds.Tables[0];
 					foreach (System.Data.DataRow dr in dtable.Rows)
 						if (Convert.ToInt32(dr["LINENR"]) >= 9000)
