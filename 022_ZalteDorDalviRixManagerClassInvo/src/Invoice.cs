@@ -60,7 +60,6 @@ namespace ZalteDor.DalviRix.Manager.ClassInvoiceFromRcpt
 		{
 
 			int Result = 0;
-			int numberOfInvoice = 0;
 			DataHelper dbHelper = DataHelperFactory.GetHelper(DataHelperType.SqlServer);
 			using (IDbConnection conn = dbHelper.CreateConnection(g_sConnectionString))
 			{
@@ -120,8 +119,8 @@ namespace ZalteDor.DalviRix.Manager.ClassInvoiceFromRcpt
 						return -1;
 					}
 
-					// Slot n (0 to 9) of tb, tp and t collects TAXBASEn, TAXPn and TAXn over all
-					// receipts, so each tax slot keeps its own total. For example, receipts with
+					// Slot n (0 to 9) of tb and t collects TAXBASEn and TAXn over all receipts, and
+					// tp keeps the TAXPn rate, so each tax slot keeps its own total. For example, receipts with
 					// TAXBASE1 of 10 and 15 give tb1 = 25.
 					decimal tb0 = 0; decimal tb1 = 0; decimal tb2 = 0; decimal tb3 = 0; decimal tb4 = 0;
 					decimal tb5 = 0; decimal tb6 = 0; decimal tb7 = 0; decimal tb8 = 0; decimal tb9 = 0;
@@ -150,16 +149,16 @@ namespace ZalteDor.DalviRix.Manager.ClassInvoiceFromRcpt
 						tb8 = tb8 + Convert.ToDecimal(rig["TAXBASE8"]);
 						tb9 = tb9 + Convert.ToDecimal(rig["TAXBASE9"]);
 
-						tp0 = tp0 + Convert.ToDecimal(rig["TAXP0"]);
-						tp1 = tp1 + Convert.ToDecimal(rig["TAXP1"]);
-						tp2 = tp2 + Convert.ToDecimal(rig["TAXP2"]);
-						tp3 = tp3 + Convert.ToDecimal(rig["TAXP3"]);
-						tp4 = tp4 + Convert.ToDecimal(rig["TAXP4"]);
-						tp5 = tp5 + Convert.ToDecimal(rig["TAXP5"]);
-						tp6 = tp6 + Convert.ToDecimal(rig["TAXP6"]);
-						tp7 = tp7 + Convert.ToDecimal(rig["TAXP7"]);
-						tp8 = tp8 + Convert.ToDecimal(rig["TAXP8"]);
-						tp9 = tp9 + Convert.ToDecimal(rig["TAXP9"]);
+						tp0 = Math.Max(tp0, Convert.ToDecimal(rig["TAXP0"]));
+						tp1 = Math.Max(tp1, Convert.ToDecimal(rig["TAXP1"]));
+						tp2 = Math.Max(tp2, Convert.ToDecimal(rig["TAXP2"]));
+						tp3 = Math.Max(tp3, Convert.ToDecimal(rig["TAXP3"]));
+						tp4 = Math.Max(tp4, Convert.ToDecimal(rig["TAXP4"]));
+						tp5 = Math.Max(tp5, Convert.ToDecimal(rig["TAXP5"]));
+						tp6 = Math.Max(tp6, Convert.ToDecimal(rig["TAXP6"]));
+						tp7 = Math.Max(tp7, Convert.ToDecimal(rig["TAXP7"]));
+						tp8 = Math.Max(tp8, Convert.ToDecimal(rig["TAXP8"]));
+						tp9 = Math.Max(tp9, Convert.ToDecimal(rig["TAXP9"]));
 
 						t0 = t0 + Convert.ToDecimal(rig["TAX0"]);
 						t1 = t1 + Convert.ToDecimal(rig["TAX1"]);
@@ -318,7 +317,7 @@ namespace ZalteDor.DalviRix.Manager.ClassInvoiceFromRcpt
 							parms[6].Value = Convert.ToString(rig["RCPTTYPE"]);
 							parms[7].Value = Convert.ToDateTime(rig["RCPTDATE"]);
 							parms[8].Value = Convert.ToString(debtorDetail.Cells["DEBTOR"].Value);
-							parms[9].Value = numberOfInvoice.ToString()+"#"+store.ToString();
+							parms[9].Value = invoiceNumber.ToString()+"#"+store.ToString();
           
 							// The scalar is cast to decimal, so a null or non-decimal result
 							// throws and rolls back the invoice.
@@ -380,7 +379,9 @@ namespace ZalteDor.DalviRix.Manager.ClassInvoiceFromRcpt
 				}
 				catch
 				{
-			
+					MessageBox.Show(m_ResourceManager.GetString("INV_CRE_ERR"),"",MessageBoxButtons.OK,MessageBoxIcon.Error);
+					try { tran.Rollback(); } catch { }
+					return -1;
 				}
 			}
 
