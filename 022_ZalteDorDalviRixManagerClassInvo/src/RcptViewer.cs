@@ -51,7 +51,7 @@ namespace ZalteDor.DalviRix.Manager.ClassInvoiceFromRcpt
 				try
 				{
 	                // --- Carica i dati --- //
-	                ds = dh.ExecuteDataset(conn, CommandType.StoredProcedure, "SELECT * FROM LIST_ITEM_PROPERTY");
+	                ds = dh.ExecuteDataset(conn, CommandType.Text, "SELECT * FROM LIST_ITEM_PROPERTY");
 
 	                // The first table holds the rows looked up by DESCRIPTION in the item
 	                // handlers.
@@ -186,6 +186,13 @@ namespace ZalteDor.DalviRix.Manager.ClassInvoiceFromRcpt
 		{
 			FontStyle fStyle;
 
+			// With no item there is only the background to paint.
+			if (e.Index == -1)
+			{
+				e.DrawBackground();
+				return;
+			}
+
 			// The kind is read again from the item text because painting happens long after
 			// ShowInfo has finished and type holds only the last kind set.
 			if (listBox1.Items[e.Index].ToString().IndexOf("-!-!HEADER") != -1)
@@ -234,7 +241,7 @@ namespace ZalteDor.DalviRix.Manager.ClassInvoiceFromRcpt
 			e.DrawBackground();
 
 			// The index is -1 when the list box paints with no item, as when it is empty;
-			// Items[e.Index] above runs before this check.
+			// that case has already returned above.
 			if (e.Index != -1)
 			{
 				Pen p = new Pen(Brushes.SteelBlue, 0.4f);
