@@ -551,14 +551,22 @@ namespace ZalteDor.DalviRix.Manager.ClassItem
         {
             this.Cursor = Cursors.WaitCursor;
 
-            // Each field must hold a number in the current culture's format. An empty field throws
-            // before the variations form is created.
-            decimal Price = Convert.ToDecimal(maskPrice.Text);
-            decimal Price2 = Convert.ToDecimal(maskPrice2.Text);
-            decimal Listprice = Convert.ToDecimal(maskListprice.Text);
-            decimal StockMin = Convert.ToDecimal(maskStockMin.Text);
-            decimal StockMax = Convert.ToDecimal(maskStockMax.Text);
-            ZalteDor.DalviRix.Manager.ClassVariations.FrmVariations newForm = new ZalteDor.DalviRix.Manager.ClassVariations.FrmVariations(this.owner, this.g_sConnectionString, this.g_sUser, 527, this.g_sWhere, this.g_sDefault, this.g_sDeptNr, this.g_sFirstField, textItemnr.Text, textDesc_.Text, Price, Price2, Listprice, StockMin, StockMax);
+            // Each field must hold a number in the current culture's format. The second price, list
+            // price and stock limits, which the fill code leaves blank when unset, count as 0 when
+            // empty.
+            try
+            {
+                decimal Price = Convert.ToDecimal(maskPrice.Text);
+                decimal Price2 = maskPrice2.Text.Trim().Length > 0 ? Convert.ToDecimal(maskPrice2.Text) : 0;
+                decimal Listprice = maskListprice.Text.Trim().Length > 0 ? Convert.ToDecimal(maskListprice.Text) : 0;
+                decimal StockMin = maskStockMin.Text.Trim().Length > 0 ? Convert.ToDecimal(maskStockMin.Text) : 0;
+                decimal StockMax = maskStockMax.Text.Trim().Length > 0 ? Convert.ToDecimal(maskStockMax.Text) : 0;
+                ZalteDor.DalviRix.Manager.ClassVariations.FrmVariations newForm = new ZalteDor.DalviRix.Manager.ClassVariations.FrmVariations(this.owner, this.g_sConnectionString, this.g_sUser, 527, this.g_sWhere, this.g_sDefault, this.g_sDeptNr, this.g_sFirstField, textItemnr.Text, textDesc_.Text, Price, Price2, Listprice, StockMin, StockMax);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
             this.Cursor = Cursors.Default;
         }
 
