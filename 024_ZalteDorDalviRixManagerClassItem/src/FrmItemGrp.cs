@@ -264,17 +264,20 @@ namespace ZalteDor.DalviRix.Manager.ClassItemgrp
 				else
 					this.checkShow.CheckState  = CheckState.Unchecked ;
 
-                // For NEGATIVE and SINGLE, a value other than null or 1 leaves the checkbox as it
-                // was.
+                // For NEGATIVE and SINGLE, only the value 1 checks the checkbox.
                 if (row["NEGATIVE"] == System.Convert.DBNull)
                     this.checkNegRep.CheckState = CheckState.Unchecked;
                 else if ((System.Convert.ToInt32(row["NEGATIVE"]) == 1))
                     this.checkNegRep.CheckState = CheckState.Checked;
+                else
+                    this.checkNegRep.CheckState = CheckState.Unchecked;
 
                 if (row["SINGLE"] == System.Convert.DBNull)
                     this.checkBattSin.CheckState = CheckState.Unchecked;
                 else if ((System.Convert.ToInt32(row["SINGLE"]) == 1))
                     this.checkBattSin.CheckState = CheckState.Checked;
+                else
+                    this.checkBattSin.CheckState = CheckState.Unchecked;
 
 				this.textPrice.Text = row["PRICE"].ToString() ;
 
@@ -288,7 +291,7 @@ namespace ZalteDor.DalviRix.Manager.ClassItemgrp
                 //-----------FLAG-----------
                 if (row["FLAG"] != System.Convert.DBNull)  
                 {
-                        // FLAG "0" means the scale is off and leaves checkBalance unchanged. Any
+                        // FLAG "0" means the scale is off and clears checkBalance. Any
                         // other value must be at least two characters long. For example, "PC"
                         // checks balance, selects price and selects radio5, while "PX" selects
                         // radio6.
@@ -299,10 +302,11 @@ namespace ZalteDor.DalviRix.Manager.ClassItemgrp
 
                             this.checkBalance.CheckState = CheckState.Checked;
 
-                            // A first character other than "P" does not touch either radio, so
-                            // radioPeso keeps its earlier state.
+                            // A first character other than "P" selects radioPeso.
                             if(sPrezzo.Equals("P"))
                                 this.radioPrezzo.Checked = true;
+                            else
+                                this.radioPeso.Checked = true;
                             if(sCifre.Equals("C"))
                             {
                                 this.radio5.Checked = true;
@@ -315,6 +319,8 @@ namespace ZalteDor.DalviRix.Manager.ClassItemgrp
                             }
    
                         }
+                        else
+                            this.checkBalance.CheckState = CheckState.Unchecked;
                 }
                 else
                     this.checkBalance.CheckState = CheckState.Unchecked;
@@ -647,7 +653,7 @@ namespace ZalteDor.DalviRix.Manager.ClassItemgrp
                         if (column.FormatSpecifier.ToString() == "Aa")                                  // MAIUSC-MINUSC
                             sFilter += column.FieldName +  " = '" + sValue + "' ";
                         else if (column.FormatSpecifier.ToString() == "A")                              // * name *
-                            sFilter += column.FieldName +  " LIKE '*" + sValue + "*' ";
+                            sFilter += column.FieldName +  " LIKE '%" + sValue + "%' ";
                         else if (column.FormatSpecifier.ToString() == "a")                              // name
                             sFilter += column.FieldName +  " CONTAINING '" + sValue + "' ";
                         else if (column.FormatSpecifier.ToString() == "S")                              // name
@@ -701,9 +707,9 @@ namespace ZalteDor.DalviRix.Manager.ClassItemgrp
                 MessageBox.Show(e.ToString());
 			}
 
-			// If the query failed, the message has already been shown and the table is then
-			// expected in an empty dataSet.
-			DataTable dtSource = dataSet.Tables["ITEMGRP"];
+			// If the query failed, the message has already been shown and an empty table
+			// stands in for the missing one.
+			DataTable dtSource = dataSet.Tables["ITEMGRP"] ?? new DataTable();
 
 			this.gridItemGrp.DataRows.Clear();
 
