@@ -1416,14 +1416,14 @@ namespace ZalteDor.DalviRix.Manager.ClassItemSearch
 				FormBorderStyle = FormBorderStyle.Fixed3D;
 			}
 
-			panelPage.Visible = false;
+			panelPage.Visible = gridItem.DataRows.Count > 0;
 			
 			buttonAddAll.Visible = button_add_all;
 	
 			gridItem.Select();
 			gridItem.CurrentRow = valueRow1;
 			gridItem.CurrentCell = cellvalueRow1DESC_;
-			if (button_add_all)
+			if (button_add_all && gridItem.DataRows.Count == 0 && !textNorecord.Visible)
 			{
 				buttonAddAll.Enabled = false;
 			}
@@ -1725,14 +1725,14 @@ namespace ZalteDor.DalviRix.Manager.ClassItemSearch
 				}
 			}
 
-			// With an empty barcode, g_sCriteria keeps the previous criteria. getItemViaBarcode
-			// appends " AND ..." to it, so it needs criteria that start with WHERE.
+			// The barcode criteria always replace the previous ones, even when empty.
+			// getItemViaBarcode adds the status condition with AND or WHERE as needed.
 			if (sCriteria.Length >0)
 			{
 				sCriteria =" WHERE "+sCriteria;
-
-				g_sCriteria =sCriteria;
 			}
+
+			g_sCriteria =sCriteria;
 
 			g_iSkip =0;
 			
@@ -1761,7 +1761,9 @@ namespace ZalteDor.DalviRix.Manager.ClassItemSearch
 							upplyFilterBarcode(targetValue.Value.ToString());
 							// The barcode cell is emptied after the lookup so the next scan starts
 							// clean.
+							inchanged =true;
 							targetValue.Value ="";
+							inchanged =false;
 							b_barcode = true;
 					}else{
 							upplyFilter();
@@ -1779,9 +1781,9 @@ namespace ZalteDor.DalviRix.Manager.ClassItemSearch
 				this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
 
 				string sQuery ="";
-				// g_sCriteria must begin with WHERE, because the status condition is appended with
-				// AND. Rows with REC_STATUS 'A' are left out.
-				sQuery =string.Format("SELECT FIRST {0} SKIP {1} * FROM PLU  {2} AND REC_STATUS <> 'A'",g_iFirst,g_iSkip,g_sCriteria);
+				// The status condition is appended with AND after the criteria, or starts the
+				// WHERE clause when there are none. Rows with REC_STATUS 'A' are left out.
+				sQuery =string.Format("SELECT FIRST {0} SKIP {1} * FROM PLU  {2} {3} REC_STATUS <> 'A'",g_iFirst,g_iSkip,g_sCriteria,g_sCriteria.Length >0 ? "AND" : "WHERE");
 				
 				Common.Data.Helper.DataHelper dataHelper = Common.Data.Helper.DataHelperFactory.GetHelper(Common.Data.Helper.DataHelperType.SqlClient);
 
@@ -1791,6 +1793,8 @@ namespace ZalteDor.DalviRix.Manager.ClassItemSearch
 				DataTable dt_plu = this.ds_plu.Tables["PLU_NEW"];
 
 				gridItem.DataRows.Clear();
+
+				dt_all.Clear();
 
 				string plu_itemnr = "";
 				string plu_plunr = "";
@@ -1807,8 +1811,6 @@ namespace ZalteDor.DalviRix.Manager.ClassItemSearch
 						"ITEMM");
 
 					DataTable dt_itemp = ds_item.Tables["ITEMM"];
-
-					dt_all.Clear();
 
 					foreach(DataRow dr_itempdb in dt_itemp.Rows)
 					{
