@@ -166,7 +166,7 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExMS {
                 System.Windows.Forms.MessageBox.Show(ex.ToString());
             }
             DataTable dtplu = dsplu.Tables["PLU"];
-            if (dtplu.Rows.Count > 0) {
+            if (dtplu != null && dtplu.Rows.Count > 0) {
                 ret = dtplu.Rows[0]["PLUNR"].ToString();
             }
             return ret;
