@@ -29,10 +29,10 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExMS {
                         try {
                             IDataReader dr = helper.ExecuteReader(c, CommandType.Text, query);
                             if (dr.Read()) {
-                                // The rate is read as a string and converted afterwards. Any
+                                // The rate is read as a decimal, kept as text and converted afterwards. Any
                                 // reader error is swallowed here, so the conversion below decides
                                 // whether the row is changed.
-                                queryLoadEx = dr.GetString(0);
+                                queryLoadEx = dr.GetDecimal(0).ToString();
                             }
                         } catch {
                         }
@@ -302,7 +302,7 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExMS {
                 try {
                     IDataReader dr = helper.ExecuteReader(c, CommandType.Text, query);
                     if (dr.Read()) {
-                        queryLoadEx = dr.GetString(0);
+                        queryLoadEx = dr.GetDecimal(0).ToString();
                     }
                 } catch {
                 }
