@@ -241,6 +241,7 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExMS
 			((GridElementStyle)((GridControl)grid).DataRowTemplateStyles[0]).BackColor = System.Drawing.Color.White;
 			((GridElementStyle)((GridControl)grid).DataRowTemplateStyles[1]).BackColor = System.Drawing.Color.PapayaWhip;
 
+			bool runModale = false;
 			// MIO_MODALE is tested first, so if iViewmode carries both bits the window opens as a
 			// maximised MDI child of owner, not as a dialog.
 			if( ( iViewmode & (int) ACTIONATTACHMENT.MIO_MODALE ) == (int) ACTIONATTACHMENT.MIO_MODALE )
@@ -254,9 +255,9 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExMS
 			{
 				this.ControlBox = false;
 				this.WindowState = System.Windows.Forms.FormWindowState.Normal;
-				// ShowDialog blocks until the window closes, so in this mode the header locking
-				// and variant checks below run only after the user has closed it.
-				this.ShowDialog();
+				// ShowDialog blocks until the window closes, so in this mode it is called at the
+				// end of the constructor, after the header locking and variant checks below.
+				runModale = true;
 			}
 			else
 				this.Show();
@@ -387,6 +388,8 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExMS
 			}
 			
 			 
+			if( runModale )
+				this.ShowDialog();
 		}
 		/// <summary>
 		/// Clean up any resources being used.
