@@ -357,18 +357,18 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
 
                                 // A per-variant price from the picker wins over the form's price.
                                 // An empty one falls back to the form value.
-                                if (dr.Cells["PRICE"].Value.ToString().Trim().Length > 0) { p.Cells[13].Value = dr.Cells["PRICE"].Value; }
-                                else { p.Cells[13].Value = price; }
+                                if (dr.Cells["PRICE"].Value.ToString().Trim().Length > 0) { p.Cells[15].Value = dr.Cells["PRICE"].Value; }
+                                else { p.Cells[15].Value = price; }
 
-                                p.Cells[14].Value = price2;
-                                p.Cells[15].Value = listprice;
+                                p.Cells[16].Value = price2;
+                                p.Cells[17].Value = listprice;
                                 p.Cells[6].Value = vat;
 
                                 // Keeps the variant's existing barcode. Otherwise a new one is
                                 // drawn from SP_NEW_PLUNR, and each call commits, so the number is
                                 // taken even if the row is later dropped.
-                                if (dr.Cells["PLUNR"].Value.ToString().Trim().Length > 0) { p.Cells[16].Value = dr.Cells["PLUNR"].Value.ToString(); }
-                                else { p.Cells[16].Value = new_plunr(); }
+                                if (dr.Cells["PLUNR"].Value.ToString().Trim().Length > 0) { p.Cells[18].Value = dr.Cells["PLUNR"].Value.ToString(); }
+                                else { p.Cells[18].Value = new_plunr(); }
 
                                 // Turquoise marks rows that came from the variant picker.
                                 p.BackColor = Color.Turquoise;
