@@ -142,10 +142,12 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
 					if(checkVatincluse.Checked)
 					{
 						perc=(price-cost_agg)/cost_agg;
+						perc*=100;
 					}
 					else
 					{
 						perc=(price-cost_agg-cost_agg*ricavoIva(System.Convert.ToInt32(comboVat.SelectedValue))/100)/(cost_agg+cost_agg*ricavoIva(System.Convert.ToInt32(comboVat.SelectedValue))/100);
+						perc*=100;
 					}
 					maskPerc.Text=perc.ToString();
 				}
@@ -572,9 +574,10 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
 			catch (Exception ex)
 			{
 				MessageBox.Show(getException(ex));
+				this.Cursor = Cursors.Default;
+				return;
 			}
-			// After a committed save, the grid and totals are reset. Outer errors also reach this
-			// point.
+			// After a committed save, the grid and totals are reset.
 			dsLoadEx.Clear();
 			this.Cursor = Cursors.Default;
 			maskTotal.Text=0m.ToString("F2");
