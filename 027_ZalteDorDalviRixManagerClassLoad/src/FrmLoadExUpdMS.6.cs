@@ -249,7 +249,11 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
 			decimal disc1=0;
 			decimal disc2=0;
 			decimal disc3=0;
-			decimal cost_1=Convert.ToDecimal(maskCost.Text);
+			decimal cost_1;
+			if(!decimal.TryParse(maskCost.Text,out cost_1))
+			{
+				return 0;
+			}
 			if(cost_1>0)
 			{
 				try
@@ -333,6 +337,8 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
 			filepath = filepath.Remove(filepath.LastIndexOf(System.IO.Path.DirectorySeparatorChar),filepath.Length - filepath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
 			System.IO.Directory.SetCurrentDirectory(filepath);
 					
+			try
+			{
 			Assembly gendll = Assembly.LoadFrom(dll_name);
 		
 			Type objType = null;
@@ -342,8 +348,6 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
         
 			object emp2 = Activator.CreateInstance(objType, new object[0]);
 
-			try
-			{
 				// The plug-in must implement IParser. A failed cast, or any error while parsing,
 				// disables Save and shows INVALID_DRIVER.
 				ZalteDor.DalviRix.Manager.IParser.IParser classParser = (ZalteDor.DalviRix.Manager.IParser.IParser) emp2;
