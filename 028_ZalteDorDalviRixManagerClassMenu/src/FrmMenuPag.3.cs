@@ -181,8 +181,8 @@ namespace ZalteDor.DalviRix.Manager.ClassMenuPag
 								try 
 								{
                                     // Blank MENUPAGE is sent as DB null; blank COLOUR defaults to
-                                    // 1. A conversion error is only shown, and the procedure still
-                                    // runs with whatever the parameter held before.
+                                    // 1. A conversion error is shown and the whole batch is rolled
+                                    // back.
                                     parameters[4].Value = dr["MENUPAGE"].ToString().Trim().Length > 0 ?
                                                           Convert.ToInt64(dr["MENUPAGE"]) : Convert.DBNull;
                                     parameters[7].Value = dr["COLOUR"].ToString().Trim().Length > 0 ?
@@ -191,6 +191,7 @@ namespace ZalteDor.DalviRix.Manager.ClassMenuPag
 								catch (Exception e) 
 								{
 									MessageBox.Show(e.ToString());
+									throw;
 								}
 								string desc;
 								// Title is cut to 25 characters: a 30-character title keeps
@@ -338,6 +339,7 @@ namespace ZalteDor.DalviRix.Manager.ClassMenuPag
 								// Reuses an existing price code for the item when one exists;
 								// otherwise one is created below.
 								strSql = string.Format("SELECT FIRST 1 PLUNR FROM PLU WHERE ITEMNR = '{0}'", dr["PLUNR"].ToString().Replace("'", "''"));
+								dsExist.Clear();
 
 								dh.FillDataset(base.g_sConnectionString,
                                                CommandType.Text, 
@@ -406,7 +408,7 @@ namespace ZalteDor.DalviRix.Manager.ClassMenuPag
 								try 
 								{
 									// Blank page or label is sent as DB null, blank COLOUR as 1;
-									// conversion errors are shown but the insert still goes ahead.
+									// conversion errors are shown and the whole batch is rolled back.
 									para_lab[4].Value = last_page.ToString().Trim().Length > 0 ? 
                                                         Convert.ToInt64(last_page) : Convert.DBNull;
 									para_lab[5].Value = dr["LABEL"].ToString().Trim().Length > 0 ?
@@ -417,6 +419,7 @@ namespace ZalteDor.DalviRix.Manager.ClassMenuPag
 								catch (Exception e) 
 								{
 									MessageBox.Show(e.ToString());
+									throw;
 								}
 								string desc;
 								// Key text is cut to 30 characters.
@@ -474,7 +477,7 @@ namespace ZalteDor.DalviRix.Manager.ClassMenuPag
 		private void UpdatePage(string last_page, string new_page) 
 		{
 			// Writes every Modified page row through SP_UPD_MENPAG in one transaction; parameter 8
-			// carries the previously selected page number.
+			// carries the row's original page number.
 			Cursor = Cursors.WaitCursor;
 			try 
 			{
@@ -504,11 +507,11 @@ namespace ZalteDor.DalviRix.Manager.ClassMenuPag
 								parameters_page[3].Value = DateTime.Today;
 								try 
 								{
-									// last_page identifies the stored row and parameter 4 the
+									// The original MENUPAGE identifies the stored row and parameter 4 the
 									// possibly renumbered MENUPAGE, so a page number can be
 									// changed.
-									parameters_page[8].Value = last_page.ToString().Trim().Length > 0 ?
-                                                               Convert.ToInt64(last_page) : Convert.DBNull;
+									parameters_page[8].Value = dr["MENUPAGE", DataRowVersion.Original].ToString().Trim().Length > 0 ?
+                                                               Convert.ToInt64(dr["MENUPAGE", DataRowVersion.Original]) : Convert.DBNull;
 									parameters_page[7].Value = dr["COLOUR"].ToString().Trim().Length > 0 ?
                                                                Convert.ToInt64(dr["COLOUR"]) : (long)1;
 									parameters_page[4].Value = dr["MENUPAGE"].ToString().Trim().Length > 0 ?
@@ -576,7 +579,7 @@ namespace ZalteDor.DalviRix.Manager.ClassMenuPag
 		private void UpdateLab(string last_page, string last_lab) 
 		{
 			// Writes every Modified key row through SP_UPD_MENLAB in one transaction. last_page
-			// and last_lab identify the stored key, while parameter 5 holds the new label number.
+			// and the row's original label identify the stored key, while parameter 5 holds the new label number.
 			Cursor = Cursors.WaitCursor;
 			try 
 			{
@@ -611,8 +614,8 @@ namespace ZalteDor.DalviRix.Manager.ClassMenuPag
                                                           Convert.ToInt64(last_page) : Convert.DBNull;
 									parameters[8].Value = dr["COLOUR"].ToString().Trim().Length > 0 ?
                                                           Convert.ToInt64(dr["COLOUR"]) : (long)1;
-									parameters[9].Value = last_lab.ToString().Trim().Length > 0 ?
-                                                          Convert.ToInt64(last_lab) : Convert.DBNull;
+									parameters[9].Value = dr["LABEL", DataRowVersion.Original].ToString().Trim().Length > 0 ?
+                                                          Convert.ToInt64(dr["LABEL", DataRowVersion.Original]) : Convert.DBNull;
 									parameters[5].Value = dr["LABEL"].ToString().Trim().Length > 0 ?
                                                           Convert.ToInt64(dr["LABEL"]) : Convert.DBNull;
 								} 
@@ -880,8 +883,8 @@ namespace ZalteDor.DalviRix.Manager.ClassMenuPag
 			try 
 			{
 				Xceed.Grid.DataRow dr = (Xceed.Grid.DataRow)sender;
-				// Remembers the label of the selected key; UpdateLab uses it to find the stored
-				// row.
+				// Remembers the label of the selected key; it is passed to UpdateLab
+				// on save.
 				first_lab = dr.Cells["LABEL"].Value.ToString();	
 				last_lab = first_lab;
 			}
