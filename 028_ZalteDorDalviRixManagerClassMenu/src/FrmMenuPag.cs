@@ -226,9 +226,13 @@ namespace ZalteDor.DalviRix.Manager.ClassMenuPag
 					this.ControlBox = false;
 					this.WindowState = FormWindowState.Normal ;					
 					// ShowDialog blocks until the dialog closes, so in dialog mode fillPanelColor
-					// and fillPag only run after the user has closed the form; in the other modes
+					// and fillPag run before the form is shown; in the other modes
 					// Show returns at once and the data loads into a visible window.
+					fillPanelColor();
+					fillPag();
+					this.gridPage.Select();
 					this.ShowDialog();	
+					return;
 				}
 				else
 				{
