@@ -151,7 +151,7 @@ namespace ZalteDor.DalviRix.Manager.ClassMenuPag
 				c.FillDataset(g_sConnectionString, CommandType.Text, str_sql,dsColor, new string[] {"COLORS_DEF"});
 			} 
 			catch (System.Exception exc) 
-			{ System.Windows.Forms.MessageBox.Show(exc.ToString()); }
+			{ System.Windows.Forms.MessageBox.Show(exc.ToString()); return; }
 			System.Data.DataTable dt_color = dsColor.Tables["COLORS_DEF"];
 			
 			int number_of_items,nr_of_rows,nr_of_cols;
@@ -463,8 +463,8 @@ namespace ZalteDor.DalviRix.Manager.ClassMenuPag
 			this.Cursor = System.Windows.Forms.Cursors.Default;
 			
 			
-			// This clears the page flag, not the label flag, after a label colour update.
-			b_pageModified = false;
+			// This clears the label flag after a label colour update.
+			b_labModified = false;
 		}
 
 		private void cellinsertionRow2PLUNR_Click(object sender, System.EventArgs e)
