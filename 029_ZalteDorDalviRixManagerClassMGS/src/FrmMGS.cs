@@ -1393,9 +1393,11 @@ namespace ZalteDor.DalviRix.Manager.ClassMGS
 				// saved.
 				if (last_H != first_H)
 				{
+					// The previous main group's group is forgotten before the group grid is refilled
+					// (a group selected by the refill sets it again), and the subgroup grid is refilled
+					// with it, so it never keeps rows from the previous main group's selection.
+					last_G						= "";
 					fillG(first_H);
-					// The subgroup grid is refilled together with the group grid, so it never
-					// keeps rows from the previous main group's selection.
 					fillS(first_H,last_G);
 				}
 				// last_H is set only at the end, so the comparison above and the updates before it
