@@ -76,8 +76,10 @@ namespace ZalteDor.DalviRix.Manager.ClassMonitor
 				if (work)
 				{
 					work=false;
-					timer.Resume();
-					timer.Join();
+					if ((timer.ThreadState & (System.Threading.ThreadState.Suspended|System.Threading.ThreadState.SuspendRequested))!=0)
+						timer.Resume();
+					if (timer.ThreadState!=System.Threading.ThreadState.Unstarted)
+						timer.Join();
 				
 				}
 				if (components != null) 
@@ -795,7 +797,8 @@ namespace ZalteDor.DalviRix.Manager.ClassMonitor
 					break;
 				case 19:
 					// End of a station: the step thread is paused and both bars are set directly.
-					timer.Suspend();
+					if (timer.ThreadState!=System.Threading.ThreadState.Unstarted)
+						timer.Suspend();
 					pBarOP.Value=pBarOP.Maximum;
 					// When the finished station number equals the station count, the bar is set
 					// exactly to Maximum so rounding cannot leave it short.
@@ -857,7 +860,7 @@ namespace ZalteDor.DalviRix.Manager.ClassMonitor
 						// object can be started only once.
 						if (timer.ThreadState==System.Threading.ThreadState.Unstarted)
 							timer.Start();
-						else
+						else if ((timer.ThreadState & (System.Threading.ThreadState.Suspended|System.Threading.ThreadState.SuspendRequested))!=0)
 							timer.Resume();
 						label1.Text=m_ResourceManager.GetString(log[2].ToString());
 						//assignem les categories segons la operació assignada
@@ -1021,9 +1024,9 @@ namespace ZalteDor.DalviRix.Manager.ClassMonitor
 				// loop therefore waits 500 ms while progress remains and 1500 ms once the bar
 				// reaches its maximum, e.g. 1200/2400 gives 0 and 2400/2400 gives 1.
 				Thread.Sleep(500+1000*(pbarSF.Value/pbarSF.Maximum));				
-				pbarSF.PerformStep();
+				this.BeginInvoke(new MethodInvoker(pbarSF.PerformStep));
 				Thread.Sleep(100);			
-				pBarOP.PerformStep();
+				this.BeginInvoke(new MethodInvoker(pBarOP.PerformStep));
 			}
 			while (work);
 		}
