@@ -157,6 +157,20 @@ namespace ZalteDor.DalviRix.Manager.ClassMonitorEcr {
 
 			#endregion
 
+			// cerco nome del file per essere univoco
+			handle=System.Reflection.Assembly.GetExecutingAssembly().Location.ToString();
+			module=handle.Remove(0,handle.LastIndexOf("\\")+1);
+			//
+			// Controllo nessuna altro attivo per lo stesso utente
+			//
+			if (!controlloAttivazione())
+			{
+				this.Close();
+				return;
+			}
+
+			timer1.Enabled=true;
+
 			if ((g_iViewmode & 256)==256)
 			{
 				ControlBox=true;
@@ -172,20 +186,6 @@ namespace ZalteDor.DalviRix.Manager.ClassMonitorEcr {
 			}
 			else
 				Show();
-
-			// cerco nome del file per essere univoco
-			handle=System.Reflection.Assembly.GetExecutingAssembly().Location.ToString();
-			module=handle.Remove(0,handle.LastIndexOf("\\")+1);
-			//
-			// Controllo nessuna altro attivo per lo stesso utente
-			//
-			if (!controlloAttivazione())
-			{
-				this.Close();
-				return;
-			}
-
-			timer1.Enabled=true;
 		}
 
 		/// <summary>
@@ -1214,6 +1214,7 @@ namespace ZalteDor.DalviRix.Manager.ClassMonitorEcr {
 
 							// se risorsa rilasciata correttamente restituisci il puntatore
 							// a null per avere la conferma dell'avvenuto rilascio
+							// (the driver answers with its in-use flag, false once released)
 							if (!Convert.ToBoolean(param[2]))
 							{
 								ecr=null;
