@@ -25,6 +25,8 @@ namespace ZalteDor.DalviRix.Manager.ClassNumberGen
 		#endregion
 
 		#region Event -----------------------------------------------------------------------------
+		private bool m_bSaveOk;
+
 		private void buttonClose_Click(object sender, System.EventArgs e)
 		{
 			Close();
@@ -33,6 +35,7 @@ namespace ZalteDor.DalviRix.Manager.ClassNumberGen
 		private void buttonOk_Click(object sender, System.EventArgs e)
 		{
 			this.Cursor = Cursors.WaitCursor;
+			m_bSaveOk = false;
 
 			try
 			{
@@ -172,6 +175,7 @@ namespace ZalteDor.DalviRix.Manager.ClassNumberGen
 					// The commit is reached only after every changed row has been validated and
 					// executed.
 					tran.Commit();
+					m_bSaveOk = true;
 				}
 				catch (Exception ex) 
 				{
@@ -211,9 +215,10 @@ namespace ZalteDor.DalviRix.Manager.ClassNumberGen
 
 		private void button1_Click(object sender, System.EventArgs e)
 		{
-			// Close runs whether or not the save succeeded.
+			// Close runs only when the save succeeded.
 			buttonOk_Click(sender, e);					
-			Close();
+			if (m_bSaveOk)
+				Close();
 		}
 		#endregion
 
