@@ -212,6 +212,7 @@ namespace ZalteDor.DalviRix.Manager.ClassOffers
       catch(Exception exc)
       {
 				MessageBox.Show(exc.ToString());
+				return;
 			}
 			DataTable table = ds.Tables["OFFERS"];
 			if (table.Rows.Count>0)
@@ -219,8 +220,8 @@ namespace ZalteDor.DalviRix.Manager.ClassOffers
 				DataRow r = table.Rows[0];
 				try
 				{
-					// Reads the column as "MAX"; when no such column is found, the catch leaves
-					// the offer number empty.
+					// Firebird names the unaliased aggregate's column "MAX"; a NULL (no offers yet)
+					// fails the conversion, and the catch leaves the offer number empty.
 					int i = Convert.ToInt32(r["MAX"])+1;
 					textOffer.Text = i.ToString();
 				}
