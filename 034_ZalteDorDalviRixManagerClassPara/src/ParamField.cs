@@ -208,7 +208,7 @@ namespace ZalteDor.DalviRix.Manager.ClassParamField
 						// The default value goes in as the first item so it can be selected. The
 						// items string is never filled from the options, so the split adds a
 						// single empty entry after it.
-						co.Items.Add(start_value);
+						if (start_value!=null) co.Items.Add(start_value);
 
 						//setta le voci di comambo
 						string[] x=items.Split(separa);
@@ -582,9 +582,8 @@ namespace ZalteDor.DalviRix.Manager.ClassParamField
 						{
 							myobject=(CheckBox)o;
 
-							// Only the first row is examined because of the break. The value is
-							// returned only when that row's VIEWED flag matches the check state;
-							// otherwise the result is null.
+							// Rows are examined until one whose VIEWED flag matches the check
+							// state is found; its value is returned, otherwise the result is null.
 							foreach(DataRow dr in this.Table.Rows)
 							{
 								if (dr["VIEWED"].ToString().Trim().ToLower().Equals( "true") 
@@ -595,7 +594,7 @@ namespace ZalteDor.DalviRix.Manager.ClassParamField
 									& ((CheckBox)myobject).Checked==false)
 									returnedDataRow=dr[colName];
 								
-								break;
+								if (returnedDataRow!=null) break;
 							}
 						}
 					}
