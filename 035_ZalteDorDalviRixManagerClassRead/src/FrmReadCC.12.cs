@@ -79,10 +79,9 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC {
 
                     DataRow[] foundRows;
                     foundRows = this.dsCard1.Tables[0].Select(string.Format("TENDERID={0}", this.tender));
-                    // Unlike the points checks, a money withdrawal with no balance row for the
-                    // tender is let through; only an existing row with a too-small balance refuses
-                    // it.
-                    if (foundRows.Length > 0 && (Convert.ToDecimal(foundRows[0].ItemArray[6]) < deben * new decimal(-1)))
+                    // Like the points checks, a money withdrawal with no balance row for the
+                    // tender is refused, as is one whose balance is too small.
+                    if (foundRows.Length == 0 || (Convert.ToDecimal(foundRows[0].ItemArray[6]) < deben * new decimal(-1)))
                     {
                         //non si puo scaricare valore perch? insufficiente
                         MessageBox.Show(m_ResourceManager.GetString("TENDER_INSUFFICIENT"), "", MessageBoxButtons.OK, MessageBoxIcon.Stop);
