@@ -163,8 +163,8 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 			// user gets DRIVER_BUSY.
 			if (ecr != null)
 			{
-				// If CatchEcr fails, control falls through to the final return true without
-				// loading anything and without resetting the cursor.
+				// If CatchEcr fails, nothing is loaded: the driver is released and false is
+				// returned.
 				if (ecr.CatchEcr())
 				{
 					string myCmd = "#15 #1=4";
@@ -202,7 +202,12 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 						if (caricaSoldiEcr(ref ecr))
 							// 4642
 							if (!MovimentazioneValoreCC())
+							{
+								Cursor = System.Windows.Forms.Cursors.Default;
+								ecr.ReleaseEcr();
+								rilascioDriver();
 								return false;
+							}
                             else
                             {
                                 // The mode is reset after each load so that the points sequence
@@ -251,6 +256,14 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 					
 					Cursor = System.Windows.Forms.Cursors.Default;
 					return true;
+				}
+				else
+				{
+					Cursor = System.Windows.Forms.Cursors.Default;
+					rilascioDriver();
+					MessageBox.Show(m_ResourceManager.GetString("C_C_ERROR"), "",
+						MessageBoxButtons.OK, MessageBoxIcon.Error);
+					return false;
 				}
 			}
 			else
@@ -308,6 +321,9 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 			}
 			catch
 					{
+					Cursor = System.Windows.Forms.Cursors.Default;
+					ecr.ReleaseEcr();
+					rilascioDriver();
 					MessageBox.Show(m_ResourceManager.GetString("POINTS_CONVERSION"),
 						"", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
@@ -471,6 +487,9 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 			}
 			catch
 			{
+				Cursor = System.Windows.Forms.Cursors.Default;
+				ecr.ReleaseEcr();
+				rilascioDriver();
 				MessageBox.Show(m_ResourceManager.GetString("VALUE_CONVERSION"),
 					"", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				return false;
