@@ -685,6 +685,7 @@ namespace ZalteDor.DalviRix.Manager.ClassReports
             this.cellinsertionRow2LAYOUT.HorizontalAlignment = ((Xceed.Grid.HorizontalAlignment)(resources.GetObject("cellinsertionRow2LAYOUT.HorizontalAlignment")));
             this.cellinsertionRow2LAYOUT.NullText = resources.GetString("cellinsertionRow2LAYOUT.NullText");
             this.cellinsertionRow2LAYOUT.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("cellinsertionRow2LAYOUT.VerticalAlignment")));
+            this.cellinsertionRow2LAYOUT.EnteringEdit += new Xceed.Grid.EnteringEditEventHandler(this.cellinsertionRow1LAYOUT1_EnteringEdit);
             this.cellinsertionRow2LAYOUT.Initialize("LAYOUT");
             // 
             // label1
@@ -1033,11 +1034,12 @@ namespace ZalteDor.DalviRix.Manager.ClassReports
 			}//fine try-catch
 
 			gridReport.Select();
+			list = gridReport.GetSortedDataRows(true);
 			// If rows were removed, the index is clamped to the last row. For example, index 7
 			// with only 5 rows selects row 4.
 			if (list.Count > 0)
 			{
-				if (number < list.Count)
+				if (number >= 0 && number < list.Count)
 				{
 					row = list[number];
 				}
