@@ -488,23 +488,23 @@ namespace ZalteDor.DalviRix.Manager.ClassReportsEngine
 									{																
 										DateTime dt=Convert.ToDateTime(par.CurrentValue);
 										string dtstr=dt.ToString("yyyy,MM,dd hh:mm:ss");
-										lparam+="§"+par.IDParam+par.TitleParam+";Date("+dtstr+")|";
+										lparam+="§"+par.IDParam+"§"+par.TitleParam+";Date("+dtstr+")|";
 									}
 									else
-										lparam+="§"+par.IDParam+par.TitleParam+";"+par.CurrentValue+"|";
+										lparam+="§"+par.IDParam+"§"+par.TitleParam+";"+par.CurrentValue+"|";
 								}
 							}
 						}
 					}
 		         }
 				// countpar includes search fields, so j covers every IDParam. Segments come out
-				// ordered by IDParam, and posend strips "§" plus j's digits, so "§3Qty;5|" yields
+				// ordered by IDParam, and posend strips both "§" and j's digits, so "§3§Qty;5|" yields
 				// "Qty;5|".
 				for(int j=1;j<countpar+1;j++)
-					if(lparam.IndexOf("§"+Convert.ToString(j))>-1)
+					if(lparam.IndexOf("§"+Convert.ToString(j)+"§")>-1)
 					{
-						string sucstring=lparam.Substring(lparam.IndexOf("§"+Convert.ToString(j)));
-						int posend=j.ToString().Length+1;
+						string sucstring=lparam.Substring(lparam.IndexOf("§"+Convert.ToString(j)+"§"));
+						int posend=j.ToString().Length+2;
 						res+=sucstring.Substring(posend,sucstring.IndexOf("|")-posend)+"|";
 					}
 
