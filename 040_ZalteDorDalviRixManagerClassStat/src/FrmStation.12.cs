@@ -552,7 +552,7 @@ namespace ZalteDor.DalviRix.Manager.ClassStation
 			this.id_tipo_ecr = dr["ID_TIPO_ECR"].ToString();
 			// DEFAULTMENU doubles as the configured marker for a fiscal register. A value of 0 or
 			// below is raised to "1" whenever the record has an ID_STATION.
-			this.configured = dr["DEFAULTMENU"].ToString();
+			this.configured = dr["DEFAULTMENU"] == System.Convert.DBNull ? "0" : dr["DEFAULTMENU"].ToString();
 
 			if(Convert.ToInt32(this.configured) <= 0 && !this.textNumEcr.Text.Trim().Equals("") )
 			{
