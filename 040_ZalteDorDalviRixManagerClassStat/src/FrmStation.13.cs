@@ -596,9 +596,9 @@ namespace ZalteDor.DalviRix.Manager.ClassStation
 
 		private void celldataRowTemplate4KEY_MACRO_EnteringEdit(object sender, Xceed.Grid.EnteringEditEventArgs e)
 		{
-			// The sender is cast to a DataRow, so this only works when the event comes from a row;
-			// a cell sender would throw InvalidCastException.
-			Xceed.Grid.DataRow d=(Xceed.Grid.DataRow) sender;
+			// The sender is the cell; its parent row is the DataRow whose edit is ended.
+			Cell o=(Cell) sender;
+			Xceed.Grid.DataRow d=(Xceed.Grid.DataRow) o.ParentRow;
 
 			if(d!=null && d.IsBeingEdited )
 			{
