@@ -98,8 +98,9 @@ namespace ZalteDor.DalviRix.Manager.ClassStationMng {
 			else if((g_iViewmode&512)==512){
 				this.ControlBox = false;
 				this.WindowState = FormWindowState.Normal;
-				// ShowDialog returns only once the form is closed, so in this mode the lines below
-				// run after the dialog has ended.
+				// ShowDialog returns only once the form is closed, so in this mode the timer is not
+				// started below: its pause would come after the dialog has ended, with no close
+				// left to resume the driver.
 				this.ShowDialog();
 			}
 			else{
@@ -108,7 +109,7 @@ namespace ZalteDor.DalviRix.Manager.ClassStationMng {
 			if(!controlloAttivazione()){
 				this.Close();
 			}
-			else{
+			else if((g_iViewmode&512)!=512){
 				// The timer fires once, about 1000 ms later, to ask the driver whether it is in
 				// auto mode.
 				timer1.Enabled=true;
