@@ -202,6 +202,11 @@ namespace ZalteDor.DalviRix.Manager.ClassUsers
 									p_Transaction.Commit();
 
 								}
+								else
+								{
+									Cursor = Cursors.Default;
+									return;
+								}
 
 							}
 							else
@@ -229,6 +234,8 @@ namespace ZalteDor.DalviRix.Manager.ClassUsers
 							else
 							{
 								MessageBox.Show(m_ResourceManager.GetString("AFTER_MANAGER"));
+								Cursor = Cursors.Default;
+								return;
 							}
 													
 					
@@ -489,9 +496,10 @@ namespace ZalteDor.DalviRix.Manager.ClassUsers
 			catch(Exception ex)
 			{
 				MessageBox.Show(ex.ToString());
+				return ret;
 			}
 
-			// If the query failed, the table is missing and the loop below will throw.
+			// The query succeeded, so the table is present.
 			DataTable maintable = dataset.Tables["USERS"];
 
 			this.gridUsers.DataRows.Clear();
