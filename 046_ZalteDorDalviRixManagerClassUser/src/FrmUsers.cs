@@ -134,23 +134,22 @@ namespace ZalteDor.DalviRix.Manager.ClassUsers
 			InitializeComponent();   
 				Common.Data.Helper.DataHelper dh ;
 				DataSet dsTemp = new DataSet();
-				// The query ignores g_sUser and returns every manager; only the first row returned
-				// is compared below, so with several managers the result depends on row order.
+				// The query returns every manager; each returned row is compared below with g_sUser.
 				string sSQL = string.Format("SELECT USERID FROM USERS WHERE MANAGER = 1", g_sUser);
 			try{
 				dh = Common.Data.Helper.DataHelperFactory.GetHelper(Common.Data.Helper.DataHelperType.MsSql);
 				dh.FillDataset (g_sConnectionString, CommandType.Text, sSQL, dsTemp, new string[] { "USER" });
 				DataTable dtTemp = dsTemp.Tables["USER"];
 
-				// With no manager rows this throws, the catch shows the message, and manager stays
-				// false, so the form still opens.
-				string strT = dtTemp.Rows[0]["USERID"].ToString();
-
+				// With no manager rows nothing matches and manager stays false, so the form still opens.
 				// The comparison is ordinal and case-sensitive, so a user id that differs from the
 				// stored one only in case is not treated as the manager.
-				if(strT.Equals(g_sUser))
+				foreach (System.Data.DataRow row in dtTemp.Rows)
 				{
-					manager = true;
+					if(row["USERID"].ToString().Equals(g_sUser))
+					{
+						manager = true;
+					}
 				}
 				
 
@@ -162,6 +161,7 @@ namespace ZalteDor.DalviRix.Manager.ClassUsers
 
 			// The view mode is a bit set. EMBEDED is tested first, so when both EMBEDED and DIALOG
 			// are set the form opens as an MDI child.
+			bool showDialog = false;
 			if ((g_iViewmode & (int)enViewMode.EMBEDED) == (int)enViewMode.EMBEDED) 
 			{ 
 				// As an MDI child the form keeps its control box so it can be closed inside the
@@ -176,9 +176,9 @@ namespace ZalteDor.DalviRix.Manager.ClassUsers
 			{
 				ControlBox = false;
 				WindowState = FormWindowState.Normal;
-				// ShowDialog blocks until the dialog closes, so in dialog mode the tab, grid and
-				// row setup below runs only after the user has left the form.
-				ShowDialog();
+				// ShowDialog blocks until the dialog closes, so in dialog mode it is called only
+				// after the tab, grid and row setup below.
+				showDialog = true;
 			}
 			else  
 				Show() ;
@@ -197,6 +197,8 @@ namespace ZalteDor.DalviRix.Manager.ClassUsers
 			this.gridUsers.Height = g_iGridHeigthMin;
 			this.gridUsers.CurrentRow =valueRow1; 
 			this.gridUsers.CurrentCell = cellvalueRow1LNAME ; 
+			if (showDialog)
+				ShowDialog();
 		}
 
 			/// <summary>
