@@ -287,6 +287,7 @@ namespace ZalteDor.DalviRix.Manager.ClassVariations
 						else
 							this.gridItems.DataRows.Remove(dataRow);
 
+						dataRows=this.gridItems.GetSortedDataRows(true);
 						if (dataRows.Count>0)
 						{
 							// Selection moves to the row that took the deleted row's place, or to
