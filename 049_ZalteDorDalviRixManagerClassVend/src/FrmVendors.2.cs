@@ -24,6 +24,7 @@ namespace ZalteDor.DalviRix.Manager.ClassVendors {
       catch (Exception ex)
       {
         MessageBox.Show(ex.ToString());
+        return retval;
       }
 
       DataTable dtVendors = dtVendorsSearch.Tables["VENDORS"];
