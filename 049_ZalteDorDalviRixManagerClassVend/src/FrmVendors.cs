@@ -586,7 +586,7 @@ namespace ZalteDor.DalviRix.Manager.ClassVendors
 					switch(c.FormatSpecifier.ToString())
 					{
 						case "A":
-							criteria += c.FieldName + " LIKE '*" + sqlText(value) + "*' ";
+							criteria += c.FieldName + " LIKE '%" + sqlText(value) + "%' ";
 							break;
 						case "a":
 							criteria += c.FieldName + " CONTAINING '" + sqlText(value) + "' ";
