@@ -218,10 +218,10 @@ namespace ZalteDor.DalviRix.Manager.ClassWinOffers
 				// g_sWhere is inserted directly into the SQL. It must begin with a space and "
 				// WHERE", and end with a space before the appended "AND".
 				if (this.g_sWhere.Equals(""))
-					m_DataHelper.FillDataset(g_sConnectionString, CommandType.Text, @"SELECT FIRST 1 * FROM OFFERS where TYPE_ not IN (0,1,2,4) ORDER BY TXT ", SyncDataSet, new string[1] {"OFFERS"});
+					m_DataHelper.FillDataset(g_sConnectionString, CommandType.Text, @"SELECT FIRST 1 * FROM OFFERS where TYPE_ not IN (0,1,2,4) ORDER BY TXT, OFFER ", SyncDataSet, new string[1] {"OFFERS"});
 				else
 					m_DataHelper.FillDataset(g_sConnectionString, CommandType.Text, @"SELECT FIRST 1 * FROM OFFERS" + this.g_sWhere 
-						+ "AND TYPE_ not IN (0,1,2,4) ORDER BY TXT ", SyncDataSet, new string[1] {"OFFERS"});
+						+ "AND TYPE_ not IN (0,1,2,4) ORDER BY TXT, OFFER ", SyncDataSet, new string[1] {"OFFERS"});
 			}
 			catch(Exception ex)            
 			{
@@ -495,7 +495,7 @@ namespace ZalteDor.DalviRix.Manager.ClassWinOffers
 		}
 
 		/// <summary>
-		/// Moves to the next offer in TXT||OFFER order after the one currently shown. Quotes are
+		/// Moves to the next offer in TXT, OFFER order after the one currently shown. Quotes are
 		/// doubled because the key is embedded in the SQL literal. If there is no next offer, the
 		/// form keeps its contents.
 		/// </summary>
@@ -507,11 +507,13 @@ namespace ZalteDor.DalviRix.Manager.ClassWinOffers
 			{
 				g_bFillForm = true;
 				m_DataHelper = Common.Data.Helper.DataHelperFactory.GetHelper(Common.Data.Helper.DataHelperType.OleDB);
-				string textcode = this.textBoxTxt.Text.Replace("'","''") + this.textOffer.Text.Replace("'","''");
+				string textcode = this.textBoxTxt.Text.Replace("'","''");
+				long offerNo;
+				long.TryParse(this.textOffer.Text, out offerNo);
 				string query;
-				// The comparison works on the concatenated strings, so offer numbers compare as
-				// text. For example, with the same TXT, "10" sorts before "9".
-				query	= string.Format("SELECT FIRST 1 * FROM OFFERS WHERE TXT||OFFER > '{0}' AND TYPE_ NOT IN (0,1,2,4) ORDER BY TXT||OFFER",textcode);
+				// The comparison works on TXT first and then on the numeric offer number, so
+				// with the same TXT, 9 sorts before 10.
+				query	= string.Format("SELECT FIRST 1 * FROM OFFERS WHERE (TXT > '{0}' OR (TXT = '{0}' AND OFFER > {1})) AND TYPE_ NOT IN (0,1,2,4) ORDER BY TXT, OFFER",textcode,offerNo);
 				m_DataHelper.FillDataset(g_sConnectionString, CommandType.Text, query, SyncDataSet, new string[1] {"OFFERS"});
 			}
 			catch(Exception ex)            
