@@ -551,7 +551,7 @@ namespace ZalteDor.DalviRix.Manager.ClassWinOffers
 				DataHelper data = DataHelperFactory.GetHelper(DataHelperType.OleDb);
 				// The single aggregate column is read as "MAX" below, so that has to match the
 				// column name the provider returns. A failed query leaves no OFFERS table and the
-				// next line throws outside any handler.
+				// number is then left empty for the user to type.
 				data.FillDataset(g_sConnectionString, CommandType.Text, "SELECT MAX(OFFER) FROM OFFERS", dsTmp, new string[] { "OFFERS" });
 			}
 			catch(Exception ex)
@@ -559,7 +559,9 @@ namespace ZalteDor.DalviRix.Manager.ClassWinOffers
 				MessageBox.Show(ex.ToString());
 			}
 			DataTable table = dsTmp.Tables["OFFERS"];
-			if (table.Rows.Count > 0)
+			if (table == null)
+				textOffer.Text = "";
+			else if (table.Rows.Count > 0)
 			{
 				DataRow dRow = table.Rows[0];
 				try
