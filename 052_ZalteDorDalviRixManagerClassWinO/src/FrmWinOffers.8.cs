@@ -359,6 +359,7 @@ namespace ZalteDor.DalviRix.Manager.ClassWinOffers {
 			}
 			catch (Exception exc) {
 				System.Windows.Forms.MessageBox.Show(exc.ToString());
+				return pagefilled;
 			}
 			DataTable datatable = ds.Tables["OFFERS"];
 			gridOffer.DataRows.Clear();
