@@ -104,9 +104,9 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore {
                     @"ecr_tipo.ID_TIPOLOGIA={0} ",who);
                 object oecr=
                     helper.ExecuteScalar(g_sConnectionString,SQL);
-                // Only DBNull is tested. If no row matches, ExecuteScalar gives null, and then
-                // oecr.ToString() throws and is caught below.
-                if(oecr!= System.Convert.DBNull)
+                // If no row matches, ExecuteScalar gives null; null and DBNull both keep the
+                // default code page.
+                if(oecr!=null && oecr!= System.Convert.DBNull)
                     ecr_code=oecr.ToString();
                 // The code must be a numeric code page known to Encoding.GetEncoding, otherwise
                 // the method throws and returns false.
