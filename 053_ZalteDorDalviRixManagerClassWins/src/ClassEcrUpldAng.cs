@@ -81,7 +81,7 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore
 			// Set after OnCallBack returns, so a reply that arrives during OnCallBack is
 			// overwritten and the wait then runs until it times out.
 			inWaitAnswer = true;
-			return WaitAnswer();
+			return WaitAnswer() && result;
 		}
 		// #( procedure WaitAnswer
 
@@ -200,8 +200,8 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore
 			result = true;
 			try
 			{
-				// A failure while building the file is overwritten by the result of the send
-				// below.
+				// A failure while building the file is kept in result, so the send below cannot
+				// report success.
 				if (!update)
 					ecr_detail("Item", type);
 				else
@@ -228,7 +228,9 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore
 						iRet = drivingEcr.EcrCmd(lcmd, ref lres);
 						drivingEcr.ReleaseEcr();
 					}
-				if (iRet == 0)
+					else
+						result = false;
+				if (iRet == 0 && result)
 					result = true;
 				else
 					result = false;
@@ -236,6 +238,7 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore
 			catch (Exception ex)
 			{
 				MessageBox.Show(ex.ToString());
+				result = false;
 			}
 			try
 			{
@@ -278,24 +281,34 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore
 				result = false;
 			}
 
-			// Unlike upldItem, no try surrounds these calls, so a null drivingEcr throws out of
-			// the method and the release below is skipped.
-			lcmd = "#5 #1=" + posizione.ToString();
-			int iRet = drivingEcr.EcrCmd(lcmd, ref lres);
-			if (iRet == 0)
-				if (drivingEcr.CatchEcr())
-				{
-					if (!update)
-						lcmd = "@ Winstore\\" + station + @"\Offer.txt, Winstore\" + station + @"\Offer.log";
+			// As in upldItem, a try surrounds these calls, so a null drivingEcr does not skip
+			// the release below.
+			try
+			{
+				lcmd = "#5 #1=" + posizione.ToString();
+				int iRet = drivingEcr.EcrCmd(lcmd, ref lres);
+				if (iRet == 0)
+					if (drivingEcr.CatchEcr())
+					{
+						if (!update)
+							lcmd = "@ Winstore\\" + station + @"\Offer.txt, Winstore\" + station + @"\Offer.log";
+						else
+							lcmd = "@ Winstore\\" + station + @"\OfferUp.txt, Winstore\" + station + @"\OfferUp.log";
+						iRet = drivingEcr.EcrCmd(lcmd, ref lres);
+						drivingEcr.ReleaseEcr();
+					}
 					else
-						lcmd = "@ Winstore\\" + station + @"\OfferUp.txt, Winstore\" + station + @"\OfferUp.log";
-					iRet = drivingEcr.EcrCmd(lcmd, ref lres);
-					drivingEcr.ReleaseEcr();
-				}
-			if (iRet == 0)
-				result = true;
-			else
+						result = false;
+				if (iRet == 0 && result)
+					result = true;
+				else
+					result = false;
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.ToString());
 				result = false;
+			}
 			try
 			{
 				myarray[0] = "WM_REL_ECR";
