@@ -101,7 +101,7 @@ namespace ZalteDor.Components
     }
 
     /// <summary>
-    /// Setting Tag to a DataTable appends one item per row, in row order, so item index i shows row
+    /// Setting Tag to a DataTable replaces the items with one item per row, in row order, so item index i shows row
     /// i. SelectedTag relies on that match.
     /// </summary>
     public new Object Tag
@@ -114,6 +114,7 @@ namespace ZalteDor.Components
         if (value is DataTable) 
         {
           DataTable dtb = (DataTable) value;
+          this.Items.Clear();
           foreach (System.Data.DataRow dr in dtb.Rows)
             this.Items.Add(dr[this.DisplayMember.ToString()]);
         }  
