@@ -664,6 +664,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
                     else
                     {
                         Cursor = Cursors.Default;
+                        rilascioDriver();
                         MessageBox.Show(m_ResourceManager.GetString("DRIVER_BUSY"),"",MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
