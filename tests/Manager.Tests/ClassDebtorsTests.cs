@@ -472,6 +472,26 @@ namespace Manager.Tests
 		}
 
 		[Fact]
+		public void CardTakenOutOfTheSelectionCanBeSelectedAgain()
+		{
+			Debtor("D9026", "Loyal 9026", "12345678926");
+			CardTenders();
+			LoyaltyCard("D9026", "2000000099069");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmDebtors form = Loyalty(main, "D9026");
+				SelectCard(form, "2000000099069");
+				// A click with Ctrl on the selected card leaves no card selected.
+				Ui.Find<GridControlExt>(form, "gridControlExt1").SelectedRows.Clear();
+				Ui.Find<TextBox>(form, "textBoxFcDesc").Text = "";
+				SelectCard(form, "2000000099069");
+				Assert.Equal("Old card", Ui.Find<TextBox>(form, "textBoxFcDesc").Text);
+				Assert.Empty(dialogs.Texts);
+			}
+		}
+
+		[Fact]
 		public void ReplacedLoyaltyCardKeepsItsBalance()
 		{
 			Debtor("D9022", "Loyal 9022", "12345678922");
