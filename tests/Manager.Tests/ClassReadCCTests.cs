@@ -275,6 +275,22 @@ namespace Manager.Tests
 		}
 
 		[Fact]
+		public void CreditIsNotWithdrawnFromACardWithoutBalance()
+		{
+			SetupCard();
+			using (Dialogs d = new Dialogs())
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmReadCC form = Select(main);
+				Pick(form, "comboBox3", 1);
+				Ui.Find<ZalteDor.Components.MaskEdit>(form, "textBox6").Text = "-15";
+				Ui.Click(form, "button2");
+				Assert.Equal(new string[] { "TENDER INSUFFICIENT" }, d.Texts.ToArray());
+			}
+			Assert.Null(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = '123456' AND TENDERID = 1"));
+		}
+
+		[Fact]
 		public void BlockedCardIsUnblocked()
 		{
 			SetupCard();
