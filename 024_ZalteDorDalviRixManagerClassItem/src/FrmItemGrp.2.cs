@@ -569,6 +569,10 @@ namespace ZalteDor.DalviRix.Manager.ClassItemgrp
 							radio6.Checked=true;
 						}
 					}
+					else
+					{
+						checkBalance.CheckState = CheckState.Unchecked;
+					}
 				}
 			}
 			g_iMode = (int) Mode.browse;
@@ -701,6 +705,10 @@ namespace ZalteDor.DalviRix.Manager.ClassItemgrp
 							radio5.Checked=false;
 							radio6.Checked=true;
 						}
+					}
+					else
+					{
+						checkBalance.CheckState = CheckState.Unchecked;
 					}
 				}
 			}
