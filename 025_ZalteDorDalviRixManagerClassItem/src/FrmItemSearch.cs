@@ -1610,7 +1610,7 @@ namespace ZalteDor.DalviRix.Manager.ClassItemSearch
 							sCriteria =sCriteria+cLoop.FieldName+" = '"+EscapeSql(((Xceed.Grid.CellRow)valueRow1).Cells[cLoop.Index].Value)+"' ";
 						}
 						else if (cLoop.FormatSpecifier.ToString() =="A"){
-							sCriteria =sCriteria+cLoop.FieldName+" LIKE '*"+EscapeSql(((Xceed.Grid.CellRow)valueRow1).Cells[cLoop.Index].Value)+"*' ";	}
+							sCriteria =sCriteria+cLoop.FieldName+" LIKE '%"+EscapeSql(((Xceed.Grid.CellRow)valueRow1).Cells[cLoop.Index].Value)+"%' ";	}
 						else if (cLoop.FormatSpecifier.ToString() =="a"){
 							sCriteria =sCriteria+cLoop.FieldName+" CONTAINING '"+EscapeSql(((Xceed.Grid.CellRow)valueRow1).Cells[cLoop.Index].Value)+"' ";			
 						}
@@ -1698,7 +1698,7 @@ namespace ZalteDor.DalviRix.Manager.ClassItemSearch
 						sCriteria =sCriteria+cLoop.FieldName+" = '"+EscapeSql(((Xceed.Grid.CellRow)valueRow1).Cells[cLoop.Index].Value)+"' ";
 					}
 					else if (cLoop.FormatSpecifier.ToString() =="A"){
-						sCriteria =sCriteria+cLoop.FieldName+" LIKE '*"+EscapeSql(((Xceed.Grid.CellRow)valueRow1).Cells[cLoop.Index].Value)+"*' ";	}
+						sCriteria =sCriteria+cLoop.FieldName+" LIKE '%"+EscapeSql(((Xceed.Grid.CellRow)valueRow1).Cells[cLoop.Index].Value)+"%' ";	}
 					else if (cLoop.FormatSpecifier.ToString() =="a"){
 						sCriteria =sCriteria+cLoop.FieldName+" CONTAINING '"+EscapeSql(((Xceed.Grid.CellRow)valueRow1).Cells[cLoop.Index].Value)+"' ";			
 					}
