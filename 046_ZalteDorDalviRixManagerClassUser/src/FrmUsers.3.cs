@@ -443,7 +443,7 @@ namespace ZalteDor.DalviRix.Manager.ClassUsers
 						if (col.FormatSpecifier.ToString() == "Aa")
 							filterExpr = filterExpr + col.FieldName + " = '" + cellValue + "' ";
 						else if (col.FormatSpecifier.ToString() == "A")
-							filterExpr = filterExpr + col.FieldName + " LIKE '*" + cellValue + "*' ";
+							filterExpr = filterExpr + col.FieldName + " LIKE '%" + cellValue + "%' ";
 						else if (col.FormatSpecifier.ToString() == "a")
 							filterExpr = filterExpr + col.FieldName + " CONTAINING '" + cellValue + "' ";
 						else if (col.FormatSpecifier.ToString() == "S")
