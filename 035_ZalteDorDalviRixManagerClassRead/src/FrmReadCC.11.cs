@@ -256,7 +256,7 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 							if (xc.FormatSpecifier.ToString() == "Aa" )
 								sCriteria = sCriteria + xc.FieldName + " = '"+SqlText(((CellRow)this.valueRow1).Cells[xc.Index].Value)+"' ";
 							else if (xc.FormatSpecifier.ToString() == "A")
-								sCriteria = sCriteria + xc.FieldName + " LIKE '*"+SqlText(((CellRow)this.valueRow1).Cells[xc.Index].Value)+"*' ";
+								sCriteria = sCriteria + xc.FieldName + " LIKE '%"+SqlText(((CellRow)this.valueRow1).Cells[xc.Index].Value)+"%' ";
 							else if (xc.FormatSpecifier.ToString() == "a")
 								sCriteria = sCriteria + xc.FieldName + " CONTAINING '"+SqlText(((CellRow)this.valueRow1).Cells[xc.Index].Value)+"' ";
 							else if (xc.FormatSpecifier.ToString() == "S")
