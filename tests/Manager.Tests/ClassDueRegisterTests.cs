@@ -203,6 +203,33 @@ namespace Manager.Tests
 		}
 
 		[Fact]
+		public void TwoInstalmentsOfADocumentCountItOnce()
+		{
+			Debtor("D17TWICE", "Rossi Twice");
+			string amount = null, preview = null, change = null;
+			List<string> texts = BehindTheRefusal(delegate(FrmDueRegister form)
+			{
+				Choose(form, "Rossi Twice", "D17TWICE");
+				GridControl grid = Ui.Find<GridControl>(form, "gridControl2");
+				grid.SelectedRows.Clear();
+				foreach (Xceed.Grid.DataRow row in Document(form, "D17TWICEF2").GetSortedDataRows(false))
+					row.IsSelected = true;
+				amount = Ui.Find<TextBox>(form, "textBoxAmount").Text;
+				Ui.Find<TextBox>(form, "textBoxAmount").Text = "100";
+				Ui.Click(form, "buttonPaymentOk");
+				preview = Ui.Find<TextBox>(form, "textBoxChange").Text;
+				Ui.Click(form, "buttonPaymentCancel");
+				change = Ui.Find<TextBox>(form, "textBoxChange").Text;
+			});
+			Assert.Equal(new[] { "Protection" }, texts);
+			Assert.Equal(80m, decimal.Parse(amount));
+			Assert.Equal(20m, decimal.Parse(preview));
+			Assert.Equal(20m, decimal.Parse(change));
+			Assert.Equal(0m, Open("D17TWICEF2"));
+			Assert.Equal(100m, Open("D17TWICEF1"));
+		}
+
+		[Fact]
 		public void ADistributedPaymentSettlesDocumentsInTurn()
 		{
 			Debtor("D17DIST", "Rossi Dist");
