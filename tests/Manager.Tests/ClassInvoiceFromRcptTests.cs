@@ -204,10 +204,14 @@ namespace Manager.Tests
 			}
 			Assert.Equal("FI", Db.Scalar("SELECT INVTYPE FROM INVHDR WHERE SUBJECT = 'D1851' AND INVNR = 5"));
 			Assert.Equal(6.6m, Convert.ToDecimal(Db.Scalar("SELECT TAXTOTAL FROM INVHDR WHERE SUBJECT = 'D1851' AND INVNR = 5")));
+			// Both receipts are taxed at 22 in slot 1, and so is the invoice.
+			Assert.Equal(22m, Convert.ToDecimal(Db.Scalar("SELECT TAXP1 FROM INVHDR WHERE SUBJECT = 'D1851' AND INVNR = 5")));
 			Assert.Equal(2, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM INVDET WHERE DEPTNR = 1 AND INVSERIES = 'A' AND INVYEAR = @p0 AND INVNR = 5", today.Year)));
 			Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM RCPTHDR WHERE DEBTOR = 'D1851' AND INVOICEABLE = 1")));
 			Assert.Equal(6, Convert.ToInt32(Db.Scalar("SELECT NGIDNEXT FROM DOCNUMBERGEN WHERE DEPTNR = 1 AND NGKEY = 'FAT' AND NGSERIES = 'A' AND NGYEAR = @p0", today.Year)));
 			Assert.Equal(0m, Convert.ToDecimal(Db.Scalar("SELECT SUM(AMOUNT) FROM DUEREGISTER WHERE DEBTOR = 'D1851' AND DOC_TYPE = 'S'")));
+			// The receipts are closed against invoice 5 of store 1.
+			Assert.Equal(2, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM DUEREGISTER WHERE DEBTOR = 'D1851' AND DOC_TYPE = 'S' AND OPER = 'C_FATT' AND NOTE = '5#1'")));
 			Assert.Equal(36.6m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DUEREGISTER WHERE DEBTOR = 'D1851' AND DOC_TYPE = 'FI' AND DOC_NR = 5")));
 		}
 	}
