@@ -363,6 +363,21 @@ namespace Manager.Tests
 		}
 
 		[Fact]
+		public void VariationsOpenForAnItemWithoutSecondPriceOrStockLimits()
+		{
+			Item("T34", "Variations plain item", "2000000000361");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs d = new Dialogs())
+			{
+				FrmItem form = Open(main);
+				Show(form, "T34", "Variations plain item");
+				Ui.Click(form, "buttonVariations");
+				Assert.Equal(new[] { "Variations" }, d.Texts);
+				Assert.Equal(Cursors.Default, form.Cursor);
+			}
+		}
+
+		[Fact]
 		public void VariantsAreDeleted()
 		{
 			Item("T37", "Variants deleted", "2000000000415");
