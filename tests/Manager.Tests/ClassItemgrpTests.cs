@@ -81,6 +81,29 @@ namespace Manager.Tests
 		}
 
 		[Fact]
+		public void EachGroupShowsItsOwnFlags()
+		{
+			Group(908, "Scale 1");
+			Group(909, "Scale 2");
+			Db.Execute("UPDATE ITEMGRP SET NEGATIVE = 1, SINGLE = 1, FLAG = 'PC' WHERE GROUP_ = 908");
+			Db.Execute("UPDATE ITEMGRP SET NEGATIVE = 0, SINGLE = 0, FLAG = '0' WHERE GROUP_ = 909");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmItemGrp form = Open(main);
+				OpenGroup(form, "Scale 1", 908);
+				Assert.True(Ui.Find<CheckBox>(form, "checkBalance").Checked);
+				OpenGroup(form, "Scale 2", 909);
+				Assert.False(Ui.Find<CheckBox>(form, "checkNegRep").Checked);
+				Assert.False(Ui.Find<CheckBox>(form, "checkBattSin").Checked);
+				Assert.False(Ui.Find<CheckBox>(form, "checkBalance").Checked);
+				OpenGroup(form, "Scale 1", 908);
+				Ui.Click(form, "buttonNext");
+				Assert.Equal("909", Ui.Find<TextBox>(form, "textIdGrpNr").Text);
+				Assert.False(Ui.Find<CheckBox>(form, "checkBalance").Checked);
+			}
+		}
+
+		[Fact]
 		public void SavingANewGroupIsRefusedWithoutALicence()
 		{
 			Db.Execute("DELETE FROM ITEMGRP WHERE GROUP_ = 901");
