@@ -100,6 +100,18 @@ namespace Manager.Tests
 		}
 
 		[Fact]
+		public void UnknownBarcodeFindsNothing()
+		{
+			Item("SRC7", "Item beside an unknown barcode", "");
+			Db.Execute("DELETE FROM PLU WHERE PLUNR = '8000000000779'");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				GridControl grid = Filter(Open(main), "PLUNR", "8000000000779");
+				Assert.Equal(0, grid.DataRows.Count);
+			}
+		}
+
+		[Fact]
 		public void VendorSearchShowsTheVendorsItem()
 		{
 			Item("SRC3", "Vendor item", "");
