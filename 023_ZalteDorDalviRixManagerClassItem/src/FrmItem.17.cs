@@ -331,9 +331,9 @@
                           if (row["FLAG"] == Convert.DBNull)
                               checkBalance.CheckState = CheckState.Unchecked; // FLAG
                           else {
-                              // A FLAG of "0" leaves the balance box and its radio buttons as they
-                              // are. Any other value must be at least two characters, or Substring
-                              // throws and the outer catch skips every checkbox below.
+                              // A FLAG of "0" clears the balance box. Any other value must be at
+                              // least two characters, or Substring throws and the outer catch skips
+                              // every checkbox below.
                               if (!row["FLAG"].ToString().Equals("0")) {
                                   string flag1 = row["FLAG"].ToString().Substring(0, 1);
                                   string flag2 = row["FLAG"].ToString().Substring(1, 1);
@@ -359,6 +359,7 @@
                                       radio6.Checked = true;
                                   }
                               }
+                              else checkBalance.CheckState = CheckState.Unchecked;
                           }
                           // A null flag column unchecks its box. Otherwise only the value 1 checks
                           // it, and any other integer unchecks it. A value that cannot convert to
