@@ -146,11 +146,10 @@ namespace ZalteDor.DalviRix.Manager.ClassItem
 				
 				try
 				{
-					// FLAG "0" leaves the balance checkbox as set_default() left it. Any other
-					// value must be at least two characters long; a shorter one throws here, and
-					// the catch below then skips every flag that follows. First character "P"
-					// selects radioPrezzo, anything else radioPeso; second character "C" selects
-					// radio5, anything else radio6.
+					// FLAG "0" clears the balance checkbox. Any other value must be at least two
+					// characters long; a shorter one throws here, and the catch below then skips
+					// every flag that follows. First character "P" selects radioPrezzo, anything
+					// else radioPeso; second character "C" selects radio5, anything else radio6.
 					if (dr["FLAG"] == System.Convert.DBNull)
 						checkBalance.CheckState = System.Windows.Forms.CheckState.Unchecked;
 					else
@@ -181,6 +180,8 @@ namespace ZalteDor.DalviRix.Manager.ClassItem
 								radio6.Checked = true;
 							}
 						}
+						else
+							checkBalance.CheckState = System.Windows.Forms.CheckState.Unchecked;
 					// Each flag column uses the same rule: NULL or any value other than 1 unchecks
 					// the box, and 1 checks it. A value that cannot be converted to int stops the
 					// whole block.
