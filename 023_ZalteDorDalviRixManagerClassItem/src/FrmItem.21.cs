@@ -138,10 +138,9 @@ namespace ZalteDor.DalviRix.Manager.ClassItem
                 try
                 {
 
-                    // A null FLAG clears balance. A value of "0" leaves balance and its radios as
-                    // set_default left them. Any other value must have at least two characters:
-                    // the first chooses price ("P") or weight, and the second chooses radio5 ("C")
-                    // or radio6.
+                    // A null FLAG or a value of "0" clears balance. Any other value must have at
+                    // least two characters: the first chooses price ("P") or weight, and the
+                    // second chooses radio5 ("C") or radio6.
                     if (selectedRow["FLAG"] == DBNull.Value)
                     {
                         checkBalance.CheckState = CheckState.Unchecked;
@@ -161,6 +160,10 @@ namespace ZalteDor.DalviRix.Manager.ClassItem
                             else { radioPrezzo.Checked = false; radioPeso.Checked = true; }
                             if (uno.Equals("C")) { radio5.Checked = true; radio6.Checked = false; }
                             else { radio5.Checked = false; radio6.Checked = true; }
+                        }
+                        else
+                        {
+                            checkBalance.CheckState = CheckState.Unchecked;
                         }
                     }
                     // The numeric flags below follow one rule: null or any value other than 1 is
