@@ -347,6 +347,27 @@ namespace Manager.Tests
 		}
 
 		[Fact]
+		public void EachItemShowsItsOwnScaleFlag()
+		{
+			Item("T35", "Scale item 1", "2000000000378");
+			Item("T36", "Scale item 2", "2000000000385");
+			Db.Execute("UPDATE ITEMM SET FLAG = 'PC' WHERE ITEMNR = 'T35'");
+			Db.Execute("UPDATE ITEMM SET FLAG = '0' WHERE ITEMNR = 'T36'");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmItem form = Open(main);
+				Show(form, "T35", "Scale item 1");
+				Assert.True(Ui.Find<CheckBox>(form, "checkBalance").Checked);
+				Show(form, "T36", "Scale item 2");
+				Assert.False(Ui.Find<CheckBox>(form, "checkBalance").Checked);
+				Show(form, "T35", "Scale item 1");
+				Ui.Click(form, "buttonNext");
+				Assert.Equal("T36", Ui.Find<TextBox>(form, "textItemnr").Text);
+				Assert.False(Ui.Find<CheckBox>(form, "checkBalance").Checked);
+			}
+		}
+
+		[Fact]
 		public void VariationsDialogOpens()
 		{
 			Item("T33", "Variations item", "2000000000354");
