@@ -127,6 +127,42 @@ namespace Manager.Tests
 		}
 
 		[Fact]
+		public void EditsOfTwoPagesAndTwoKeysAreAllSaved()
+		{
+			Page(809, "Tea", 1);
+			Page(810, "Coffee", 1);
+			Key(810, 1, "C1", "Espresso");
+			Key(810, 2, "C2", "Latte");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmMenuPag form = Open(main);
+				GridControl pages = Ui.Find<GridControl>(form, "gridPage");
+				GridControlExt keys = null;
+				foreach (int number in new int[] { 809, 810 })
+				{
+					keys = SelectPage(form, number);
+					Xceed.Grid.DataRow page = Ui.Row(pages, "MENUPAGE", number);
+					page.Cells["TITLE"].Value = "Page " + number;
+					page.EndEdit();
+				}
+				foreach (int label in new int[] { 1, 2 })
+				{
+					Xceed.Grid.DataRow key = Ui.Row(keys, "LABEL", label);
+					keys.SelectDataRow(key);
+					key.Cells["LABELTXT"].Value = "Key " + label;
+					key.EndEdit();
+				}
+				Ui.Click(form, "buttonSave");
+				Assert.Empty(dialogs.Texts);
+			}
+			Assert.Equal("Page 809", Db.Scalar("SELECT TITLE FROM MENPAG WHERE MENUPAGE = 809"));
+			Assert.Equal("Page 810", Db.Scalar("SELECT TITLE FROM MENPAG WHERE MENUPAGE = 810"));
+			Assert.Equal("Key 1", Db.Scalar("SELECT LABELTXT FROM MENLAB WHERE MENUPAGE = 810 AND LABEL = 1"));
+			Assert.Equal("Key 2", Db.Scalar("SELECT LABELTXT FROM MENLAB WHERE MENUPAGE = 810 AND LABEL = 2"));
+		}
+
+		[Fact]
 		public void PaletteColoursThePageAndTheKey()
 		{
 			Page(805, "Sweets", 1);
