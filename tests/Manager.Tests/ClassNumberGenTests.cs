@@ -80,6 +80,26 @@ namespace Manager.Tests
 		}
 
 		[Fact]
+		public void RefusedSaveAndCloseKeepsTheFormAndTheEdit()
+		{
+			Counter("R", 2);
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmNumberGen form = (FrmNumberGen)main.OpenModule("Document numbers");
+				GridControl grid = Ui.Find<GridControl>(form, "gridControl1");
+				Xceed.Grid.DataRow row = Ui.Row(grid, "NGSERIES", "R");
+				row.Cells["NGIDNEXT"].Value = 0;
+				row.EndEdit();
+				Ui.Click(form, "button1");
+				Assert.Equal(new[] { "INPUT ERROR" }, dialogs.Texts);
+				Assert.False(form.IsDisposed);
+				Assert.Equal(0, Convert.ToInt32(Ui.Row(grid, "NGSERIES", "R").Cells["NGIDNEXT"].Value));
+			}
+			Assert.Equal(2, Convert.ToInt32(Db.Scalar("SELECT NGIDNEXT FROM DOCNUMBERGEN WHERE NGSERIES = 'R'")));
+		}
+
+		[Fact]
 		public void CancelDiscardsTheEdits()
 		{
 			Counter("D", 4);
