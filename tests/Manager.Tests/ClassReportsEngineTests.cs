@@ -112,6 +112,27 @@ namespace Manager.Tests
 		}
 
 		[Fact]
+		public void TenParametersAreEachGivenOnce()
+		{
+			Db.Execute("UPDATE OR INSERT INTO REPORTS (REPID, DESC_, LAYOUT, FLAG) VALUES (907, 'Ten fields', 'Ten.rpt', NULL) MATCHING (REPID)");
+			Db.Execute("DELETE FROM LISTAPARAMETRI WHERE IDOBJ = 907");
+			// Field 1 is a search field, which the report is not given.
+			for (int i = 1; i <= 10; i++)
+				Db.Execute("INSERT INTO LISTAPARAMETRI (IDREC, IDOBJ, PARAM, TITLE, DESCR_, DEFAULT_, ID_COMPONENTE, PANNELLO, SEARCH) VALUES (@p0, 907, @p1, @p2, @p2, @p3, 1, 'sx', @p4)",
+					90700 + i, i, "P" + i, "v" + i, i == 1 ? 1 : 0);
+			List<string> texts = new List<string>();
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				using (ClassReportsTests.InDialog(delegate(FrmReportEngine engine) { Ui.Click(engine, "button2"); }, texts))
+					ShowReport(main, 907);
+				Assert.Empty(texts);
+				Dictionary<string, object> parameters = ClassReportsTests.Viewer().Parameters;
+				Assert.Equal(9, parameters.Count);
+				Assert.Equal("v10", parameters["P10"]);
+			}
+		}
+
+		[Fact]
 		public void ReportWithoutParametersIsShownAtOnce()
 		{
 			Db.Execute("UPDATE OR INSERT INTO REPORTS (REPID, DESC_, LAYOUT, FLAG) VALUES (905, 'Price list', 'Prices.rpt', NULL) MATCHING (REPID)");
