@@ -379,6 +379,7 @@ namespace ZalteDor.DalviRix.Manager.ClassOffers
 			catch (Exception exc)
 			{
 				MessageBox.Show(exc.ToString());	
+				return;
 			}
 			// action
 			DataTable dt = ds.Tables["OFFERS"];
