@@ -468,6 +468,7 @@ namespace ZalteDor.DalviRix.Manager.ClassWinOffers
 			catch(Exception ex)
 			{
 				MessageBox.Show(ex.ToString());
+				return;
 			}
 			
 			DataTable table = SyncDataSet.Tables["OFFERS"];
