@@ -216,7 +216,7 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore {
                     @"ecr_tipo.ID_TIPOLOGIA={0} ",who);
                 object oecr=
                     helper.ExecuteScalar(g_sConnectionString,SQL);
-                if(oecr!= System.Convert.DBNull)
+                if(oecr!=null && oecr!= System.Convert.DBNull)
                     ecr_code=oecr.ToString();
                 int codicePaginaEcr=Convert.ToInt32(ecr_code);
                 StreamWriter writer = new StreamWriter(
