@@ -72,9 +72,9 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore
 				lObjHelper = DataHelperFactory.GetHelper(DataHelperType.VistaDBWin);
 				string select_CodePage = string.Format(@"select code from linea inner JOIN ECR_TIPO on linea.ID_LINEA=ECR_TIPO.LINEA WHERE ecr_tipo.ID_TIPOLOGIA={0} ", who);
 				object code = (object)lObjHelper.ExecuteScalar(g_sConnectionString, select_CodePage);
-				// If the query returns no row, code is null and Equals throws; that is caught by
-				// the outer handler, which shows the error.
-				if (!code.Equals(DBNull.Value))
+				// If the query returns no row, code is null; null and DBNull both keep the default
+				// code page.
+				if (code != null && !code.Equals(DBNull.Value))
 					cp = code.ToString();
 				int cpi = System.Convert.ToInt32(cp);
 				// The file is always overwritten, never appended to, and is written in the chosen
@@ -202,7 +202,9 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore
 						iRet = drivingEcr.EcrCmd(lcmd, ref lres);
 						drivingEcr.ReleaseEcr();
 					}
-				if (iRet == 0)
+					else
+						result = false;
+				if (iRet == 0 && result)
 					result = true;
 				else
 					result = false;
@@ -210,6 +212,7 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore
 			catch (Exception ex)
 			{
 				MessageBox.Show(ex.ToString());
+				result = false;
 			}
 			if (bAbort == 1)
 				result = false;
@@ -249,7 +252,9 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore
 						iRet = drivingEcr.EcrCmd(lcmd, ref lres);
 						drivingEcr.ReleaseEcr();
 					}
-				if (iRet == 0)
+					else
+						result = false;
+				if (iRet == 0 && result)
 					result = true;
 				else
 					result = false;
@@ -257,6 +262,7 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore
 			catch (Exception ex)
 			{
 				MessageBox.Show(ex.ToString());
+				result = false;
 			}
 			if (bAbort == 1)
 				result = false;
@@ -293,7 +299,9 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore
 						iRet = drivingEcr.EcrCmd(lcmd, ref lres);
 						drivingEcr.ReleaseEcr();
 					}
-				if (iRet == 0)
+					else
+						result = false;
+				if (iRet == 0 && result)
 					result = true;
 				else
 					result = false;
@@ -301,6 +309,7 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore
 			catch (Exception ex)
 			{
 				MessageBox.Show(ex.ToString());
+				result = false;
 			}
 			if (bAbort == 1)
 				result = false;
@@ -343,7 +352,9 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore
 						iRet = drivingEcr.EcrCmd(lcmd, ref lres);
 						drivingEcr.ReleaseEcr();
 					}
-				if (iRet == 0)
+					else
+						result = false;
+				if (iRet == 0 && result)
 					result = true;
 				else
 					result = false;
@@ -351,6 +362,7 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore
 			catch (Exception ex)
 			{
 				MessageBox.Show(ex.ToString());
+				result = false;
 			}
 			if (bAbort == 1)
 				result = false;
@@ -418,7 +430,9 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore
 						}
 						drivingEcr.ReleaseEcr();
 					}
-				if (iRet == 0)
+					else
+						result = false;
+				if (iRet == 0 && result)
 					result = true;
 				else
 					result = false;
@@ -426,6 +440,7 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore
 			catch (Exception ex)
 			{
 				MessageBox.Show(ex.ToString());
+				result = false;
 			}
 			if (bAbort == 1)
 				result = false;
@@ -466,7 +481,9 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore
 						iRet = drivingEcr.EcrCmd(lcmd, ref lres);
 						drivingEcr.ReleaseEcr();
 					}
-				if (iRet == 0)
+					else
+						result = false;
+				if (iRet == 0 && result)
 					result = true;
 				else
 					result = false;
@@ -474,6 +491,7 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore
 			catch (Exception ex)
 			{
 				MessageBox.Show(ex.ToString());
+				result = false;
 			}
 			if (bAbort == 1)
 				result = false;
@@ -532,9 +550,11 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore
 						iRet = drivingEcr.EcrCmd(lcmd, ref lres);
 						drivingEcr.ReleaseEcr();
 					}
-				// The send result overwrites the refusal above, so a blocked model still gets its
-				// keyboard sent and can end with true.
-				if (iRet == 0)
+					else
+						result = false;
+				// A blocked model still gets its keyboard sent, but the refusal above stays in
+				// result, so the upload ends with false.
+				if (iRet == 0 && result)
 					result = true;
 				else
 					result = false;
@@ -542,6 +562,7 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore
 			catch (Exception ex)
 			{
 				MessageBox.Show(ex.ToString());
+				result = false;
 			}
 			if (bAbort == 1)
 				result = false;
