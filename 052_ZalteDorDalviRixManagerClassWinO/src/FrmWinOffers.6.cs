@@ -27,14 +27,14 @@ namespace ZalteDor.DalviRix.Manager.ClassWinOffers
 
 				DataHelper data = DataHelperFactory.GetHelper(DataHelperType.OleDb);
 
-				// The key must be built exactly like TXT||OFFER in the query, text before offer
-				// number; swapping the order would step through a different sequence. Quotes are
-				// doubled because the value is pasted into the SQL literal.
-				string Key = textBoxTxt.Text.Replace("'","''") + textOffer.Text.Replace("'","''");
-				// The previous offer is the one whose TXT||OFFER concatenation sorts just below
-				// the current one, so ordering is by text first and compared as strings, not by
-				// offer number. TYPE_ values 0, 1, 2 and 4 are never reached by stepping back.
-				string sql = string.Format("SELECT FIRST 1 * FROM OFFERS WHERE TXT||OFFER < '{0}' AND TYPE_ NOT IN (0,1,2,4) ORDER BY TXT||OFFER DESC",Key);
+				// Quotes are doubled because the text is pasted into the SQL literal.
+				string Key = textBoxTxt.Text.Replace("'","''");
+				long offerNo;
+				long.TryParse(textOffer.Text, out offerNo);
+				// The previous offer is the one just below the current one in TXT, OFFER order, as
+				// fillFormNext steps: by text first and then by the numeric offer number. TYPE_
+				// values 0, 1, 2 and 4 are never reached by stepping back.
+				string sql = string.Format("SELECT FIRST 1 * FROM OFFERS WHERE (TXT < '{0}' OR (TXT = '{0}' AND OFFER < {1})) AND TYPE_ NOT IN (0,1,2,4) ORDER BY TXT DESC, OFFER DESC",Key,offerNo);
 				data.FillDataset(g_sConnectionString, CommandType.Text, sql, dsTmp, new string[] {"OFFERS"});
 			}
 			catch(Exception ex)
