@@ -185,6 +185,20 @@ namespace Manager.Tests
 		}
 
 		[Fact]
+		public void AnotherManagerMayChangeTheCode()
+		{
+			User("U_OTHER", "Other");
+			Db.Execute("UPDATE OR INSERT INTO USERS (USERID, LNAME, FNAME, MANAGER, REC_STATUS) VALUES ('U_BOSS', 'Boss', 'Test', 1, ' ') MATCHING (USERID)");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmUsers form = Open(main, "U_BOSS", "U_OTHER");
+				Ui.Click(form, "buttonChangePswd");
+				Assert.Equal(new[] { "Change code U_OTHER" }, dialogs.Texts);
+			}
+		}
+
+		[Fact]
 		public void OtherUsersMayNotChangeTheCode()
 		{
 			User("U_CLERK", "Clerk");
