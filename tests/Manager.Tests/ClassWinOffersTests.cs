@@ -113,6 +113,22 @@ namespace Manager.Tests
 		}
 
 		[Fact]
+		public void BrowsesOffersOfOneTextByTheirNumber()
+		{
+			Db.Execute("UPDATE OR INSERT INTO OFFERS (OFFER, TXT, REC_STATUS, IGH, TYPE_, CONDTYPE, ALLDAYS) VALUES (9301, '0 Twin offer', ' ', 0, 6, 0, 1) MATCHING (OFFER)");
+			Db.Execute("UPDATE OR INSERT INTO OFFERS (OFFER, TXT, REC_STATUS, IGH, TYPE_, CONDTYPE, ALLDAYS) VALUES (10301, '0 Twin offer', ' ', 0, 6, 0, 1) MATCHING (OFFER)");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmWinOffers form = new FrmWinOffers(main, ManagerTests.Conn, "ADMIN", 0, " WHERE OFFER = 9301 ", "", main.g_sDeptNr, "");
+				Ui.Click(form, "buttonNext");
+				Assert.Equal("10301", Ui.Find<TextBox>(form, "textOffer").Text);
+				Ui.Click(form, "buttonPrev");
+				Assert.Equal("9301", Ui.Find<TextBox>(form, "textOffer").Text);
+			}
+		}
+
+		[Fact]
 		public void NewOfferTakesTheNextNumber()
 		{
 			SetUpOffer();
