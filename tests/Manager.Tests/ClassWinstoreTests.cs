@@ -3,6 +3,7 @@ using System.IO;
 using Xunit;
 using ZalteDor.DalviRix.Manager;
 using ZalteDor.DalviRix.Manager.ClassEcrDriver;
+using ZalteDor.DalviRix.Manager.ClassHelper;
 using ZalteDor.DalviRix.Manager.ClassWinstore;
 
 namespace Manager.Tests
@@ -48,5 +49,22 @@ namespace Manager.Tests
 			Assert.Equal("#ITEM", lines[0]);
 			Assert.Contains("WS1;Winstore item;2.50", lines);
 		}
+
+		[Fact]
+		public void ClaimIsRefusedWhileAnotherModuleHoldsTheRegister()
+		{
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				HelperForm holder = new HelperForm();
+				main.Join(holder);
+				holder.OnCallBack(holder, new object[] { "WM_USE_ECR", "", "", "HOLDER", "", "", "", "", "", "", "", "", "", "ECRDRIVER" });
+				ClassEcrUpldAng upld = new ClassEcrUpldAng("91", ManagerTests.Conn, 1, 3);
+				main.Join(upld);
+				Assert.False(upld.claim_driver());
+				upld.Dispose();
+				holder.Dispose();
+			}
+		}
+
 	}
 }
