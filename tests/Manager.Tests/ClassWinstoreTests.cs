@@ -66,5 +66,29 @@ namespace Manager.Tests
 			}
 		}
 
+		[Fact]
+		public void UploadsForARegisterTypeWithoutALine()
+		{
+			Db.Execute("UPDATE OR INSERT INTO ITEMM (ITEMNR, DESC_, PRICE, REC_STATUS) VALUES ('WS1', 'Winstore item', 2.5, ' ') MATCHING (ITEMNR)");
+			Db.Execute("DELETE FROM ECR_WORK WHERE ECR_TYPE = 92");
+			Db.Execute("INSERT INTO ECR_WORK (NAME, ECR_TYPE, BODY, HEADER, FOOTER, DPND) SELECT NAME, 92, BODY, HEADER, FOOTER, DPND FROM ECR_WORK WHERE ECR_TYPE = 1 AND NAME IN ('Item', 'Offer')");
+			string dir = Directory.CreateDirectory(Path.Combine(Winstore(), "92")).FullName;
+			File.Delete(Path.Combine(dir, "Item.txt"));
+			File.Delete(Path.Combine(dir, "Offer.txt"));
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				ClassEcrUpldAng upld = new ClassEcrUpldAng("92", ManagerTests.Conn, 92, 3);
+				main.Join(upld);
+				Assert.True(upld.claim_driver());
+				Assert.True(upld.upldItem(false));
+				Assert.True(upld.claim_driver());
+				Assert.True(upld.upldOffers(false));
+				upld.Dispose();
+				Assert.Empty(dialogs.Texts);
+			}
+			Assert.Contains("WS1;Winstore item;2.50", File.ReadAllLines(Path.Combine(dir, "Item.txt")));
+			Assert.Equal("#OFFER", File.ReadAllLines(Path.Combine(dir, "Offer.txt"))[0]);
+		}
 	}
 }
