@@ -120,6 +120,20 @@ namespace Manager.Tests
 			}
 		}
 
+		[Fact]
+		public void ShowsAnEcrWithoutADefaultMenu()
+		{
+			Db.Execute("UPDATE OR INSERT INTO STATION (STATION, COMPUTERNAME, FLAG, ID_STATION, ID_TIPO_ECR, DEFAULTMENU, REC_STATUS) VALUES (804, 'ECR-4', 'D', 4, 1, NULL, ' ') MATCHING (STATION)");
+			Db.Execute("UPDATE OR INSERT INTO ECROPERATOR (ID, ID_ECR, ECR_OPERATOR, OPERATOR, REC_STATUS) VALUES (4, 4, '1', 'ANNA', ' ') MATCHING (ID)");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmStation form = new FrmStation(main, ManagerTests.Conn, "ADMIN", 0, " WHERE STATION = 804", "", main.g_sDeptNr, "");
+				Assert.NotNull(Ui.Row(Ui.Find<GridControl>(form, "gridControl1"), "ID", 4));
+				Assert.Empty(dialogs.Texts);
+			}
+		}
+
 		// ECR 803 of type 1 (line 1, model 1, keyboard family F1) with its key map and layout picture.
 		private static FrmStation OpenEcr(FrmMain main)
 		{
