@@ -342,6 +342,7 @@ namespace ZalteDor.DalviRix.Manager.ClassWinOffers
 			}
 			// Bit 0x100 takes priority over 0x200. A view mode with both bits set opens as a
 			// maximised MDI child.
+			bool showDialog = false;
 			if ((g_iViewmode & 0x100) == 0x100)
 			{
 				ControlBox = true;
@@ -355,9 +356,9 @@ namespace ZalteDor.DalviRix.Manager.ClassWinOffers
 			{
 				ControlBox = false;
 				WindowState = FormWindowState.Normal;
-				// ShowDialog blocks until the dialog is closed, so everything after this line runs
-				// only after the user has closed the form.
-				ShowDialog();
+				// ShowDialog blocks until the dialog is closed, so it is called only after the page
+				// and grid setup below.
+				showDialog = true;
 			}
 			else
 			{
@@ -373,6 +374,8 @@ namespace ZalteDor.DalviRix.Manager.ClassWinOffers
 			// the page loop so the page selection does not change it.
 			gridOffer.Select();
 			gridOffer.Height = g_iGridHeigthMin;
+			if (showDialog)
+				ShowDialog();
         }
         #endregion
 
