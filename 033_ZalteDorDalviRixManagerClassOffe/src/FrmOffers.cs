@@ -151,7 +151,7 @@ namespace ZalteDor.DalviRix.Manager.ClassOffers
 			{
 				g_bFillForm = true;
 				DataHelper myProvider = DataHelperFactory.GetHelper(DataHelperType.Ado);
-				myProvider.FillDataset(g_sConnectionString, CommandType.Text, "SELECT FIRST 1 * FROM OFFERS"+g_sWhere+" ORDER BY TXT ", ds, new string[] {"OFFERS"});
+				myProvider.FillDataset(g_sConnectionString, CommandType.Text, "SELECT FIRST 1 * FROM OFFERS"+g_sWhere+" ORDER BY TXT, OFFER ", ds, new string[] {"OFFERS"});
 			}
 			catch (Exception exc)
 			{
@@ -411,8 +411,10 @@ namespace ZalteDor.DalviRix.Manager.ClassOffers
 			{
 				g_bFillForm = true;
 				DataHelper myProvider = DataHelperFactory.GetHelper(DataHelperType.Ado);
-				string s = textBoxTxt.Text.Replace("'", "''") + textOffer.Text.Replace("'", "''");
-				string t = String.Format("SELECT FIRST 1 * FROM OFFERS WHERE TXT||OFFER > '{0}' ORDER BY TXT||OFFER",s);
+				string s = textBoxTxt.Text.Replace("'", "''");
+				long offerNo;
+				long.TryParse(textOffer.Text, out offerNo);
+				string t = String.Format("SELECT FIRST 1 * FROM OFFERS WHERE TXT > '{0}' OR (TXT = '{0}' AND OFFER > {1}) ORDER BY TXT, OFFER",s,offerNo);
 				myProvider.FillDataset(g_sConnectionString, CommandType.Text, t, ds, new string[] {"OFFERS"});
 			}
 			catch (Exception exc)
@@ -626,8 +628,10 @@ namespace ZalteDor.DalviRix.Manager.ClassOffers
 
 				g_bFillForm = true;
 				DataHelper myProvider = DataHelperFactory.GetHelper(DataHelperType.Ado);
-				string s = textBoxTxt.Text.Replace("'", "''") + textOffer.Text.Replace("'", "''");
-				string t = String.Format("SELECT FIRST 1 * FROM OFFERS WHERE TXT||OFFER < '{0}' ORDER BY TXT||OFFER DESC",s);
+				string s = textBoxTxt.Text.Replace("'", "''");
+				long offerNo;
+				long.TryParse(textOffer.Text, out offerNo);
+				string t = String.Format("SELECT FIRST 1 * FROM OFFERS WHERE TXT < '{0}' OR (TXT = '{0}' AND OFFER < {1}) ORDER BY TXT DESC, OFFER DESC",s,offerNo);
 				myProvider.FillDataset(g_sConnectionString, CommandType.Text, t, ds, new string[] {"OFFERS"});
 			}
 			catch (Exception exc)
