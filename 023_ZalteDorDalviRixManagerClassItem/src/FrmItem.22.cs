@@ -462,7 +462,7 @@ namespace ZalteDor.DalviRix.Manager.ClassItem
         /// <summary>
         /// Builds a WHERE clause from the filter row of the vendor grid, one condition per
         /// non-empty cell joined with AND. Each column's FormatSpecifier picks the operator: "Aa"
-        /// and "D" exact text match, "A" LIKE with '*' wildcards, "a" CONTAINING, "S" STARTING
+        /// and "D" exact text match, "A" LIKE with '%' wildcards, "a" CONTAINING, "S" STARTING
         /// WITH, "s" case-insensitive STARTING WITH, "N", "&gt;" and "&lt;" numeric comparisons;
         /// anything else falls back to exact text match.
         /// </summary>
