@@ -259,9 +259,8 @@ namespace ZalteDor.DalviRix.Manager.ClassAutoDownload
             string stm = string.Format(@"SELECT DOWNLOAD,DOWNLDTIME,TIMEUNITS FROM DEPTS WHERE DEPTS.SELECTED=1");
             DataHelperFactory.GetHelper(DataHelperType.OLEDB).FillDataset(g_sConnectionString, CommandType.Text, stm, ds, new string[] { "DEPTS" });
             dt = ds.Tables["DEPTS"];
-            // Assumes the query returns at least one row; with no selected department Rows[0]
-            // throws.
-            if (dt.Rows[0]["DOWNLOAD"].ToString().Equals("1") == true)
+            // With no selected department the interval falls back to 60 seconds.
+            if (dt.Rows.Count > 0 && dt.Rows[0]["DOWNLOAD"].ToString().Equals("1") == true)
                 {
                 // DOWNLDTIME is converted to seconds: "M" multiplies by 60, "H" by 3600, so 2 with
                 // "H" gives 7200. A null value gives 0, and an unknown unit leaves the previous
