@@ -179,6 +179,7 @@ namespace ZalteDor.DalviRix.Manager.ClassBackup {
 			catch (Exception e)
 			{
 				MessageBox.Show(e.Message);
+				throw;
 			}
 		}//fine genera bacth.....
 
