@@ -183,6 +183,8 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExMS
 			string filepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
 			System.IO.Directory.SetCurrentDirectory(filepath);
 					
+			try
+			{
 			Assembly gendll = Assembly.LoadFrom(dll_name);
 		
 			Type objType = null;
@@ -192,8 +194,6 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExMS
         
 			object emp2 = Activator.CreateInstance(objType, new object[0]);
 
-			try
-			{
 				// The plug-in must implement IParser. A failed cast, or any error while parsing,
 				// disables Save and shows INVALID_DRIVER.
 				ZalteDor.DalviRix.Manager.IParser.IParser classParser = (ZalteDor.DalviRix.Manager.IParser.IParser) emp2;
