@@ -146,15 +146,14 @@ namespace ZalteDor.DalviRix.Manager.ClassInventory
 			// assembly.
 			String path=PathWithFileName.Remove(PathWithFileName.LastIndexOf(Path.DirectorySeparatorChar),PathWithFileName.Length-PathWithFileName.LastIndexOf(Path.DirectorySeparatorChar));			
 			Directory.SetCurrentDirectory(path);
+			try
+			{
 			Assembly assemblyDLL=Assembly.LoadFrom(dll_name);
 			Type serviceType = null;
 			if(assemblyDLL!=null)
 				serviceType = assemblyDLL.GetType(class_name);			
-			// Created outside the try, so a missing assembly or class ends here rather than in the
-			// driver error message.
+			// A missing assembly or class ends in the driver error message below.
 			object serviceObject=Activator.CreateInstance(serviceType, new object[0] {});
-			try
-			{
 				//carico la dll
 				IParser.IParser registraParser;
 				registraParser = (IParser.IParser)serviceObject;
