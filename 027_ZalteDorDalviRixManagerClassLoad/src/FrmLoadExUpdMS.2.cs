@@ -987,7 +987,7 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
 
 			dtPlu = ds.Tables["PLU"];
 
-			if (dtPlu.Rows.Count > 0)
+			if (dtPlu != null && dtPlu.Rows.Count > 0)
 			{
 				item = dtPlu.Rows[0]["PLUNR"].ToString();
 			}
@@ -1039,7 +1039,7 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
 
 			dtPlu = ds.Tables["PLU"];
 
-			if (dtPlu.Rows.Count > 0)
+			if (dtPlu != null && dtPlu.Rows.Count > 0)
 			{
 				item = dtPlu.Rows[0]["PLUNR"].ToString();
 			}
