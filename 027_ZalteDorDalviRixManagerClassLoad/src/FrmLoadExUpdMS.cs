@@ -260,6 +260,7 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
 			grid.DataRowTemplateStyles[0].BackColor = System.Drawing.Color.White;
 			grid.DataRowTemplateStyles[1].BackColor = System.Drawing.Color.PapayaWhip;
 			#endregion
+			bool runModale = false;
 			// Bit 256 of the view mode makes the form a maximized MDI child of the owner.
 			// Otherwise bit 512 opens it as a modal dialog, and any other value opens it modeless.
 			// Bit 256 takes precedence when both are set.
@@ -271,9 +272,9 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
 				{
 					this.ControlBox = false; 
 					this.WindowState = System.Windows.Forms.FormWindowState.Normal;
-					// ShowDialog blocks until the dialog closes. In this mode, the header locking
-					// and licence checks below run only after the user has closed the window.
-					this.ShowDialog();
+					// ShowDialog blocks until the dialog closes, so in this mode it is called at
+					// the end of the constructor, after the header locking and licence checks below.
+					runModale = true;
 				}
 				else
 				{
@@ -415,7 +416,8 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
 			}
 			#endregion
 
-
+			if ( runModale )
+				this.ShowDialog();
 		}
 
 
