@@ -642,9 +642,11 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExMS
 			decimal perc1 = 0;
 			decimal perc2 = 0;
 			decimal perc3 = 0;
-			decimal ret_val = Convert.ToDecimal(maskCost.Text);
-			// A zero or negative cost is returned as it is, without reading the discount fields. A
-			// non-numeric cost field throws before this point, out of this method.
+			decimal ret_val;
+			// A non-numeric cost field gives 0. A zero or negative cost is returned as it is,
+			// without reading the discount fields.
+			if (!decimal.TryParse(maskCost.Text, out ret_val))
+				return 0;
 			if (ret_val > 0)
 			{
 				try
