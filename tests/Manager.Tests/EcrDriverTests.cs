@@ -192,6 +192,28 @@ namespace Manager.Tests
 		}
 
 		[Fact]
+		public void AutoDownloadStaysStoppedWithNoSelectedDepartment()
+		{
+			Db.Execute("UPDATE DEPTS SET SELECTED = 0 WHERE DEPTNR = 1");
+			try
+			{
+				using (FrmMain main = ManagerTests.StartMain())
+				using (Dialogs dialogs = new Dialogs())
+				{
+					Module m = Join(main);
+					Pump(1);
+					m.OnCallBack(m, Msg("WM_ISAUTO_ECR", null, null, null, "0"));
+					Assert.False(Result(m.Wait("WM_REPLY_ECR", "WM_ISAUTO_ECR", null)));
+					Assert.Empty(dialogs.Texts);
+				}
+			}
+			finally
+			{
+				Db.Execute("UPDATE DEPTS SET SELECTED = 1 WHERE DEPTNR = 1");
+			}
+		}
+
+		[Fact]
 		public void AutoDownloadAsksForADownloadEveryInterval()
 		{
 			Db.Execute("UPDATE DEPTS SET DOWNLOAD = 1, DOWNLDTIME = @p0, TIMEUNITS = @p1 WHERE SELECTED = 1", 1, "S");
