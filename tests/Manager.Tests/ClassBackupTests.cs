@@ -172,6 +172,32 @@ namespace Manager.Tests
 		}
 
 		[Fact]
+		public void BackupWithoutItsScriptIsRefused()
+		{
+			string folder = Folder();
+			string name = "noscript" + DateTime.Now.Ticks;
+			try
+			{
+				// No install: the scripts are not beside the form.
+				using (FrmMain main = ManagerTests.StartMain())
+				using (Dialogs dialogs = new Dialogs())
+				{
+					FrmBackup form = (FrmBackup)main.OpenModule("Backup and restore");
+					Ui.Click(form, "buttonCreatebkp");
+					Ui.Find<TextBox>(form, "nameBkp").Text = name;
+					Ui.Find<TextBox>(form, "textPath").Text = folder;
+					Ui.Click(form, "SaveBackup");
+					Assert.Equal("NO BATCH", dialogs.Texts[dialogs.Texts.Count - 1]);
+				}
+				Assert.Null(Db.Scalar("SELECT NAMEBKP FROM BACKUP WHERE NAMEBKP = @p0", name + ".fbk"));
+			}
+			finally
+			{
+				Directory.Delete(folder, true);
+			}
+		}
+
+		[Fact]
 		public void ChosenBackupIsShown()
 		{
 			LogBackup("chosen.fbk", "/tmp/chosen", "2099-01-01");
