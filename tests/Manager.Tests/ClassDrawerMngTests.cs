@@ -119,6 +119,19 @@ namespace Manager.Tests
 		}
 
 		[Fact]
+		public void UneditedDayIsNotSavedAgain()
+		{
+			DateTime day = new DateTime(2026, 3, 15);
+			Day(day);
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmDrawerMng form = Open(main, day);
+				Ui.Click(form, "buttonSave");
+			}
+			Assert.Equal(DBNull.Value, Db.Scalar("SELECT USERID FROM DRAWTOT WHERE DRAWERID = 4 AND DATE_ = @p0", day));
+		}
+
+		[Fact]
 		public void PrintShowsTheDepartmentsDrawers()
 		{
 			DateTime day = new DateTime(2026, 3, 13);
