@@ -122,6 +122,45 @@ namespace Manager.Tests
 		}
 
 		[Fact]
+		public void VariantLineKeepsItsPriceAndBarcode()
+		{
+			Document(27006, "GR27V");
+			Db.Execute("UPDATE ITEMM SET SUBCODES = 1 WHERE ITEMNR = 'GR27V'");
+			Db.Execute("DELETE FROM ITEMS WHERE ITEMNR = 'GR27V'");
+			Db.Execute("INSERT INTO ITEMS (ITEMNR, S1, S2, S3, S4, REC_STATUS) VALUES ('GR27V', 'BLUE', '', '', '', ' ')");
+			Db.Execute("DELETE FROM PLU WHERE ITEMNR = 'GR27V' AND S1 = 'BLUE'");
+			Db.Execute("INSERT INTO PLU (PLUNR, ITEMNR, S1, S2, S3, S4, REC_STATUS) VALUES ('2700060000017', 'GR27V', 'BLUE', '', '', '', ' ')");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmLoadExUpdMS form = Start(main);
+				Open(form, 27006);
+				TextBox textItemnr = Ui.Find<TextBox>(form, "textItemnr");
+				textItemnr.Text = "GR27V";
+				Ui.Press(textItemnr, Keys.Return);
+				Timer timer = new Timer();
+				timer.Interval = 50;
+				timer.Tick += delegate
+				{
+					foreach (Form open in Application.OpenForms)
+						if (open.Name == "FrmSubcodesFromLoad" && open.Visible)
+						{
+							timer.Stop();
+							Ui.Row(Ui.Find<GridControl>(open, "gridItems"), "S1", "BLUE").Cells["QT"].Value = 2m;
+							Ui.Click(open, "buttonOk");
+							return;
+						}
+				};
+				timer.Start();
+				Ui.Click(form, "buttonAdd");
+				timer.Dispose();
+				Xceed.Grid.DataRow row = Ui.Row(Ui.Find<GridControl>(form, "grid"), "S1", "BLUE");
+				Assert.Equal("2700060000017", row.Cells["PLUNR"].Value);
+				Assert.Equal(3m, Convert.ToDecimal(row.Cells["PRICE"].Value));
+				Assert.Equal("", Convert.ToString(row.Cells["IDMOV"].Value));
+			}
+		}
+
+		[Fact]
 		public void SaveIsRefusedWithoutTheLicence()
 		{
 			Document(27005, "GR27E");
