@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using Xceed.Grid;
@@ -157,6 +158,18 @@ namespace Manager.Tests
 				Assert.Equal("2700060000017", row.Cells["PLUNR"].Value);
 				Assert.Equal(3m, Convert.ToDecimal(row.Cells["PRICE"].Value));
 				Assert.Equal("", Convert.ToString(row.Cells["IDMOV"].Value));
+			}
+		}
+
+		[Fact]
+		public void DiscountLeftWithAnEmptyCostGivesNoCost()
+		{
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmLoadExUpdMS form = Start(main);
+				Ui.Find<MaskEdit>(form, "maskCost").Text = "";
+				typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Ui.Find<MaskEdit>(form, "maskDisc1"), new object[] { EventArgs.Empty });
+				Assert.Equal(0m, Convert.ToDecimal(Ui.Find<TextBox>(form, "maskCostAgg").Text));
 			}
 		}
 
