@@ -307,12 +307,12 @@ namespace ZalteDor.DalviRix.Manager.ClassDownloadMS
 					 decimal price2= Convert.ToDecimal(grid.CurrentCell.ParentRow.Cells["COST"].Value.ToString());
 					 if (lists==2)
 					 {   price1=0;
-						 price2=0;
+						 listprice=0;
 					 }
 
 					 if (lists==3)
 					 {   price1=0;
-						 listprice=0;
+						 price2=0;
 					 }
 					 if (lists==1)
 					 {   price2=0;
@@ -352,7 +352,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDownloadMS
 								   {  if  (ctrow.Cells["LISTPRICE"].Value.ToString().Trim().Length>0 && lists==3)	
 										  dr.Cells["COST"].Value=ctrow.Cells["LISTPRICE"].Value;
 								   	  else
-										  dr.Cells["COST"].Value=price1;}
+										  dr.Cells["COST"].Value=(lists==2)?price2:((lists==3)?listprice:price1);}
 								 }
 								dr.Cells["TAX"].Value=tax;
 								dr.BackColor=System.Drawing.Color.Turquoise;
@@ -392,12 +392,12 @@ namespace ZalteDor.DalviRix.Manager.ClassDownloadMS
 					decimal price2= Convert.ToDecimal(maskCost.Text);
 					if (lists==2)
 					{   price1=0;
-						price2=0;
+						listprice=0;
 					}
 
 					if (lists==3)
 					{   price1=0;
-						listprice=0;
+						price2=0;
 					}
 					if (lists==1)
 					{   price2=0;
@@ -436,7 +436,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDownloadMS
 								 {  if  (ctrow.Cells["LISTPRICE"].Value.ToString().Trim().Length>0 && lists==3)	
 									 dr.Cells["COST"].Value=ctrow.Cells["LISTPRICE"].Value;
 								 	else
-										 dr.Cells["COST"].Value=price1;}
+										 dr.Cells["COST"].Value=(lists==2)?price2:((lists==3)?listprice:price1);}
 								 }
 								 dr.Cells["TAX"].Value=tax;
 								 dr.BackColor=System.Drawing.Color.Turquoise;
