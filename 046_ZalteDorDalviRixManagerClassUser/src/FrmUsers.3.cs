@@ -202,6 +202,11 @@ namespace ZalteDor.DalviRix.Manager.ClassUsers
 									p_Transaction.Commit();
 
 								}
+								else
+								{
+									Cursor = Cursors.Default;
+									return;
+								}
 
 							}
 							else
@@ -229,6 +234,8 @@ namespace ZalteDor.DalviRix.Manager.ClassUsers
 							else
 							{
 								MessageBox.Show(m_ResourceManager.GetString("AFTER_MANAGER"));
+								Cursor = Cursors.Default;
+								return;
 							}
 													
 					
@@ -436,7 +443,7 @@ namespace ZalteDor.DalviRix.Manager.ClassUsers
 						if (col.FormatSpecifier.ToString() == "Aa")
 							filterExpr = filterExpr + col.FieldName + " = '" + cellValue + "' ";
 						else if (col.FormatSpecifier.ToString() == "A")
-							filterExpr = filterExpr + col.FieldName + " LIKE '*" + cellValue + "*' ";
+							filterExpr = filterExpr + col.FieldName + " LIKE '%" + cellValue + "%' ";
 						else if (col.FormatSpecifier.ToString() == "a")
 							filterExpr = filterExpr + col.FieldName + " CONTAINING '" + cellValue + "' ";
 						else if (col.FormatSpecifier.ToString() == "S")
@@ -489,9 +496,10 @@ namespace ZalteDor.DalviRix.Manager.ClassUsers
 			catch(Exception ex)
 			{
 				MessageBox.Show(ex.ToString());
+				return ret;
 			}
 
-			// If the query failed, the table is missing and the loop below will throw.
+			// The query succeeded, so the table is present.
 			DataTable maintable = dataset.Tables["USERS"];
 
 			this.gridUsers.DataRows.Clear();

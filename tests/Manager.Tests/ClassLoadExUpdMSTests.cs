@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using Xceed.Grid;
@@ -119,6 +120,57 @@ namespace Manager.Tests
 			}
 			Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM MOVEMENTS WHERE IDSESSION = 27004")));
 			Assert.Equal(6m, Stock("GR27D"));
+		}
+
+		[Fact]
+		public void VariantLineKeepsItsPriceAndBarcode()
+		{
+			Document(27006, "GR27V");
+			Db.Execute("UPDATE ITEMM SET SUBCODES = 1 WHERE ITEMNR = 'GR27V'");
+			Db.Execute("DELETE FROM ITEMS WHERE ITEMNR = 'GR27V'");
+			Db.Execute("INSERT INTO ITEMS (ITEMNR, S1, S2, S3, S4, REC_STATUS) VALUES ('GR27V', 'BLUE', '', '', '', ' ')");
+			Db.Execute("DELETE FROM PLU WHERE ITEMNR = 'GR27V' AND S1 = 'BLUE'");
+			Db.Execute("INSERT INTO PLU (PLUNR, ITEMNR, S1, S2, S3, S4, REC_STATUS) VALUES ('2700060000017', 'GR27V', 'BLUE', '', '', '', ' ')");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmLoadExUpdMS form = Start(main);
+				Open(form, 27006);
+				TextBox textItemnr = Ui.Find<TextBox>(form, "textItemnr");
+				textItemnr.Text = "GR27V";
+				Ui.Press(textItemnr, Keys.Return);
+				Timer timer = new Timer();
+				timer.Interval = 50;
+				timer.Tick += delegate
+				{
+					foreach (Form open in Application.OpenForms)
+						if (open.Name == "FrmSubcodesFromLoad" && open.Visible)
+						{
+							timer.Stop();
+							Ui.Row(Ui.Find<GridControl>(open, "gridItems"), "S1", "BLUE").Cells["QT"].Value = 2m;
+							Ui.Click(open, "buttonOk");
+							return;
+						}
+				};
+				timer.Start();
+				Ui.Click(form, "buttonAdd");
+				timer.Dispose();
+				Xceed.Grid.DataRow row = Ui.Row(Ui.Find<GridControl>(form, "grid"), "S1", "BLUE");
+				Assert.Equal("2700060000017", row.Cells["PLUNR"].Value);
+				Assert.Equal(3m, Convert.ToDecimal(row.Cells["PRICE"].Value));
+				Assert.Equal("", Convert.ToString(row.Cells["IDMOV"].Value));
+			}
+		}
+
+		[Fact]
+		public void DiscountLeftWithAnEmptyCostGivesNoCost()
+		{
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmLoadExUpdMS form = Start(main);
+				Ui.Find<MaskEdit>(form, "maskCost").Text = "";
+				typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Ui.Find<MaskEdit>(form, "maskDisc1"), new object[] { EventArgs.Empty });
+				Assert.Equal(0m, Convert.ToDecimal(Ui.Find<TextBox>(form, "maskCostAgg").Text));
+			}
 		}
 
 		[Fact]

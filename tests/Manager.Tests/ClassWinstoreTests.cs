@@ -3,6 +3,7 @@ using System.IO;
 using Xunit;
 using ZalteDor.DalviRix.Manager;
 using ZalteDor.DalviRix.Manager.ClassEcrDriver;
+using ZalteDor.DalviRix.Manager.ClassHelper;
 using ZalteDor.DalviRix.Manager.ClassWinstore;
 
 namespace Manager.Tests
@@ -47,6 +48,47 @@ namespace Manager.Tests
 			string[] lines = File.ReadAllLines(file);
 			Assert.Equal("#ITEM", lines[0]);
 			Assert.Contains("WS1;Winstore item;2.50", lines);
+		}
+
+		[Fact]
+		public void ClaimIsRefusedWhileAnotherModuleHoldsTheRegister()
+		{
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				HelperForm holder = new HelperForm();
+				main.Join(holder);
+				holder.OnCallBack(holder, new object[] { "WM_USE_ECR", "", "", "HOLDER", "", "", "", "", "", "", "", "", "", "ECRDRIVER" });
+				ClassEcrUpldAng upld = new ClassEcrUpldAng("91", ManagerTests.Conn, 1, 3);
+				main.Join(upld);
+				Assert.False(upld.claim_driver());
+				upld.Dispose();
+				holder.Dispose();
+			}
+		}
+
+		[Fact]
+		public void UploadsForARegisterTypeWithoutALine()
+		{
+			Db.Execute("UPDATE OR INSERT INTO ITEMM (ITEMNR, DESC_, PRICE, REC_STATUS) VALUES ('WS1', 'Winstore item', 2.5, ' ') MATCHING (ITEMNR)");
+			Db.Execute("DELETE FROM ECR_WORK WHERE ECR_TYPE = 92");
+			Db.Execute("INSERT INTO ECR_WORK (NAME, ECR_TYPE, BODY, HEADER, FOOTER, DPND) SELECT NAME, 92, BODY, HEADER, FOOTER, DPND FROM ECR_WORK WHERE ECR_TYPE = 1 AND NAME IN ('Item', 'Offer')");
+			string dir = Directory.CreateDirectory(Path.Combine(Winstore(), "92")).FullName;
+			File.Delete(Path.Combine(dir, "Item.txt"));
+			File.Delete(Path.Combine(dir, "Offer.txt"));
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				ClassEcrUpldAng upld = new ClassEcrUpldAng("92", ManagerTests.Conn, 92, 3);
+				main.Join(upld);
+				Assert.True(upld.claim_driver());
+				Assert.True(upld.upldItem(false));
+				Assert.True(upld.claim_driver());
+				Assert.True(upld.upldOffers(false));
+				upld.Dispose();
+				Assert.Empty(dialogs.Texts);
+			}
+			Assert.Contains("WS1;Winstore item;2.50", File.ReadAllLines(Path.Combine(dir, "Item.txt")));
+			Assert.Equal("#OFFER", File.ReadAllLines(Path.Combine(dir, "Offer.txt"))[0]);
 		}
 	}
 }
