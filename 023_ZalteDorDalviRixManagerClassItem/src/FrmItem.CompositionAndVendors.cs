@@ -209,7 +209,7 @@ namespace ZalteDor.DalviRix.Manager.ClassItem
             return trovato;
         }
 
-#if false // a copy of sqlText and sqlNumber of FrmItem.18.cs, whose copy is built
+#if false // a copy of sqlText and sqlNumber of FrmItem.ListAndSearch.cs, whose copy is built
         /// <summary>
         /// Doubles single quotes so the value can sit inside a quoted SQL literal, e.g. O'Neil
         /// becomes O''Neil; null becomes an empty string.
