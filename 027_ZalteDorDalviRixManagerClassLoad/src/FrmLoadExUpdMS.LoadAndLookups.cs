@@ -30,7 +30,7 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
 			this.Close();
 		}
 
-		// SqlQuote: the one copy built is in FrmLoadExUpdMS.6.cs.
+		// SqlQuote: the one copy built is in FrmLoadExUpdMS.PricesAndTerminal.cs.
 
 		private bool FillCurrency()
 		{	
