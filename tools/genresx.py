@@ -869,9 +869,9 @@ def gen_form(f, part):
 def main():
 	args = sys.argv[1:]
 	notes = None
-	if args and not re.match(r'\d{3}_', args[0]):
+	if args and not os.path.isdir(os.path.join(ROOT, args[0], 'src')):
 		notes = args.pop(0)
-	parts = args or sorted(d for d in os.listdir(ROOT) if re.match(r'\d{3}_', d))
+	parts = args or sorted(d for d in os.listdir(ROOT) if os.path.isdir(os.path.join(ROOT, d, 'src')))
 	if notes:
 		os.makedirs(notes, exist_ok=True)
 	for part in parts:
