@@ -50,6 +50,21 @@ namespace Manager.Tests
 			Assert.Contains("WS1;Winstore item;2.50", lines);
 		}
 
+		// The register answers its model, which may take a keyboard, so the upload ends well.
+		[Fact]
+		public void KeyboardUploadSucceedsForAKeyboardModel()
+		{
+			Winstore();
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				ClassEcrUpldStp upld = new ClassEcrUpldStp("91", ManagerTests.Conn, 1, 3);
+				main.Join(upld);
+				Assert.True(upld.claim_driver());
+				Assert.True(upld.upldKeyboard());
+				upld.Dispose();
+			}
+		}
+
 		[Fact]
 		public void ClaimIsRefusedWhileAnotherModuleHoldsTheRegister()
 		{

@@ -1,8 +1,8 @@
 // Stands in for the ActiveX control of the ECR device (AxCOECRCOMLib.AxCoEcrCom, the wrapper over
 // part 001's COM interop). It is a plain control that plays one register line: it opens and closes
 // the connection, takes the commands the callers send (#5 select a register, #29 reserve and free
-// it, #15 key mode, #9 keys, #27 closure, #47 card, #3 totals and #30 movements to a file, "@ file"
-// upload of a file), keeps the card in its reader (written by #47, loaded and erased by keys), answers
+// it, #15 key mode, #9 keys, #27 closure, #47 card, #3 totals and #30 movements to a file, #71 its
+// model, "@ file" upload of a file), keeps the card in its reader (written by #47, loaded and erased by keys), answers
 // with the register's codes (0 done, 18 already open, 2054 busy) and raises CommandComplete and
 // ProgressCtrl afterwards on the thread that created it.
 // Register n keeps its memory in the folder Ecr<n> under CURDIR, where a user or a test puts it:
@@ -47,6 +47,10 @@ namespace AxCOECRCOMLib
 		private int m_iPending = 0;
 		private int m_iTotal = 0;
 		private int m_iKey = 1;
+		// The reply of the last command that gives one (#71), null for the others.
+		private string m_sReply;
+		// The register's model, as #71 #1=3 gives it: a plain keyboard register.
+		private const string MODEL = "ECR";
 		private bool m_bReserved = false;
 
 		public AxCoEcrCom()
@@ -117,7 +121,10 @@ namespace AxCOECRCOMLib
 				string cmd = command.Trim();
 				if (cmd == "#29 #1" && m_iPending > 0)
 					return BUSY;
+				m_sReply = null;
 				iRes = cmd.StartsWith("@") ? Upload(cmd.Substring(1), progress) : Execute(cmd);
+				if (m_sReply != null)
+					pResult = m_sReply;
 				if (iRes == UNKNOWN_COMMAND)
 					return iRes;
 				m_iPending++;
@@ -213,6 +220,10 @@ namespace AxCOECRCOMLib
 					return Write(arg);
 				case "#29":
 					m_bReserved = arg.ContainsKey("#1");
+					return OK;
+				case "#71":
+					// The model's name in columns 5 to 11 of the reply.
+					m_sReply = "#1=3 " + MODEL.PadRight(7);
 					return OK;
 				case "#15":
 					m_iKey = Convert.ToInt32(arg["#1"]);
