@@ -52,7 +52,7 @@ namespace COECRCOMLib {
             // FindConnectionPoint throws if the container has no such point. m_ConnectionPoint
             // then stays null, the list is not created, and the next add_ call tries Init again.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            m_ConnectionPoint = ((UCOMIConnectionPoint)(tmpConnectionPoint));
+            m_ConnectionPoint = tmpConnectionPoint;
             // A new list on every Init, because the previous one was dropped when the last sink
             // was removed.
             m_aEventSinkHelpers = new ArrayList();
