@@ -137,7 +137,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDownloadUpdMS
 			{
 				if(grid.DataRows.Count==0)
 				{
-                    MessageBox.Show(((string)(m_ResourceManager.GetString("NO_DOCUMENT"))), "", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(m_ResourceManager.GetString("NO_DOCUMENT"), "", MessageBoxButtons.OK, MessageBoxIcon.Information);
 					this.buttonApri.Focus();
 					return;
 				}
@@ -145,7 +145,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDownloadUpdMS
 			
 			if(this.textItemnr.Text.Length==0)
 			{
-                MessageBox.Show(((string)(m_ResourceManager.GetString("NO_ITEMNR"))), "", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(m_ResourceManager.GetString("NO_ITEMNR"), "", MessageBoxButtons.OK, MessageBoxIcon.Information);
 				this.textItemnr.Focus();
 				return;
 			}
@@ -153,7 +153,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDownloadUpdMS
 			// fails.
 			if(ItemNrControl(this.textItemnr.Text)==0)
 			{
-                MessageBox.Show(((string)(m_ResourceManager.GetString("NO_VALID_ITEMNR"))), "", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(m_ResourceManager.GetString("NO_VALID_ITEMNR"), "", MessageBoxButtons.OK, MessageBoxIcon.Information);
 				this.textItemnr.Select();
 				return;
 			}
@@ -219,7 +219,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDownloadUpdMS
 			}
 			catch
 			{
-				MessageBox.Show(((string)(m_ResourceManager.GetString("QT"))), "", MessageBoxButtons.OK, MessageBoxIcon.Information);
+				MessageBox.Show(m_ResourceManager.GetString("QT"), "", MessageBoxButtons.OK, MessageBoxIcon.Information);
 				this.textQt.Focus();
 				return;
 			}
@@ -344,7 +344,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDownloadUpdMS
 				Xceed.Grid.Collections.ReadOnlyDataRowList rows = ((Xceed.Grid.GridControl)grid).GetSortedDataRows(true);
 				Xceed.Grid.DataRow row = (Xceed.Grid.DataRow) sender;
 				int pos = rows.IndexOf(row);					
-				DialogResult playerResult = MessageBox.Show(((string)(m_ResourceManager.GetString("DEL_ITEM"))), "", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
+				DialogResult playerResult = MessageBox.Show(m_ResourceManager.GetString("DEL_ITEM"), "", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
 				if(playerResult == DialogResult.Yes)
 				{
 					this.Cursor = Cursors.WaitCursor;
@@ -667,7 +667,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDownloadUpdMS
 
 			if(modify)
 			{
-				DialogResult playerResult = MessageBox.Show(((string)(m_ResourceManager.GetString("CHANGES"))), "", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
+				DialogResult playerResult = MessageBox.Show(m_ResourceManager.GetString("CHANGES"), "", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
 				if(playerResult == DialogResult.Yes)
 				{
 					// After a save the form has been closed, but the picker is still opened below.
