@@ -16,7 +16,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDueRegister {
     /// </summary>
     private void InitializeComponentPart8() {
       System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(FrmDueRegister));
-        this.colDOC_YEAR1.FormatSpecifier = ((string)(resources.GetString("colDOC_YEAR1.FormatSpecifier")));
+        this.colDOC_YEAR1.FormatSpecifier = resources.GetString("colDOC_YEAR1.FormatSpecifier");
         this.colDOC_YEAR1.HorizontalAlignment = ((Xceed.Grid.HorizontalAlignment)(resources.GetObject("colDOC_YEAR1.HorizontalAlignment")));
         this.colDOC_YEAR1.MaxWidth = ((int)(resources.GetObject("colDOC_YEAR1.MaxWidth")));
         this.colDOC_YEAR1.MinWidth = ((int)(resources.GetObject("colDOC_YEAR1.MinWidth")));
@@ -29,7 +29,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDueRegister {
         this.colDOC_YEAR1.Width = ((int)(resources.GetObject("colDOC_YEAR1.Width")));
         this.colDOC_YEAR1.Initialize("DOC_YEAR");
         this.colCURR_RATE1.Font = ((System.Drawing.Font)(resources.GetObject("colCURR_RATE1.Font")));
-        this.colCURR_RATE1.FormatSpecifier = ((string)(resources.GetString("colCURR_RATE1.FormatSpecifier")));
+        this.colCURR_RATE1.FormatSpecifier = resources.GetString("colCURR_RATE1.FormatSpecifier");
         this.colCURR_RATE1.HorizontalAlignment = ((Xceed.Grid.HorizontalAlignment)(resources.GetObject("colCURR_RATE1.HorizontalAlignment")));
         this.colCURR_RATE1.MaxWidth = ((int)(resources.GetObject("colCURR_RATE1.MaxWidth")));
         this.colCURR_RATE1.MinWidth = ((int)(resources.GetObject("colCURR_RATE1.MinWidth")));
@@ -42,7 +42,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDueRegister {
         this.colCURR_RATE1.Width = ((int)(resources.GetObject("colCURR_RATE1.Width")));
         this.colCURR_RATE1.Initialize("CURR_RATE");
         this.colNRDOC1.Font = ((System.Drawing.Font)(resources.GetObject("colNRDOC1.Font")));
-        this.colNRDOC1.FormatSpecifier = ((string)(resources.GetString("colNRDOC1.FormatSpecifier")));
+        this.colNRDOC1.FormatSpecifier = resources.GetString("colNRDOC1.FormatSpecifier");
         this.colNRDOC1.HorizontalAlignment = ((Xceed.Grid.HorizontalAlignment)(resources.GetObject("colNRDOC1.HorizontalAlignment")));
         this.colNRDOC1.MaxWidth = ((int)(resources.GetObject("colNRDOC1.MaxWidth")));
         this.colNRDOC1.MinWidth = ((int)(resources.GetObject("colNRDOC1.MinWidth")));
@@ -55,7 +55,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDueRegister {
         this.colNRDOC1.Width = ((int)(resources.GetObject("colNRDOC1.Width")));
         this.colNRDOC1.Initialize("NRDOC");
         this.colCURRDESC1.Font = ((System.Drawing.Font)(resources.GetObject("colCURRDESC1.Font")));
-        this.colCURRDESC1.FormatSpecifier = ((string)(resources.GetString("colCURRDESC1.FormatSpecifier")));
+        this.colCURRDESC1.FormatSpecifier = resources.GetString("colCURRDESC1.FormatSpecifier");
         this.colCURRDESC1.HorizontalAlignment = ((Xceed.Grid.HorizontalAlignment)(resources.GetObject("colCURRDESC1.HorizontalAlignment")));
         this.colCURRDESC1.MaxWidth = ((int)(resources.GetObject("colCURRDESC1.MaxWidth")));
         this.colCURRDESC1.MinWidth = ((int)(resources.GetObject("colCURRDESC1.MinWidth")));
@@ -112,7 +112,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDueRegister {
         this.celldataRowTemplate3column1.BackgroundImageAlignment = ((System.Drawing.ContentAlignment)(resources.GetObject("celldataRowTemplate3column1.BackgroundImageAlignment")));
         this.celldataRowTemplate3column1.BackgroundImageStyle = ((Xceed.Grid.ImageStyle)(resources.GetObject("celldataRowTemplate3column1.BackgroundImageStyle")));
         this.celldataRowTemplate3column1.Font = ((System.Drawing.Font)(resources.GetObject("celldataRowTemplate3column1.Font")));
-        this.celldataRowTemplate3column1.FormatSpecifier = ((string)(resources.GetString("celldataRowTemplate3column1.FormatSpecifier")));
+        this.celldataRowTemplate3column1.FormatSpecifier = resources.GetString("celldataRowTemplate3column1.FormatSpecifier");
         this.celldataRowTemplate3column1.HorizontalAlignment = ((Xceed.Grid.HorizontalAlignment)(resources.GetObject("celldataRowTemplate3column1.HorizontalAlignment")));
         this.celldataRowTemplate3column1.NullText = resources.GetString("celldataRowTemplate3column1.NullText");
         this.celldataRowTemplate3column1.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("celldataRowTemplate3column1.VerticalAlignment")));
@@ -124,7 +124,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDueRegister {
         this.celldataRowTemplate3DOC_TYPE.BackgroundImageAlignment = ((System.Drawing.ContentAlignment)(resources.GetObject("celldataRowTemplate3DOC_TYPE.BackgroundImageAlignment")));
         this.celldataRowTemplate3DOC_TYPE.BackgroundImageStyle = ((Xceed.Grid.ImageStyle)(resources.GetObject("celldataRowTemplate3DOC_TYPE.BackgroundImageStyle")));
         this.celldataRowTemplate3DOC_TYPE.Font = ((System.Drawing.Font)(resources.GetObject("celldataRowTemplate3DOC_TYPE.Font")));
-        this.celldataRowTemplate3DOC_TYPE.FormatSpecifier = ((string)(resources.GetString("celldataRowTemplate3DOC_TYPE.FormatSpecifier")));
+        this.celldataRowTemplate3DOC_TYPE.FormatSpecifier = resources.GetString("celldataRowTemplate3DOC_TYPE.FormatSpecifier");
         this.celldataRowTemplate3DOC_TYPE.HorizontalAlignment = ((Xceed.Grid.HorizontalAlignment)(resources.GetObject("celldataRowTemplate3DOC_TYPE.HorizontalAlignment")));
         this.celldataRowTemplate3DOC_TYPE.NullText = resources.GetString("celldataRowTemplate3DOC_TYPE.NullText");
         this.celldataRowTemplate3DOC_TYPE.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("celldataRowTemplate3DOC_TYPE.VerticalAlignment")));
@@ -136,7 +136,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDueRegister {
         this.celldataRowTemplate3DEPTNR.BackgroundImageAlignment = ((System.Drawing.ContentAlignment)(resources.GetObject("celldataRowTemplate3DEPTNR.BackgroundImageAlignment")));
         this.celldataRowTemplate3DEPTNR.BackgroundImageStyle = ((Xceed.Grid.ImageStyle)(resources.GetObject("celldataRowTemplate3DEPTNR.BackgroundImageStyle")));
         this.celldataRowTemplate3DEPTNR.Font = ((System.Drawing.Font)(resources.GetObject("celldataRowTemplate3DEPTNR.Font")));
-        this.celldataRowTemplate3DEPTNR.FormatSpecifier = ((string)(resources.GetString("celldataRowTemplate3DEPTNR.FormatSpecifier")));
+        this.celldataRowTemplate3DEPTNR.FormatSpecifier = resources.GetString("celldataRowTemplate3DEPTNR.FormatSpecifier");
         this.celldataRowTemplate3DEPTNR.HorizontalAlignment = ((Xceed.Grid.HorizontalAlignment)(resources.GetObject("celldataRowTemplate3DEPTNR.HorizontalAlignment")));
         this.celldataRowTemplate3DEPTNR.NullText = resources.GetString("celldataRowTemplate3DEPTNR.NullText");
         this.celldataRowTemplate3DEPTNR.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("celldataRowTemplate3DEPTNR.VerticalAlignment")));
@@ -148,7 +148,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDueRegister {
         this.celldataRowTemplate3DOC_NR.BackgroundImageAlignment = ((System.Drawing.ContentAlignment)(resources.GetObject("celldataRowTemplate3DOC_NR.BackgroundImageAlignment")));
         this.celldataRowTemplate3DOC_NR.BackgroundImageStyle = ((Xceed.Grid.ImageStyle)(resources.GetObject("celldataRowTemplate3DOC_NR.BackgroundImageStyle")));
         this.celldataRowTemplate3DOC_NR.Font = ((System.Drawing.Font)(resources.GetObject("celldataRowTemplate3DOC_NR.Font")));
-        this.celldataRowTemplate3DOC_NR.FormatSpecifier = ((string)(resources.GetString("celldataRowTemplate3DOC_NR.FormatSpecifier")));
+        this.celldataRowTemplate3DOC_NR.FormatSpecifier = resources.GetString("celldataRowTemplate3DOC_NR.FormatSpecifier");
         this.celldataRowTemplate3DOC_NR.HorizontalAlignment = ((Xceed.Grid.HorizontalAlignment)(resources.GetObject("celldataRowTemplate3DOC_NR.HorizontalAlignment")));
         this.celldataRowTemplate3DOC_NR.NullText = resources.GetString("celldataRowTemplate3DOC_NR.NullText");
         this.celldataRowTemplate3DOC_NR.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("celldataRowTemplate3DOC_NR.VerticalAlignment")));
@@ -160,7 +160,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDueRegister {
         this.celldataRowTemplate3DOC_DATE.BackgroundImageAlignment = ((System.Drawing.ContentAlignment)(resources.GetObject("celldataRowTemplate3DOC_DATE.BackgroundImageAlignment")));
         this.celldataRowTemplate3DOC_DATE.BackgroundImageStyle = ((Xceed.Grid.ImageStyle)(resources.GetObject("celldataRowTemplate3DOC_DATE.BackgroundImageStyle")));
         this.celldataRowTemplate3DOC_DATE.Font = ((System.Drawing.Font)(resources.GetObject("celldataRowTemplate3DOC_DATE.Font")));
-        this.celldataRowTemplate3DOC_DATE.FormatSpecifier = ((string)(resources.GetString("celldataRowTemplate3DOC_DATE.FormatSpecifier")));
+        this.celldataRowTemplate3DOC_DATE.FormatSpecifier = resources.GetString("celldataRowTemplate3DOC_DATE.FormatSpecifier");
         this.celldataRowTemplate3DOC_DATE.HorizontalAlignment = ((Xceed.Grid.HorizontalAlignment)(resources.GetObject("celldataRowTemplate3DOC_DATE.HorizontalAlignment")));
         this.celldataRowTemplate3DOC_DATE.NullText = resources.GetString("celldataRowTemplate3DOC_DATE.NullText");
         this.celldataRowTemplate3DOC_DATE.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("celldataRowTemplate3DOC_DATE.VerticalAlignment")));
@@ -172,7 +172,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDueRegister {
         this.celldataRowTemplate3SEQNR.BackgroundImageAlignment = ((System.Drawing.ContentAlignment)(resources.GetObject("celldataRowTemplate3SEQNR.BackgroundImageAlignment")));
         this.celldataRowTemplate3SEQNR.BackgroundImageStyle = ((Xceed.Grid.ImageStyle)(resources.GetObject("celldataRowTemplate3SEQNR.BackgroundImageStyle")));
         this.celldataRowTemplate3SEQNR.Font = ((System.Drawing.Font)(resources.GetObject("celldataRowTemplate3SEQNR.Font")));
-        this.celldataRowTemplate3SEQNR.FormatSpecifier = ((string)(resources.GetString("celldataRowTemplate3SEQNR.FormatSpecifier")));
+        this.celldataRowTemplate3SEQNR.FormatSpecifier = resources.GetString("celldataRowTemplate3SEQNR.FormatSpecifier");
         this.celldataRowTemplate3SEQNR.HorizontalAlignment = ((Xceed.Grid.HorizontalAlignment)(resources.GetObject("celldataRowTemplate3SEQNR.HorizontalAlignment")));
         this.celldataRowTemplate3SEQNR.NullText = resources.GetString("celldataRowTemplate3SEQNR.NullText");
         this.celldataRowTemplate3SEQNR.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("celldataRowTemplate3SEQNR.VerticalAlignment")));
@@ -184,7 +184,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDueRegister {
         this.celldataRowTemplate3AMOUNT.BackgroundImageAlignment = ((System.Drawing.ContentAlignment)(resources.GetObject("celldataRowTemplate3AMOUNT.BackgroundImageAlignment")));
         this.celldataRowTemplate3AMOUNT.BackgroundImageStyle = ((Xceed.Grid.ImageStyle)(resources.GetObject("celldataRowTemplate3AMOUNT.BackgroundImageStyle")));
         this.celldataRowTemplate3AMOUNT.Font = ((System.Drawing.Font)(resources.GetObject("celldataRowTemplate3AMOUNT.Font")));
-        this.celldataRowTemplate3AMOUNT.FormatSpecifier = ((string)(resources.GetString("celldataRowTemplate3AMOUNT.FormatSpecifier")));
+        this.celldataRowTemplate3AMOUNT.FormatSpecifier = resources.GetString("celldataRowTemplate3AMOUNT.FormatSpecifier");
         this.celldataRowTemplate3AMOUNT.HorizontalAlignment = ((Xceed.Grid.HorizontalAlignment)(resources.GetObject("celldataRowTemplate3AMOUNT.HorizontalAlignment")));
         this.celldataRowTemplate3AMOUNT.NullText = resources.GetString("celldataRowTemplate3AMOUNT.NullText");
         this.celldataRowTemplate3AMOUNT.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("celldataRowTemplate3AMOUNT.VerticalAlignment")));
@@ -196,7 +196,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDueRegister {
         this.celldataRowTemplate3COUNTDOWN.BackgroundImageAlignment = ((System.Drawing.ContentAlignment)(resources.GetObject("celldataRowTemplate3COUNTDOWN.BackgroundImageAlignment")));
         this.celldataRowTemplate3COUNTDOWN.BackgroundImageStyle = ((Xceed.Grid.ImageStyle)(resources.GetObject("celldataRowTemplate3COUNTDOWN.BackgroundImageStyle")));
         this.celldataRowTemplate3COUNTDOWN.Font = ((System.Drawing.Font)(resources.GetObject("celldataRowTemplate3COUNTDOWN.Font")));
-        this.celldataRowTemplate3COUNTDOWN.FormatSpecifier = ((string)(resources.GetString("celldataRowTemplate3COUNTDOWN.FormatSpecifier")));
+        this.celldataRowTemplate3COUNTDOWN.FormatSpecifier = resources.GetString("celldataRowTemplate3COUNTDOWN.FormatSpecifier");
         this.celldataRowTemplate3COUNTDOWN.HorizontalAlignment = ((Xceed.Grid.HorizontalAlignment)(resources.GetObject("celldataRowTemplate3COUNTDOWN.HorizontalAlignment")));
         this.celldataRowTemplate3COUNTDOWN.NullText = resources.GetString("celldataRowTemplate3COUNTDOWN.NullText");
         this.celldataRowTemplate3COUNTDOWN.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("celldataRowTemplate3COUNTDOWN.VerticalAlignment")));
@@ -208,7 +208,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDueRegister {
         this.celldataRowTemplate3DEBTOR.BackgroundImageAlignment = ((System.Drawing.ContentAlignment)(resources.GetObject("celldataRowTemplate3DEBTOR.BackgroundImageAlignment")));
         this.celldataRowTemplate3DEBTOR.BackgroundImageStyle = ((Xceed.Grid.ImageStyle)(resources.GetObject("celldataRowTemplate3DEBTOR.BackgroundImageStyle")));
         this.celldataRowTemplate3DEBTOR.Font = ((System.Drawing.Font)(resources.GetObject("celldataRowTemplate3DEBTOR.Font")));
-        this.celldataRowTemplate3DEBTOR.FormatSpecifier = ((string)(resources.GetString("celldataRowTemplate3DEBTOR.FormatSpecifier")));
+        this.celldataRowTemplate3DEBTOR.FormatSpecifier = resources.GetString("celldataRowTemplate3DEBTOR.FormatSpecifier");
         this.celldataRowTemplate3DEBTOR.HorizontalAlignment = ((Xceed.Grid.HorizontalAlignment)(resources.GetObject("celldataRowTemplate3DEBTOR.HorizontalAlignment")));
         this.celldataRowTemplate3DEBTOR.NullText = resources.GetString("celldataRowTemplate3DEBTOR.NullText");
         this.celldataRowTemplate3DEBTOR.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("celldataRowTemplate3DEBTOR.VerticalAlignment")));
@@ -220,7 +220,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDueRegister {
         this.celldataRowTemplate3DOC_STATION.BackgroundImageAlignment = ((System.Drawing.ContentAlignment)(resources.GetObject("celldataRowTemplate3DOC_STATION.BackgroundImageAlignment")));
         this.celldataRowTemplate3DOC_STATION.BackgroundImageStyle = ((Xceed.Grid.ImageStyle)(resources.GetObject("celldataRowTemplate3DOC_STATION.BackgroundImageStyle")));
         this.celldataRowTemplate3DOC_STATION.Font = ((System.Drawing.Font)(resources.GetObject("celldataRowTemplate3DOC_STATION.Font")));
-        this.celldataRowTemplate3DOC_STATION.FormatSpecifier = ((string)(resources.GetString("celldataRowTemplate3DOC_STATION.FormatSpecifier")));
+        this.celldataRowTemplate3DOC_STATION.FormatSpecifier = resources.GetString("celldataRowTemplate3DOC_STATION.FormatSpecifier");
         this.celldataRowTemplate3DOC_STATION.HorizontalAlignment = ((Xceed.Grid.HorizontalAlignment)(resources.GetObject("celldataRowTemplate3DOC_STATION.HorizontalAlignment")));
         this.celldataRowTemplate3DOC_STATION.NullText = resources.GetString("celldataRowTemplate3DOC_STATION.NullText");
         this.celldataRowTemplate3DOC_STATION.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("celldataRowTemplate3DOC_STATION.VerticalAlignment")));
@@ -232,7 +232,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDueRegister {
         this.celldataRowTemplate3DOC_SERIES.BackgroundImageAlignment = ((System.Drawing.ContentAlignment)(resources.GetObject("celldataRowTemplate3DOC_SERIES.BackgroundImageAlignment")));
         this.celldataRowTemplate3DOC_SERIES.BackgroundImageStyle = ((Xceed.Grid.ImageStyle)(resources.GetObject("celldataRowTemplate3DOC_SERIES.BackgroundImageStyle")));
         this.celldataRowTemplate3DOC_SERIES.Font = ((System.Drawing.Font)(resources.GetObject("celldataRowTemplate3DOC_SERIES.Font")));
-        this.celldataRowTemplate3DOC_SERIES.FormatSpecifier = ((string)(resources.GetString("celldataRowTemplate3DOC_SERIES.FormatSpecifier")));
+        this.celldataRowTemplate3DOC_SERIES.FormatSpecifier = resources.GetString("celldataRowTemplate3DOC_SERIES.FormatSpecifier");
         this.celldataRowTemplate3DOC_SERIES.HorizontalAlignment = ((Xceed.Grid.HorizontalAlignment)(resources.GetObject("celldataRowTemplate3DOC_SERIES.HorizontalAlignment")));
         this.celldataRowTemplate3DOC_SERIES.NullText = resources.GetString("celldataRowTemplate3DOC_SERIES.NullText");
         this.celldataRowTemplate3DOC_SERIES.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("celldataRowTemplate3DOC_SERIES.VerticalAlignment")));
@@ -244,7 +244,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDueRegister {
         this.celldataRowTemplate3CURRENCY.BackgroundImageAlignment = ((System.Drawing.ContentAlignment)(resources.GetObject("celldataRowTemplate3CURRENCY.BackgroundImageAlignment")));
         this.celldataRowTemplate3CURRENCY.BackgroundImageStyle = ((Xceed.Grid.ImageStyle)(resources.GetObject("celldataRowTemplate3CURRENCY.BackgroundImageStyle")));
         this.celldataRowTemplate3CURRENCY.Font = ((System.Drawing.Font)(resources.GetObject("celldataRowTemplate3CURRENCY.Font")));
-        this.celldataRowTemplate3CURRENCY.FormatSpecifier = ((string)(resources.GetString("celldataRowTemplate3CURRENCY.FormatSpecifier")));
+        this.celldataRowTemplate3CURRENCY.FormatSpecifier = resources.GetString("celldataRowTemplate3CURRENCY.FormatSpecifier");
         this.celldataRowTemplate3CURRENCY.HorizontalAlignment = ((Xceed.Grid.HorizontalAlignment)(resources.GetObject("celldataRowTemplate3CURRENCY.HorizontalAlignment")));
         this.celldataRowTemplate3CURRENCY.NullText = resources.GetString("celldataRowTemplate3CURRENCY.NullText");
         this.celldataRowTemplate3CURRENCY.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("celldataRowTemplate3CURRENCY.VerticalAlignment")));
@@ -256,7 +256,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDueRegister {
         this.celldataRowTemplate3DOC_YEAR.BackgroundImageAlignment = ((System.Drawing.ContentAlignment)(resources.GetObject("celldataRowTemplate3DOC_YEAR.BackgroundImageAlignment")));
         this.celldataRowTemplate3DOC_YEAR.BackgroundImageStyle = ((Xceed.Grid.ImageStyle)(resources.GetObject("celldataRowTemplate3DOC_YEAR.BackgroundImageStyle")));
         this.celldataRowTemplate3DOC_YEAR.Font = ((System.Drawing.Font)(resources.GetObject("celldataRowTemplate3DOC_YEAR.Font")));
-        this.celldataRowTemplate3DOC_YEAR.FormatSpecifier = ((string)(resources.GetString("celldataRowTemplate3DOC_YEAR.FormatSpecifier")));
+        this.celldataRowTemplate3DOC_YEAR.FormatSpecifier = resources.GetString("celldataRowTemplate3DOC_YEAR.FormatSpecifier");
         this.celldataRowTemplate3DOC_YEAR.HorizontalAlignment = ((Xceed.Grid.HorizontalAlignment)(resources.GetObject("celldataRowTemplate3DOC_YEAR.HorizontalAlignment")));
         this.celldataRowTemplate3DOC_YEAR.NullText = resources.GetString("celldataRowTemplate3DOC_YEAR.NullText");
         this.celldataRowTemplate3DOC_YEAR.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("celldataRowTemplate3DOC_YEAR.VerticalAlignment")));
@@ -268,7 +268,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDueRegister {
         this.celldataRowTemplate3CURR_RATE.BackgroundImageAlignment = ((System.Drawing.ContentAlignment)(resources.GetObject("celldataRowTemplate3CURR_RATE.BackgroundImageAlignment")));
         this.celldataRowTemplate3CURR_RATE.BackgroundImageStyle = ((Xceed.Grid.ImageStyle)(resources.GetObject("celldataRowTemplate3CURR_RATE.BackgroundImageStyle")));
         this.celldataRowTemplate3CURR_RATE.Font = ((System.Drawing.Font)(resources.GetObject("celldataRowTemplate3CURR_RATE.Font")));
-        this.celldataRowTemplate3CURR_RATE.FormatSpecifier = ((string)(resources.GetString("celldataRowTemplate3CURR_RATE.FormatSpecifier")));
+        this.celldataRowTemplate3CURR_RATE.FormatSpecifier = resources.GetString("celldataRowTemplate3CURR_RATE.FormatSpecifier");
         this.celldataRowTemplate3CURR_RATE.HorizontalAlignment = ((Xceed.Grid.HorizontalAlignment)(resources.GetObject("celldataRowTemplate3CURR_RATE.HorizontalAlignment")));
         this.celldataRowTemplate3CURR_RATE.NullText = resources.GetString("celldataRowTemplate3CURR_RATE.NullText");
         this.celldataRowTemplate3CURR_RATE.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("celldataRowTemplate3CURR_RATE.VerticalAlignment")));
@@ -280,7 +280,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDueRegister {
         this.celldataRowTemplate3NRDOC.BackgroundImageAlignment = ((System.Drawing.ContentAlignment)(resources.GetObject("celldataRowTemplate3NRDOC.BackgroundImageAlignment")));
         this.celldataRowTemplate3NRDOC.BackgroundImageStyle = ((Xceed.Grid.ImageStyle)(resources.GetObject("celldataRowTemplate3NRDOC.BackgroundImageStyle")));
         this.celldataRowTemplate3NRDOC.Font = ((System.Drawing.Font)(resources.GetObject("celldataRowTemplate3NRDOC.Font")));
-        this.celldataRowTemplate3NRDOC.FormatSpecifier = ((string)(resources.GetString("celldataRowTemplate3NRDOC.FormatSpecifier")));
+        this.celldataRowTemplate3NRDOC.FormatSpecifier = resources.GetString("celldataRowTemplate3NRDOC.FormatSpecifier");
         this.celldataRowTemplate3NRDOC.HorizontalAlignment = ((Xceed.Grid.HorizontalAlignment)(resources.GetObject("celldataRowTemplate3NRDOC.HorizontalAlignment")));
         this.celldataRowTemplate3NRDOC.NullText = resources.GetString("celldataRowTemplate3NRDOC.NullText");
         this.celldataRowTemplate3NRDOC.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("celldataRowTemplate3NRDOC.VerticalAlignment")));
@@ -292,7 +292,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDueRegister {
         this.celldataRowTemplate3CURRDESC.BackgroundImageAlignment = ((System.Drawing.ContentAlignment)(resources.GetObject("celldataRowTemplate3CURRDESC.BackgroundImageAlignment")));
         this.celldataRowTemplate3CURRDESC.BackgroundImageStyle = ((Xceed.Grid.ImageStyle)(resources.GetObject("celldataRowTemplate3CURRDESC.BackgroundImageStyle")));
         this.celldataRowTemplate3CURRDESC.Font = ((System.Drawing.Font)(resources.GetObject("celldataRowTemplate3CURRDESC.Font")));
-        this.celldataRowTemplate3CURRDESC.FormatSpecifier = ((string)(resources.GetString("celldataRowTemplate3CURRDESC.FormatSpecifier")));
+        this.celldataRowTemplate3CURRDESC.FormatSpecifier = resources.GetString("celldataRowTemplate3CURRDESC.FormatSpecifier");
         this.celldataRowTemplate3CURRDESC.HorizontalAlignment = ((Xceed.Grid.HorizontalAlignment)(resources.GetObject("celldataRowTemplate3CURRDESC.HorizontalAlignment")));
         this.celldataRowTemplate3CURRDESC.NullText = resources.GetString("celldataRowTemplate3CURRDESC.NullText");
         this.celldataRowTemplate3CURRDESC.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("celldataRowTemplate3CURRDESC.VerticalAlignment")));
@@ -346,7 +346,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDueRegister {
         this.cellcolumnManagerRow3column1.BackgroundImageAlignment = ((System.Drawing.ContentAlignment)(resources.GetObject("cellcolumnManagerRow3column1.BackgroundImageAlignment")));
         this.cellcolumnManagerRow3column1.BackgroundImageStyle = ((Xceed.Grid.ImageStyle)(resources.GetObject("cellcolumnManagerRow3column1.BackgroundImageStyle")));
         this.cellcolumnManagerRow3column1.Font = ((System.Drawing.Font)(resources.GetObject("cellcolumnManagerRow3column1.Font")));
-        this.cellcolumnManagerRow3column1.FormatSpecifier = ((string)(resources.GetString("cellcolumnManagerRow3column1.FormatSpecifier")));
+        this.cellcolumnManagerRow3column1.FormatSpecifier = resources.GetString("cellcolumnManagerRow3column1.FormatSpecifier");
         this.cellcolumnManagerRow3column1.HorizontalAlignment = ((Xceed.Grid.HorizontalAlignment)(resources.GetObject("cellcolumnManagerRow3column1.HorizontalAlignment")));
         this.cellcolumnManagerRow3column1.NullText = resources.GetString("cellcolumnManagerRow3column1.NullText");
         this.cellcolumnManagerRow3column1.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("cellcolumnManagerRow3column1.VerticalAlignment")));
@@ -358,7 +358,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDueRegister {
         this.cellcolumnManagerRow3DOC_TYPE.BackgroundImageAlignment = ((System.Drawing.ContentAlignment)(resources.GetObject("cellcolumnManagerRow3DOC_TYPE.BackgroundImageAlignment")));
         this.cellcolumnManagerRow3DOC_TYPE.BackgroundImageStyle = ((Xceed.Grid.ImageStyle)(resources.GetObject("cellcolumnManagerRow3DOC_TYPE.BackgroundImageStyle")));
         this.cellcolumnManagerRow3DOC_TYPE.Font = ((System.Drawing.Font)(resources.GetObject("cellcolumnManagerRow3DOC_TYPE.Font")));
-        this.cellcolumnManagerRow3DOC_TYPE.FormatSpecifier = ((string)(resources.GetString("cellcolumnManagerRow3DOC_TYPE.FormatSpecifier")));
+        this.cellcolumnManagerRow3DOC_TYPE.FormatSpecifier = resources.GetString("cellcolumnManagerRow3DOC_TYPE.FormatSpecifier");
         this.cellcolumnManagerRow3DOC_TYPE.HorizontalAlignment = ((Xceed.Grid.HorizontalAlignment)(resources.GetObject("cellcolumnManagerRow3DOC_TYPE.HorizontalAlignment")));
         this.cellcolumnManagerRow3DOC_TYPE.NullText = resources.GetString("cellcolumnManagerRow3DOC_TYPE.NullText");
         this.cellcolumnManagerRow3DOC_TYPE.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("cellcolumnManagerRow3DOC_TYPE.VerticalAlignment")));
@@ -370,7 +370,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDueRegister {
         this.cellcolumnManagerRow3DEPTNR.BackgroundImageAlignment = ((System.Drawing.ContentAlignment)(resources.GetObject("cellcolumnManagerRow3DEPTNR.BackgroundImageAlignment")));
         this.cellcolumnManagerRow3DEPTNR.BackgroundImageStyle = ((Xceed.Grid.ImageStyle)(resources.GetObject("cellcolumnManagerRow3DEPTNR.BackgroundImageStyle")));
         this.cellcolumnManagerRow3DEPTNR.Font = ((System.Drawing.Font)(resources.GetObject("cellcolumnManagerRow3DEPTNR.Font")));
-        this.cellcolumnManagerRow3DEPTNR.FormatSpecifier = ((string)(resources.GetString("cellcolumnManagerRow3DEPTNR.FormatSpecifier")));
+        this.cellcolumnManagerRow3DEPTNR.FormatSpecifier = resources.GetString("cellcolumnManagerRow3DEPTNR.FormatSpecifier");
         this.cellcolumnManagerRow3DEPTNR.HorizontalAlignment = ((Xceed.Grid.HorizontalAlignment)(resources.GetObject("cellcolumnManagerRow3DEPTNR.HorizontalAlignment")));
         this.cellcolumnManagerRow3DEPTNR.NullText = resources.GetString("cellcolumnManagerRow3DEPTNR.NullText");
         this.cellcolumnManagerRow3DEPTNR.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("cellcolumnManagerRow3DEPTNR.VerticalAlignment")));
@@ -382,7 +382,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDueRegister {
         this.cellcolumnManagerRow3DOC_NR.BackgroundImageAlignment = ((System.Drawing.ContentAlignment)(resources.GetObject("cellcolumnManagerRow3DOC_NR.BackgroundImageAlignment")));
         this.cellcolumnManagerRow3DOC_NR.BackgroundImageStyle = ((Xceed.Grid.ImageStyle)(resources.GetObject("cellcolumnManagerRow3DOC_NR.BackgroundImageStyle")));
         this.cellcolumnManagerRow3DOC_NR.Font = ((System.Drawing.Font)(resources.GetObject("cellcolumnManagerRow3DOC_NR.Font")));
-        this.cellcolumnManagerRow3DOC_NR.FormatSpecifier = ((string)(resources.GetString("cellcolumnManagerRow3DOC_NR.FormatSpecifier")));
+        this.cellcolumnManagerRow3DOC_NR.FormatSpecifier = resources.GetString("cellcolumnManagerRow3DOC_NR.FormatSpecifier");
         this.cellcolumnManagerRow3DOC_NR.HorizontalAlignment = ((Xceed.Grid.HorizontalAlignment)(resources.GetObject("cellcolumnManagerRow3DOC_NR.HorizontalAlignment")));
         this.cellcolumnManagerRow3DOC_NR.NullText = resources.GetString("cellcolumnManagerRow3DOC_NR.NullText");
         this.cellcolumnManagerRow3DOC_NR.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("cellcolumnManagerRow3DOC_NR.VerticalAlignment")));
@@ -394,7 +394,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDueRegister {
         this.cellcolumnManagerRow3DOC_DATE.BackgroundImageAlignment = ((System.Drawing.ContentAlignment)(resources.GetObject("cellcolumnManagerRow3DOC_DATE.BackgroundImageAlignment")));
         this.cellcolumnManagerRow3DOC_DATE.BackgroundImageStyle = ((Xceed.Grid.ImageStyle)(resources.GetObject("cellcolumnManagerRow3DOC_DATE.BackgroundImageStyle")));
         this.cellcolumnManagerRow3DOC_DATE.Font = ((System.Drawing.Font)(resources.GetObject("cellcolumnManagerRow3DOC_DATE.Font")));
-        this.cellcolumnManagerRow3DOC_DATE.FormatSpecifier = ((string)(resources.GetString("cellcolumnManagerRow3DOC_DATE.FormatSpecifier")));
+        this.cellcolumnManagerRow3DOC_DATE.FormatSpecifier = resources.GetString("cellcolumnManagerRow3DOC_DATE.FormatSpecifier");
         this.cellcolumnManagerRow3DOC_DATE.HorizontalAlignment = ((Xceed.Grid.HorizontalAlignment)(resources.GetObject("cellcolumnManagerRow3DOC_DATE.HorizontalAlignment")));
     }
   }
