@@ -102,20 +102,20 @@ namespace ZalteDor.DalviRix.Manager.ClassMGS
 			// Required for Windows Form Designer support
 			//
 			InitializeComponent();
-            ((Xceed.Grid.GridControl)(this.gridM)).DataRowTemplateStyles.Add(new Xceed.Grid.VisualGridElementStyle());
-            ((Xceed.Grid.GridControl)(this.gridM)).DataRowTemplateStyles.Add(new Xceed.Grid.VisualGridElementStyle());
-            ((Xceed.Grid.GridElementStyle)(((Xceed.Grid.GridControl)(this.gridM)).DataRowTemplateStyles[0])).BackColor = System.Drawing.Color.White;
-            ((Xceed.Grid.GridElementStyle)(((Xceed.Grid.GridControl)(this.gridM)).DataRowTemplateStyles[1])).BackColor = System.Drawing.Color.PapayaWhip;
+            this.gridM.DataRowTemplateStyles.Add(new Xceed.Grid.VisualGridElementStyle());
+            this.gridM.DataRowTemplateStyles.Add(new Xceed.Grid.VisualGridElementStyle());
+            this.gridM.DataRowTemplateStyles[0].BackColor = System.Drawing.Color.White;
+            this.gridM.DataRowTemplateStyles[1].BackColor = System.Drawing.Color.PapayaWhip;
 
-            ((Xceed.Grid.GridControl)(this.gridG)).DataRowTemplateStyles.Add(new Xceed.Grid.VisualGridElementStyle());
-            ((Xceed.Grid.GridControl)(this.gridG)).DataRowTemplateStyles.Add(new Xceed.Grid.VisualGridElementStyle());
-            ((Xceed.Grid.GridElementStyle)(((Xceed.Grid.GridControl)(this.gridG)).DataRowTemplateStyles[0])).BackColor = System.Drawing.Color.White;
-            ((Xceed.Grid.GridElementStyle)(((Xceed.Grid.GridControl)(this.gridG)).DataRowTemplateStyles[1])).BackColor = System.Drawing.Color.PapayaWhip;
+            this.gridG.DataRowTemplateStyles.Add(new Xceed.Grid.VisualGridElementStyle());
+            this.gridG.DataRowTemplateStyles.Add(new Xceed.Grid.VisualGridElementStyle());
+            this.gridG.DataRowTemplateStyles[0].BackColor = System.Drawing.Color.White;
+            this.gridG.DataRowTemplateStyles[1].BackColor = System.Drawing.Color.PapayaWhip;
 
-            ((Xceed.Grid.GridControl)(this.gridS)).DataRowTemplateStyles.Add(new Xceed.Grid.VisualGridElementStyle());
-            ((Xceed.Grid.GridControl)(this.gridS)).DataRowTemplateStyles.Add(new Xceed.Grid.VisualGridElementStyle());
-            ((Xceed.Grid.GridElementStyle)(((Xceed.Grid.GridControl)(this.gridS)).DataRowTemplateStyles[0])).BackColor = System.Drawing.Color.White;
-            ((Xceed.Grid.GridElementStyle)(((Xceed.Grid.GridControl)(this.gridS)).DataRowTemplateStyles[1])).BackColor = System.Drawing.Color.PapayaWhip;
+            this.gridS.DataRowTemplateStyles.Add(new Xceed.Grid.VisualGridElementStyle());
+            this.gridS.DataRowTemplateStyles.Add(new Xceed.Grid.VisualGridElementStyle());
+            this.gridS.DataRowTemplateStyles[0].BackColor = System.Drawing.Color.White;
+            this.gridS.DataRowTemplateStyles[1].BackColor = System.Drawing.Color.PapayaWhip;
 
 			// Bit 256 opens the form maximized inside the owner as an MDI child. Bit 512 opens it
 			// as a modal dialog, and then the constructor does not return until the dialog closes.
