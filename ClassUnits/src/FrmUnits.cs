@@ -277,7 +277,7 @@ namespace ZalteDor.DalviRix.Manager.ClassUnits
 			this.gridControl1.RowSelectorPane.EditImageIndex = ((int)(resources.GetObject("gridControl1.RowSelectorPane.EditImageIndex")));
 			this.gridControl1.RowSelectorPane.InsertImageIndex = ((int)(resources.GetObject("gridControl1.RowSelectorPane.InsertImageIndex")));
 			this.gridControl1.RowSelectorPane.SelectedImageIndex = ((int)(resources.GetObject("gridControl1.RowSelectorPane.SelectedImageIndex")));
-			((Xceed.Grid.GroupMargin)(this.gridControl1.RowSelectorPane)).Width = ((int)(resources.GetObject("gridControl1.RowSelectorPane.Width")));
+			this.gridControl1.RowSelectorPane.Width = ((int)(resources.GetObject("gridControl1.RowSelectorPane.Width")));
 			// 
 			// 
 			// 
