@@ -415,8 +415,8 @@ namespace ZalteDor.DalviRix.Manager.ClassVat
 			this.gridTax.RowSelectorPane.EditImageIndex = ((int)(resources.GetObject("gridTax.RowSelectorPane.EditImageIndex")));
 			this.gridTax.RowSelectorPane.InsertImageIndex = ((int)(resources.GetObject("gridTax.RowSelectorPane.InsertImageIndex")));
 			this.gridTax.RowSelectorPane.SelectedImageIndex = ((int)(resources.GetObject("gridTax.RowSelectorPane.SelectedImageIndex")));
-			((Xceed.Grid.GridElement)(this.gridTax.RowSelectorPane)).Visible = false;
-			((Xceed.Grid.GroupMargin)(this.gridTax.RowSelectorPane)).Width = ((int)(resources.GetObject("gridTax.RowSelectorPane.Width")));
+			this.gridTax.RowSelectorPane.Visible = false;
+			this.gridTax.RowSelectorPane.Width = ((int)(resources.GetObject("gridTax.RowSelectorPane.Width")));
 			this.gridTax.SelectionBackColor = System.Drawing.SystemColors.Highlight;
 			this.gridTax.SideMargin.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("gridTax.SideMargin.BackgroundImage")));
 			this.gridTax.SideMargin.BackgroundImageAlignment = ((System.Drawing.ContentAlignment)(resources.GetObject("gridTax.SideMargin.BackgroundImageAlignment")));
@@ -488,7 +488,7 @@ namespace ZalteDor.DalviRix.Manager.ClassVat
 			this.colLEDGER.SortDirection = Xceed.Grid.SortDirection.None;
 			this.colLEDGER.Title = resources.GetString("colLEDGER.Title");
 			this.colLEDGER.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("colLEDGER.VerticalAlignment")));
-			((Xceed.Grid.GridElement)(this.colLEDGER)).Visible = false;
+			this.colLEDGER.Visible = false;
 			this.colLEDGER.VisibleIndex = ((int)(resources.GetObject("colLEDGER.VisibleIndex")));
 			this.colLEDGER.Width = ((int)(resources.GetObject("colLEDGER.Width")));
 			this.colLEDGER.Initialize("LEDGER");
@@ -504,7 +504,7 @@ namespace ZalteDor.DalviRix.Manager.ClassVat
 			this.colLEDGERP.SortDirection = Xceed.Grid.SortDirection.None;
 			this.colLEDGERP.Title = resources.GetString("colLEDGERP.Title");
 			this.colLEDGERP.VerticalAlignment = ((Xceed.Grid.VerticalAlignment)(resources.GetObject("colLEDGERP.VerticalAlignment")));
-			((Xceed.Grid.GridElement)(this.colLEDGERP)).Visible = false;
+			this.colLEDGERP.Visible = false;
 			this.colLEDGERP.VisibleIndex = ((int)(resources.GetObject("colLEDGERP.VisibleIndex")));
 			this.colLEDGERP.Width = ((int)(resources.GetObject("colLEDGERP.Width")));
 			this.colLEDGERP.Initialize("LEDGERP");
