@@ -231,7 +231,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDownloadMS
 		/// <summary>Picks the item in the item search and shows it.</summary>
 		private void button1_Click(object sender, System.EventArgs e)
 		{
-			ZalteDor.DalviRix.Manager.ClassItemSearch.FrmItemSearch search = new ZalteDor.DalviRix.Manager.ClassItemSearch.FrmItemSearch(this, g_sConnectionString, g_sUser, 8 + 512, "", "", g_sDeptNr, false);
+			ZalteDor.DalviRix.Manager.ClassItemSearch.FrmItemSearch search = new ZalteDor.DalviRix.Manager.ClassItemSearch.FrmItemSearch(this, g_sConnectionString, g_sUser, 8 + (int)ViewMode.MODAL, "", "", g_sDeptNr, false);
 			if (search.array_out_itemsearch[0] != null && search.array_out_itemsearch[0].ToString() != "")
 			{
 				GetItem(search.array_out_itemsearch[0].ToString());
