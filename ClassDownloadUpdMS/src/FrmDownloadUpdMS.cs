@@ -675,13 +675,12 @@ namespace ZalteDor.DalviRix.Manager.ClassDownloadUpdMS
 				}
 			}
 
-			int shopid=520;
 			try
 			{
 				DataRowView TabIDMOV = (DataRowView) this.comboBox1.SelectedItem;
 				int id = Convert.ToInt32(TabIDMOV.Row.ItemArray[0]);
 
-				FrmViewDocument frm = new FrmViewDocument(this, g_sConnectionString, this.g_sUser, shopid, this.g_sWhere, "", Convert.ToString(id), "DOWNLOAD");
+				FrmViewDocument frm = new FrmViewDocument(this, g_sConnectionString, this.g_sUser, 8 + (int)ViewMode.MODAL, this.g_sWhere, "", Convert.ToString(id), "DOWNLOAD");
 				// An empty out_session means no document was chosen, and the current contents
 				// stay.
 				if(frm.out_session != "") //out-rif
