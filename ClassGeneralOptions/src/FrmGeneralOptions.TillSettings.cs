@@ -319,11 +319,8 @@ namespace ZalteDor.DalviRix.Manager.ClassGeneralOptions
         private void buttonStation_Click(object sender, EventArgs e)
         {
 
-            int iBrowse  = 512;
-
-            // 512 is added to mode 8 before FrmStation is built. The form is constructed here and
-            // never shown or kept.
-            FrmStation FormStation = new FrmStation( this, g_sConnectionString, g_sUser, 8 + iBrowse, g_sWhere, g_sDefault, g_sDeptNr, g_sFirstField);
+            // The form is constructed here and never shown or kept.
+            FrmStation FormStation = new FrmStation( this, g_sConnectionString, g_sUser, 8 + (int)ViewMode.MODAL, g_sWhere, g_sDefault, g_sDeptNr, g_sFirstField);
         }
 
 		#endregion
