@@ -247,8 +247,7 @@ namespace ZalteDor.DalviRix.Manager.ClassItem
             int iincp = comboUmpurch.SelectedIndex;
             int iincs = comboUmsale.SelectedIndex;
             int iincst = comboUmstock.SelectedIndex;
-            const int Privilege = 512;
-            FrmUnits frmUnitsB = new FrmUnits(this, g_sConnectionString, g_sUser, 8 + Privilege, "", "", g_sDeptNr, "");
+            FrmUnits frmUnitsB = new FrmUnits(this, g_sConnectionString, g_sUser, 8 + (int)ViewMode.MODAL, "", "", g_sDeptNr, "");
 
             fillUm();
             // g_iMode is saved and restored because setting the combo indexes fires their change
@@ -325,10 +324,8 @@ namespace ZalteDor.DalviRix.Manager.ClassItem
 
         private void buttonChooseOffer_Click(object sender, EventArgs e)
         {
-            const int Privilege = 512;
-
             string Whereoff = comboOffer.SelectedTag.ToString();
-            FrmOffers frmOffers = new FrmOffers(this, g_sConnectionString, g_sUser, 8 + Privilege, " WHERE OFFER = " + Whereoff + " ", "new_off_from_item", g_sDeptNr, Whereoff);
+            FrmOffers frmOffers = new FrmOffers(this, g_sConnectionString, g_sUser, 8 + (int)ViewMode.MODAL, " WHERE OFFER = " + Whereoff + " ", "new_off_from_item", g_sDeptNr, Whereoff);
         }
 
         /// <summary>

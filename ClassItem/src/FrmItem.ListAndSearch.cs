@@ -634,8 +634,7 @@ public partial class FrmItem : HelperForm
     private void button3_Click(object sender, System.EventArgs e)
     {
         int t = comboItemgroup.SelectedIndex ;
-		int editorMode = 512;
-	    ClassItemgrp.FrmItemGrp item  = new ClassItemgrp.FrmItemGrp(this,g_sConnectionString,g_sUser,8 + editorMode,"","",g_sDeptNr,"") ;
+	    ClassItemgrp.FrmItemGrp item  = new ClassItemgrp.FrmItemGrp(this,g_sConnectionString,g_sUser,8 + (int)ViewMode.MODAL,"","",g_sDeptNr,"") ;
         fillDepartment();
         int mod = g_iMode;
         comboItemgroup.SelectedIndex = t;
@@ -646,8 +645,7 @@ public partial class FrmItem : HelperForm
     private void button2_Click(object sender, System.EventArgs e)
     {
         int t = comboVat.SelectedIndex ;
-		int editorMode = 512;
-	    ClassVat.FrmVat item  = new ClassVat.FrmVat(this,g_sConnectionString,g_sUser,8 + editorMode,"","",g_sDeptNr,"") ;
+	    ClassVat.FrmVat item  = new ClassVat.FrmVat(this,g_sConnectionString,g_sUser,8 + (int)ViewMode.MODAL,"","",g_sDeptNr,"") ;
         fillVat();
         int mod = g_iMode;
         comboVat.SelectedIndex = t;
@@ -676,8 +674,7 @@ public partial class FrmItem : HelperForm
 
     private void button9_Click(object sender, EventArgs e)
     {
-        int editorMode = 512;
-        ClassSubcodes.FrmSubcodes item  = new ClassSubcodes.FrmSubcodes(this,g_sConnectionString,g_sUser,8 + editorMode,"","",g_sDeptNr) ;
+        ClassSubcodes.FrmSubcodes item  = new ClassSubcodes.FrmSubcodes(this,g_sConnectionString,g_sUser,8 + (int)ViewMode.MODAL,"","",g_sDeptNr) ;
         if (item.last_subset!="Avoid")
         {
             DataSet ds = new DataSet();

@@ -582,12 +582,7 @@ namespace ZalteDor.DalviRix.Manager.ClassItem
         {
             ZalteDor.DalviRix.Manager.ClassItemSearch.FrmItemSearch salesForm;
 
-            // The item type passed to the search is 8 + 512 = 520.
-            int  itemtype = 8;
-
-            itemtype += 512;
-
-            salesForm = new ZalteDor.DalviRix.Manager.ClassItemSearch.FrmItemSearch(this, g_sConnectionString, g_sUser, itemtype, "", "", g_sDeptNr, false);
+            salesForm = new ZalteDor.DalviRix.Manager.ClassItemSearch.FrmItemSearch(this, g_sConnectionString, g_sUser, 8 + (int)ViewMode.MODAL, "", "", g_sDeptNr, false);
 
             try
             {

@@ -667,7 +667,7 @@ namespace ZalteDor.DalviRix.Manager.ClassItem
             int iCurrency = comboCurrency.SelectedIndex;
             
             FrmCurrency dlg = new FrmCurrency(this,this.g_sConnectionString,this.g_sUser, 
-                8 + 512,"", "", this.g_sDeptNr,"");
+                8 + (int)ViewMode.MODAL,"", "", this.g_sDeptNr,"");
         
             this.fillCurrency();
             
