@@ -331,9 +331,7 @@ namespace ZalteDor.DalviRix.Manager.ClassItemgrp
 
 		private void button2_Click(object sender, System.EventArgs e)
 		{
-			// 256+256 is the permission value passed to the VAT form, and 8 is added to it.
-			int request_permission = 256+256;
-			new ZalteDor.DalviRix.Manager.ClassVat.FrmVat(this, g_sConnectionString, g_sUser, 8 + request_permission, "", "", g_sDeptNr, "");		
+			new ZalteDor.DalviRix.Manager.ClassVat.FrmVat(this, g_sConnectionString, g_sUser, 8 + (int)enViewMode.DIALOG, "", "", g_sDeptNr, "");		
 		}
 
 		private void buttonExit_Click(object sender, System.EventArgs e)
@@ -408,8 +406,7 @@ namespace ZalteDor.DalviRix.Manager.ClassItemgrp
 
 		private void button2_Click_1(object sender, System.EventArgs e)
 		{
-			int request_permission = 256+256;
-			new ZalteDor.DalviRix.Manager.ClassVat.FrmVat(this, g_sConnectionString, g_sUser, 8 + request_permission, "", "", g_sDeptNr, "");		
+			new ZalteDor.DalviRix.Manager.ClassVat.FrmVat(this, g_sConnectionString, g_sUser, 8 + (int)enViewMode.DIALOG, "", "", g_sDeptNr, "");		
 		}
 
 		private void FrmItemGrp_Resize(object sender, System.EventArgs e)
@@ -776,7 +773,7 @@ namespace ZalteDor.DalviRix.Manager.ClassItemgrp
 				if (salvato)
 				{
 					cod_itemgrp=Convert.ToInt32(this.textIdGrpNr.Text);
-					classRegister = CreateIstance("ClassRegisterManagement.dll", "ZalteDor.DalviRix.Manager.ClassRegisterManagement.FrmClassRegisterManagement", this.MdiParent, g_sConnectionString, g_sUser, true, 256+256, "", "", "", ""); 
+					classRegister = CreateIstance("ClassRegisterManagement.dll", "ZalteDor.DalviRix.Manager.ClassRegisterManagement.FrmClassRegisterManagement", this.MdiParent, g_sConnectionString, g_sUser, true, (int)enViewMode.DIALOG, "", "", "", ""); 
 					// The thirteen values are passed positionally to AppendVirtualKey: the
 					// caption, numeric layout values, three button images, two nulls, a number, a
 					// white colour and the group code as a string. The order must match that
