@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using Xceed.Grid;
 using ZalteDor.Components;
+using ZalteDor.DalviRix.Manager.ClassHelper;
 using ZalteDor.DalviRix.Manager.ClassSubcodesFromLoad;
 
 namespace ZalteDor.DalviRix.Manager.ClassLoadExMS {
@@ -68,15 +69,12 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExMS {
             comboS3.Text = "";
             comboS4.Text = "";
 
-            int global_in_subcode = 512;// aggiunta barcode bilanciati 
-            int intArtChar = global_in_subcode;
-
             DataRowView drv = (DataRowView)comboBox1.SelectedItem;
             // The first column of the selected comboBox1 row is passed on as the price list id. An
             // empty selection makes the cast or the index throw.
             int intidprice1 = Convert.ToInt32(drv.Row.ItemArray[0]);
 
-            ZalteDor.DalviRix.Manager.ClassItemSearch.FrmItemSearch newSearch = new ZalteDor.DalviRix.Manager.ClassItemSearch.FrmItemSearch(this, this.g_sConnectionString, this.g_sUser, 8 + intArtChar, "", "", Convert.ToString(intidprice1), false);
+            ZalteDor.DalviRix.Manager.ClassItemSearch.FrmItemSearch newSearch = new ZalteDor.DalviRix.Manager.ClassItemSearch.FrmItemSearch(this, this.g_sConnectionString, this.g_sUser, 8 + (int)ACTIONATTACHMENT.RUN_MODALE, "", "", Convert.ToString(intidprice1), false);
             try {
                 if (((object[])newSearch.array_out_itemsearch)[0].ToString() != "") {
                     GetItem(((object[])newSearch.array_out_itemsearch)[0].ToString());
