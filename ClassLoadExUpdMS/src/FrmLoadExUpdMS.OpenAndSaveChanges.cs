@@ -236,10 +236,9 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
 
 			try
 			{
-				int doc_code=520;
 				System.Data.DataRowView myrow=(System.Data.DataRowView)comboBox1.SelectedItem;
 				int causer= System.Convert.ToInt32(myrow.Row.ItemArray[0]);
-				FrmViewDocument FF = new FrmViewDocument(this,this.g_sConnectionString,this.g_sUser,doc_code,this.g_sWhere,"",System.Convert.ToString(causer),"LOAD");
+				FrmViewDocument FF = new FrmViewDocument(this,this.g_sConnectionString,this.g_sUser,8 + (int)ViewMode.MODAL,this.g_sWhere,"",System.Convert.ToString(causer),"LOAD");
 				// An empty out_session means no document was chosen, and the grid is left as it
 				// is.
 				if(FF.out_session!="")

@@ -445,14 +445,12 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
 				comboS3.Text="";
 				comboS4.Text="";
 				
-				// The flag is added to 8 to form the mode value passed to the search form.
-				int flag=512;
 				//----------riga aggiornamento giacenza di magazzino
 				DataRowView row2=(DataRowView)comboBox1.SelectedItem;
 				int val=Convert.ToInt32(row2.Row.ItemArray[0]);
 				//apre fin da subit il form	
                 ZalteDor.DalviRix.Manager.ClassItemSearch.FrmItemSearch u = new ZalteDor.DalviRix.Manager.ClassItemSearch.FrmItemSearch
-                               (this, g_sConnectionString, g_sUser, 8 + flag, "", "", Convert.ToString(val), false);    					
+                               (this, g_sConnectionString, g_sUser, 8 + (int)ViewMode.MODAL, "", "", Convert.ToString(val), false);    					
 				try
 				{
 					// An empty first element means no item was chosen, so nothing is loaded. Any
