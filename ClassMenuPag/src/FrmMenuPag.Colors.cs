@@ -471,14 +471,11 @@ namespace ZalteDor.DalviRix.Manager.ClassMenuPag
 		{
 			ZalteDor.DalviRix.Manager.ClassItemMenuPag.FrmItemMenuPag FrmItemMenuPag;
 			
-			// This value is added to the mode 8 passed to the item search form.
-			int ExclSpecial = 512;
-			
 			FrmItemMenuPag = new ZalteDor.DalviRix.Manager.ClassItemMenuPag.FrmItemMenuPag(
 				this, 
 				g_sConnectionString,
 				g_sUser,
-				8 + ExclSpecial,"","",g_sDeptNr,false);
+				8 + (int)ViewMode.MODAL,"","",g_sDeptNr,false);
 			
 			try
 			{
