@@ -812,11 +812,9 @@ namespace ZalteDor.DalviRix.Manager.ClassOffers
 
 		private void buttonAddItem_Click(object sender, System.EventArgs e)
 		{
-			// This value is added to the filter type, and the item grid is reloaded once the
-			// filter dialog has finished.
-			int ictrl = 512;
+			// The item grid is reloaded once the filter dialog has finished.
 			FrmFilter filter = new FrmFilter(this,g_sConnectionString,
-				g_sUser,((int)ControlsLib.FilterType.fEditOffer + ictrl),"","",this.g_sDeptNr, this.textOffer.Text);
+				g_sUser,((int)ControlsLib.FilterType.fEditOffer + (int)ViewMode.MODAL),"","",this.g_sDeptNr, this.textOffer.Text);
 			fillOfItem(this.textOffer.Text);
 		}
 
