@@ -533,9 +533,7 @@ namespace ZalteDor.DalviRix.Manager.ClassStation
 			//Funzioni che supportano MACRO
 			if(funzione.CompareTo("200")>=0&&funzione.CompareTo("220")<=0)
 			{
-				// Value 512 is added to the base style 8 that the other forms here receive.
-				int iStyle=512;
-				FrmMacroBuilder frmMacroBuilder=new FrmMacroBuilder (this,this.g_sConnectionString,this.g_sUser,8+iStyle,"","",funzione,macroCode);
+				FrmMacroBuilder frmMacroBuilder=new FrmMacroBuilder (this,this.g_sConnectionString,this.g_sUser,8+(int)ViewMode.MODAL,"","",funzione,macroCode);
 
 				// The builder is shown by its constructor; the last macro read here is the one
 				// chosen there, or the old code if nothing changed.
