@@ -185,8 +185,7 @@ namespace ZalteDor.DalviRix.Manager.ClassWinOffers {
 		private void buttonAddMGS_Click(System.Object sender, System.EventArgs e) {
 
 			FrmMGSForOffer FrmMGSForOffer1 = null;
-			int feature = 512;
-			FrmMGSForOffer1 = new FrmMGSForOffer(this, g_sConnectionString, g_sUser, 8 + feature, "", "", g_sDeptNr);
+			FrmMGSForOffer1 = new FrmMGSForOffer(this, g_sConnectionString, g_sUser, 8 + (int)ViewMode.MODAL, "", "", g_sDeptNr);
 
 			DataTable datatable = dsOfmgs1.Tables["OFHGS"];
 			// A category link needs all three parts. One empty part stops the add with the

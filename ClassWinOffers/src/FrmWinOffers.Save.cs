@@ -629,18 +629,17 @@ namespace ZalteDor.DalviRix.Manager.ClassWinOffers
 		}
 		private void buttonAddItem_Click(object sender, System.EventArgs e)
 		{
-			int iMode = 512;
-			// The mode passed to the filter dialog is 8 plus the flag 512. Afterwards the item
-			// grid is reloaded from the database, showing what the dialog stored.
+			// Afterwards the item grid is reloaded from the database, showing what the dialog
+			// stored.
 			// Opened from an item, in place of 033's offers form, the items are picked as 033 did: 002's
 			// FrmFilter stores them as the offer's subjects.
 			if (g_sDefault == "new_off_from_item")
 			{
-				new ZalteDor.DalviRix.Manager.ClassFilter.FrmFilter(this, g_sConnectionString, g_sUser, 8+iMode, "", "", g_sDeptNr, textOffer.Text);
+				new ZalteDor.DalviRix.Manager.ClassFilter.FrmFilter(this, g_sConnectionString, g_sUser, 8+(int)ViewMode.MODAL, "", "", g_sDeptNr, textOffer.Text);
 			}
 			else
 			{
-				FrmWinFilter FrmFilter = new FrmWinFilter(this, g_sConnectionString, g_sUser, 8+iMode, "", "", g_sDeptNr, textOffer.Text);
+				FrmWinFilter FrmFilter = new FrmWinFilter(this, g_sConnectionString, g_sUser, 8+(int)ViewMode.MODAL, "", "", g_sDeptNr, textOffer.Text);
 			}
 			fillOfItem(textOffer.Text);
 		}
