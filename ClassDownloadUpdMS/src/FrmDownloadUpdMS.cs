@@ -344,8 +344,8 @@ namespace ZalteDor.DalviRix.Manager.ClassDownloadUpdMS
 				Xceed.Grid.Collections.ReadOnlyDataRowList rows = ((Xceed.Grid.GridControl)grid).GetSortedDataRows(true);
 				Xceed.Grid.DataRow row = (Xceed.Grid.DataRow) sender;
 				int pos = rows.IndexOf(row);					
-				DialogResult playerResult = MessageBox.Show(m_ResourceManager.GetString("DEL_ITEM"), "", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
-				if(playerResult == DialogResult.Yes)
+				DialogResult answer = MessageBox.Show(m_ResourceManager.GetString("DEL_ITEM"), "", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
+				if(answer == DialogResult.Yes)
 				{
 					this.Cursor = Cursors.WaitCursor;
 					// The database keys are read from the current cell's row, not from the row
@@ -667,8 +667,8 @@ namespace ZalteDor.DalviRix.Manager.ClassDownloadUpdMS
 
 			if(modify)
 			{
-				DialogResult playerResult = MessageBox.Show(m_ResourceManager.GetString("CHANGES"), "", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
-				if(playerResult == DialogResult.Yes)
+				DialogResult answer = MessageBox.Show(m_ResourceManager.GetString("CHANGES"), "", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
+				if(answer == DialogResult.Yes)
 				{
 					// After a save the form has been closed, but the picker is still opened below.
 					buttonSave_Click(new object(), new EventArgs());
