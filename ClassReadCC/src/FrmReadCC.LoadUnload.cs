@@ -15,7 +15,7 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 
 	public partial class FrmReadCC : ZalteDor.DalviRix.Manager.ClassHelper.HelperForm
 	{
-		// 4643 separa il fixeddecimal dal metodo di caricamento crediti sul registratore di cassa nella tabella del componente di lettura
+		// separa il fixeddecimal dal metodo di caricamento crediti sul registratore di cassa nella tabella del componente di lettura
 		// gestione 'semplificata' errore display
 		private int GetIdSession()
 		{
@@ -59,7 +59,7 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
             base.Cursor = System.Windows.Forms.Cursors.Default;
 			return myInt;
 		}
-		//4643 funzione usata per caricare ed eliminare i valori di memoria (valutaria, punti..) sul driver
+		//funzione usata per caricare ed eliminare i valori di memoria (valutaria, punti..) sul driver
 		// restituisce false se non c'é la possibilità di fare l'operazione
 		public bool LoadUnload_onlyDb()
 		{
@@ -109,8 +109,8 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 					// The dataset is cleared first so that a failed fill leaves an empty grid
 					// instead of the results of the last search.
 					dsRelatedDebtors6.Clear(); 
-					// 4234 return all + lockup '*'
-					// 4643 aggiunto rec status <> 'A'
+					// return all + lockup '*'
+					// aggiunto rec status <> 'A'
 					if (textBoxLN.Text == "*" || textBoxVat.Text == "*")
 						helper.FillDataset(g_sConnectionString, CommandType.Text,
 							string.Format("select d.vatnr as \"VATNR\", d.lname as \"LAST NAME\", d.fname as \"NAME\", d.address as \"ADDRESS\", d.city as \"CITY\" ,d.debtor from debtors d where d.rec_status<>'A'", textBoxLN.Text, textBoxVat.Text),
@@ -121,7 +121,6 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 							string.Format("select d.vatnr as \"VATNR\", d.lname as \"LAST NAME\", d.fname as \"NAME\", d.address as \"ADDRESS\", d.city as \"CITY\" ,d.debtor from debtors d where (d.lname containing '{0}' or d.lname containing UPPER('{0}')) and (d.vatnr containing '{1}' or d.vatnr containing upper('{1}')) and d.rec_status<>'A' ", textBoxLN.Text.Replace("'", "''"), textBoxVat.Text.Replace("'", "''")),
 							dsRelatedDebtors6,
 							new string[] { "DEBTORS" });
-					//4077 - id
 					gridControl2.Select();
 				}
 			}
@@ -136,7 +135,7 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 		}
 		
 		//funzione nuova carica unica dove avviene lo speak con il regitratore di cassa .
-		// 4643: integrati i controlli con il modo programmazione
+		// integrati i controlli con il modo programmazione
 		public bool LoadUnload()
 		{
 			// The message slots are reset every time because myarray is a shared field and may
@@ -153,7 +152,6 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 			myarray[11] = "";
 			myarray[12] = "";
 			myarray[13] = "ECRDRIVER";
-			// 4640
 			OnCallBack(this, myarray);
 			// The flag must be set before WaitAnswer so that the wait loop has something to block
 			// on until the host sets ecr.
@@ -195,12 +193,11 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 						return false;
 					}
 					// memoria valutaria
-					// 4641 #9 #1=## .## è solo se c'é caricamento, quindi inserisce parametro di carica
+					// #9 #1=## .## è solo se c'é caricamento, quindi inserisce parametro di carica
 					// inoltre si è correlato al campo fixeddecimal della tabella station nel db
 					if (textBoxCCtype.Text == "01" && (textBoxV2a.Text != "" && textBoxV2a.Text != "0"))
 					{
 						if (caricaSoldiEcr(ref ecr))
-							// 4642
 							if (!MovimentazioneValoreCC())
 							{
 								Cursor = System.Windows.Forms.Cursors.Default;
@@ -232,7 +229,6 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 						// The result of the points database movement is not checked, so a failed
 						// write still lets the load report success.
 						if (caricaPuntiEcr(ref ecr))
-							// 4642
 							MovimentazionePuntiCC();
                             
 						else
@@ -275,13 +271,13 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 			}
 			return true;
 		}
-		//44643 carica punti sul registratore
+		//carica punti sul registratore
 		public bool caricaPuntiEcr(ref FrmEcrDriven ecr)
 		{
 			string puntiPag = "";
 			long ret = 0;
 			string outStr = "";
-			// 4643 gestisce correzione operativa.
+			// gestisce correzione operativa.
 			string mySetCmd = "#15 #1=1";
 			// registrare almeno un pagamento nel giornale di cassa 
 			// già fatto nella if di giù
@@ -302,7 +298,7 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 			myCmd = "#9 #4=145";
 			ret = ecr.EcrCmd(myCmd, ref outStr);
 
-			// 4643 nuova procedura di avoro per i punti che ora richiede due giri
+			// nuova procedura di avoro per i punti che ora richiede due giri
 			// 9/4/12 nuovo calcolo del numero di punti da caricare sul registratore della memoria di carte
 			string gPunti = "";
 			decimal a = 0;
@@ -329,7 +325,6 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
                     return false;
 					}
 			
-			// 4643
 			ret = ecr.EcrCmd(mySetCmd, ref outStr);
 			if (ret > 0)
 			{
@@ -444,7 +439,7 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 				return true;
 			}
 		}
-		// 4643 carica soldi sul registratore di cassa
+		// carica soldi sul registratore di cassa
 		public bool caricaSoldiEcr(ref FrmEcrDriven ecr)
 		{
 			string soldiPag = "";
@@ -494,7 +489,6 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 					"", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				return false;
 			}
-			// 4643
 			// 3 distinti giri per riesumare il caricamento
 			// giro 1: controllo se si è nello stato giusto e lo forza
 			ret = ecr.EcrCmd(mySetCmd, ref outStr);
