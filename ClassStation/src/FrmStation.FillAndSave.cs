@@ -63,7 +63,6 @@ namespace ZalteDor.DalviRix.Manager.ClassStation
                             checkLocked.CheckState = CheckState.Checked;
                         else
                             checkLocked.CheckState = CheckState.Unchecked;
-                        // #RP-196
                         if ((dr["AUTOLOCK"] == System.Convert.DBNull))
                             checkBoxAutolock.CheckState = CheckState.Unchecked;
                         else if (System.Convert.ToInt32(dr["AUTOLOCK"]) == 1)
