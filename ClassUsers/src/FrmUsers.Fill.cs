@@ -158,7 +158,7 @@ namespace ZalteDor.DalviRix.Manager.ClassUsers
                             this.radioButton1.Checked = true;
                         }
                     }
-                    /*aggiunta per campo FIXED_DECIMALS - refs. CC_3503 - 2008-05-23*/
+                    /*aggiunta per campo FIXED_DECIMALS - 2008-05-23*/
                     if ((Convert.IsDBNull(dr["FIXED_DECIMALS"])) || (Convert.ToInt32(dr["FIXED_DECIMALS"]) == 0))
                     {
                         checkBoxFixedDecimal.Checked = false;
