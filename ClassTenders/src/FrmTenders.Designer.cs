@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using ZalteDor.DalviRix.Manager.ClassHelper;
 using Xceed.Grid;
-using GridelX = Xceed.Grid;
 
 namespace ZalteDor
 {
