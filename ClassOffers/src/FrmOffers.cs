@@ -142,9 +142,9 @@ namespace ZalteDor.DalviRix.Manager.ClassOffers
 		//----------------------------------------------------------------------
 		private void fillForm()
 		{
-			if (g_iMode == 2)
+			if (g_iMode == g_iYANew)
 			{
-				g_iMode = 0;
+				g_iMode = g_iYANormal;
 			}
 			DataSet ds = new DataSet();
 			try
@@ -343,7 +343,7 @@ namespace ZalteDor.DalviRix.Manager.ClassOffers
 							checkBox8.Checked = true;
 						}
 						//------------------
-						g_iMode = 0;
+						g_iMode = g_iYANormal;
 						this.updateView();
 						
 				}
@@ -367,7 +367,7 @@ namespace ZalteDor.DalviRix.Manager.ClassOffers
 			p.Selected =true;
 
 			this.cleanForm();
-			g_iMode = 2;
+			g_iMode = g_iYANew;
 			this.updateView();
 			textOffer.ReadOnly = false;
 			DataSet ds = new DataSet();
@@ -614,7 +614,7 @@ namespace ZalteDor.DalviRix.Manager.ClassOffers
 			{
 				MessageBox.Show(exc.ToString());	
 			}
-			g_iMode = 0;
+			g_iMode = g_iYANormal;
 			this.updateView();
 			g_bFillForm = false;
 		}
@@ -831,7 +831,7 @@ namespace ZalteDor.DalviRix.Manager.ClassOffers
 			{
 				MessageBox.Show(exc.ToString());	
 			}
-			g_iMode = 0;
+			g_iMode = g_iYANormal;
 			this.updateView();
 			g_bFillForm = false;
 		}
