@@ -30,7 +30,7 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
 			this.Close();
 		}
 
-		// SqlQuote: the one copy built is in FrmLoadExUpdMS.PricesAndTerminal.cs.
+		// SqlQuote: the one copy built is in FrmLoadExUpdMS.CostsAndTerminal.cs.
 
 		private bool FillCurrency()
 		{	
