@@ -504,11 +504,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDueRegister
 
 				for(int i=0; i<this.gridControl2.SelectedRows.Count;i++)
 				{
-					bool seen=false;
-					for(int j=0;j<i;j++)
-						if(this.gridControl2.SelectedRows[j].ParentGroup==this.gridControl2.SelectedRows[i].ParentGroup)
-							seen=true;
-					if(seen)
+					if(documentSelectedBefore(i))
 						continue;
 					deptnr=System.Convert.ToInt32(((Xceed.Grid.CellRow)(this.gridControl2.SelectedRows[i].ParentGroup).GetSortedDataRows(true)[0]).Cells["DEPTNR"].Value);
 					nrdoc=System.Convert.ToString(((Xceed.Grid.CellRow)(this.gridControl2.SelectedRows[i].ParentGroup).GetSortedDataRows(true)[0]).Cells["NRDOC"].Value);

@@ -344,6 +344,18 @@ namespace ZalteDor.DalviRix.Manager.ClassDueRegister
 		
         #region computeChangeOnSimplePayment
 
+        /// <summary>
+        /// True when a selected row of gridControl2 before index i belongs to the same document
+        /// (group) as the selected row at i.
+        /// </summary>
+        private bool documentSelectedBefore(int i)
+        {
+            for (int j = 0; j < i; j++)
+                if (gridControl2.SelectedRows[j].ParentGroup == gridControl2.SelectedRows[i].ParentGroup)
+                    return true;
+            return false;
+        }
+
         private void computeChangeOnSimplePayment()
         {
             try
@@ -377,11 +389,7 @@ namespace ZalteDor.DalviRix.Manager.ClassDueRegister
                     while (amountOrig > (decimal)0 && i < this.gridControl2.SelectedRows.Count)
                     {
                         // A document already counted through another of its instalments is skipped.
-                        bool alreadyCounted = false;
-                        for (int j = 0; j < i; j++)
-                            if (gridControl2.SelectedRows[j].ParentGroup == gridControl2.SelectedRows[i].ParentGroup)
-                                alreadyCounted = true;
-                        if (alreadyCounted)
+                        if (documentSelectedBefore(i))
                         {
                             i++;
                             continue;
