@@ -210,8 +210,8 @@ namespace ZalteDor.DalviRix.Manager.ClassInventory
 					// by the search or adds a new row with stored data. A code not found is added
 					// as a yellow read-only row and counted for the warning.
 					if(temp.Tables[0].Rows.Count>0)												
-						if(item2.Tables[0].Select(String.Format("barcode={0}",barcode)).Length>0)
-							item2.Tables[0].Select(String.Format("barcode={0}",barcode))[0]["QT"]=qt;
+						if(item2.Tables[0].Select(String.Format("barcode='{0}'",escapeSql(barcode))).Length>0)
+							item2.Tables[0].Select(String.Format("barcode='{0}'",escapeSql(barcode)))[0]["QT"]=qt;
 						else{		
 							DataRow dr = gridControlExt1.DataRows.AddNew();
 							dr.Cells["BARCODE"].Value=temp.Tables[0].Rows[0]["BARCODE"];

@@ -1,10 +1,13 @@
 using System;
+using System.Collections;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using Xceed.Grid;
 using ZalteDor.Components;
 using ZalteDor.DalviRix.Manager;
 using ZalteDor.DalviRix.Manager.ClassInventory;
+using ZalteDor.DalviRix.Manager.IParser;
 
 namespace Manager.Tests
 {
@@ -29,6 +32,13 @@ namespace Manager.Tests
 			foreach (Row row in grid.HeaderRows)
 				if (row is ValueRow)
 					((ValueRow)row).Cells[field].Value = value;
+		}
+
+		/// <summary>The rows a terminal's file gave, handed to the form as its driver's ReadFileRow does.</summary>
+		private static void Terminal(FrmInventory form, string barcode, decimal qt)
+		{
+			typeof(FrmInventory).GetMethod("gestioneElementiLettiDaTerminalino", BindingFlags.NonPublic | BindingFlags.Instance)
+				.Invoke(form, new object[] { new ArrayList { new ReadRow { barcode = barcode, qt = qt } } });
 		}
 
 		[Fact]
@@ -116,6 +126,25 @@ namespace Manager.Tests
 			}
 			Assert.Equal(7m, Convert.ToDecimal(Db.Scalar("SELECT STOCK FROM STOCK WHERE DEPTNR = 1 AND ITEMNR = 'INV21C' AND S1 = ''")));
 			Assert.Equal(-3m, Convert.ToDecimal(Db.Scalar("SELECT FIRST 1 QT FROM MOVEMENTS WHERE ITEMNR = 'INV21C' AND TRANCAUSE = 'RET' ORDER BY IDMOV DESC")));
+		}
+
+		[Fact]
+		public void TerminalCountOfAShownBarcodeUpdatesItsRow()
+		{
+			Item("INV21T", "Terminal twenty-one T", "0021A0000042", 10);
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmInventory form = (FrmInventory)main.OpenModule("Stock count");
+				GridControl grid = Grid(form);
+				Filter(grid, "ITEM_DESC", "Terminal twenty-one");
+				using (Dialogs dialogs = new Dialogs())
+				{
+					Terminal(form, "0021A0000042", 6m);
+					Assert.Empty(dialogs.Texts);
+				}
+				Assert.Equal(1, grid.DataRows.Count);
+				Assert.Equal(6m, Convert.ToDecimal(Ui.Row(grid, "ITEMNR", "INV21T").Cells["QT"].Value));
+			}
 		}
 	}
 }
