@@ -341,7 +341,7 @@ namespace ZalteDor.DalviRix.Manager.ClassInventory
 			else
 				if((valueRow1.Cells["GROUP"].Value).ToString()!="")
 				{
-					where=where+and+string.Format(" ITEMGRP.GROUP_={0} ",(Convert.ToDecimal((valueRow1.Cells["GROUP"].Value))));
+					where=where+and+string.Format(" ITEMGRP.GROUP_='{0}' ",escapeSql((valueRow1.Cells["GROUP"].Value).ToString()));
 					and=" AND ";
 				}
 			// An empty criterion gives no WHERE clause, so the whole stock list is read one page

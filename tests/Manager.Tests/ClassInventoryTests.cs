@@ -146,5 +146,25 @@ namespace Manager.Tests
 				Assert.Equal(6m, Convert.ToDecimal(Ui.Row(grid, "ITEMNR", "INV21T").Cells["QT"].Value));
 			}
 		}
+
+		[Fact]
+		public void SearchWorksAfterAGroupThatIsNoNumber()
+		{
+			Item("INV21G", "Grouped twenty-one G", "2021000000042", 3);
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				Form form = main.OpenModule("Stock count");
+				GridControl grid = Grid(form);
+				Filter(grid, "GROUP", "abc");
+				using (Dialogs dialogs = new Dialogs())
+				{
+					Filter(grid, "ITEM_DESC", "Grouped twenty-one");
+					Assert.Equal(new[] { "DB ERROR" }, dialogs.Texts);
+				}
+				Filter(grid, "GROUP", "");
+				Filter(grid, "ITEM_DESC", "Grouped twenty-one G");
+				Assert.NotNull(Ui.Row(grid, "ITEMNR", "INV21G"));
+			}
+		}
 	}
 }
