@@ -166,5 +166,42 @@ namespace Manager.Tests
 				Assert.NotNull(Ui.Row(grid, "ITEMNR", "INV21G"));
 			}
 		}
+
+		[Fact]
+		public void BalancedRowPostsTheUnitOfStock()
+		{
+			Item("INV21U", "Unit twenty-one U", "2021000000059", 10);
+			Db.Execute("UPDATE ITEMM SET UMSTOCK = 3 WHERE ITEMNR = 'INV21U'");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				Form form = main.OpenModule("Stock count");
+				GridControl grid = Grid(form);
+				Filter(grid, "ITEM_DESC", "Unit twenty-one");
+				Xceed.Grid.DataRow row = Ui.Row(grid, "ITEMNR", "INV21U");
+				grid.CurrentRow = row;
+				grid.SelectedRows.Clear();
+				row.IsSelected = true;
+				row.Cells["QT"].Value = 8m;
+				using (Dialogs dialogs = new Dialogs())
+				{
+					dialogs.Answer = DialogResult.Yes;
+					Ui.Click(form, "buttonBalance");
+				}
+			}
+			Assert.Equal("3", Db.Scalar("SELECT FIRST 1 UM FROM MOVEMENTS WHERE ITEMNR = 'INV21U' AND TRANCAUSE = 'RET' ORDER BY IDMOV DESC"));
+		}
+
+		[Fact]
+		public void TerminalRowOfAnItemNotShownHasItsUnit()
+		{
+			Item("INV21V", "Unit twenty-one V", "2021000000066", 10);
+			Db.Execute("UPDATE ITEMM SET UMSTOCK = 3 WHERE ITEMNR = 'INV21V'");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmInventory form = (FrmInventory)main.OpenModule("Stock count");
+				Terminal(form, "2021000000066", 4m);
+				Assert.Equal("3", Ui.Row(Grid(form), "ITEMNR", "INV21V").Cells["UM"].Value);
+			}
+		}
 	}
 }
