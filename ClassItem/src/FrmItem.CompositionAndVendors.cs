@@ -25,9 +25,9 @@ namespace ZalteDor.DalviRix.Manager.ClassItem
 	{
         /// <summary>
         /// Replaces the current component row with the rows selected in the subcode dialog, each
-        /// added with the original description, consecutive positions and the S1 to S4 values. The
-        /// stored ITEMC record is deleted first, so the old row is gone from the database even
-        /// before the new rows are saved.
+        /// added with the original description, consecutive positions and the S1 to S4 values. With
+        /// rows selected, the stored ITEMC record is deleted first, so the old row is gone from the
+        /// database even before the new rows are saved.
         /// </summary>
         private void buttonSubcodes_Click(object sender, EventArgs e)
         {
@@ -52,9 +52,9 @@ namespace ZalteDor.DalviRix.Manager.ClassItem
                         FrmSubcodesFromLoad subcodesform = new FrmSubcodesFromLoad(this, g_sConnectionString, g_sUser,
                             527, g_sWhere, g_sDefault, g_sDeptNr, composition, itemnrsub, itemdescrsub, fx_ins, fx_tot, weight_tot);
 
-                        // The grid check counts all loaded rows, but only the selected rows are
-                        // copied; with none selected the original row is still removed.
-                        if (subcodesform.gridItems.DataRows.Count > 0)
+                        // Only the selected rows are copied; with none selected the original row
+                        // stays.
+                        if (subcodesform.gridItems.SelectedRows.Count > 0)
                         {
                             this.DelItemc(pluc, posp, textItemnr.Text);
                             gridComposition.CurrentCell.ParentRow.Remove();

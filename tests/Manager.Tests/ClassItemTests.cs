@@ -318,6 +318,34 @@ namespace Manager.Tests
 		}
 
 		[Fact]
+		public void ComponentStaysWhenNoVariantIsChosen()
+		{
+			Item("T42", "Composed item 3", "2000000000460");
+			Item("T43", "Component item 3", "2000000000477");
+			Db.Execute("UPDATE ITEMM SET COMPONENTS = 1 WHERE ITEMNR = 'T42'");
+			Db.Execute("UPDATE OR INSERT INTO ITEMC (ITEMNR, POS, PLUCODE, COUNT_, REC_STATUS) VALUES ('T42', 1, '2000000000477', 2, ' ') MATCHING (ITEMNR, POS)");
+			Db.Execute("DELETE FROM ITEMS WHERE ITEMNR = 'T43'");
+			Db.Execute("INSERT INTO ITEMS (ITEMNR, S1, S2, S3, S4, PRICE, REC_STATUS) VALUES ('T43', 'S', '', '', '', 1, ' ')");
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmItem form = Open(main);
+				Show(form, "T42", "Composed item 3");
+				Page(form, "tabComposition");
+				GridControl grid = Ui.Find<GridControl>(form, "gridComposition");
+				grid.CurrentCell = Ui.Row(grid, "PLUCODE", "2000000000477").Cells["PLUCODE"];
+				// The variants dialog is closed with OK and no variant chosen.
+				using (Answer<ZalteDor.DalviRix.Manager.ClassSubcodesFromLoad.FrmSubcodesFromLoad>(delegate(Form picker)
+				{
+					Ui.Find<GridControl>(picker, "gridItems").SelectedRows.Clear();
+					Ui.Click(picker, "buttonOk");
+				}))
+					Ui.Click(form, "buttonSubcodes");
+				Assert.NotNull(Ui.Row(grid, "PLUCODE", "2000000000477"));
+			}
+			Assert.Equal(2, Convert.ToInt32(Db.Scalar("SELECT COUNT_ FROM ITEMC WHERE ITEMNR = 'T42' AND POS = 1")));
+		}
+
+		[Fact]
 		public void SubcodeSetFillsTheVariants()
 		{
 			Item("T32", "Set item", "2000000000347");
