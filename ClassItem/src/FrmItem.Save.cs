@@ -277,12 +277,12 @@ namespace ZalteDor.DalviRix.Manager.ClassItem
 									// cell makes Convert.ToInt32 throw into the outer catch.
 									if (Convert.ToInt32(drow.Cells["ACTIVE_"].Value) == 1)
 									{
-										vendorP[23].Value = drow.Cells["OBSOLETE_DATE"].Value;
+										vendorP[23].Value = DBNull .Value;
 										vendorP[15].Value = 1;
 									}
 									else
 									{
-										vendorP[23].Value = DBNull .Value;
+										vendorP[23].Value = drow.Cells["OBSOLETE_DATE"].Value;
 										vendorP[15].Value = 0;
 									}
 									vendorP[24].Value = drow.Cells["PRIORITY"].Value;
