@@ -414,8 +414,8 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 
 		/// <summary>
 		/// Reads the card currently on the selected register and checks that it is the card shown
-		/// on the form. It returns false for a different card, an empty card, or a busy driver.
-		/// While help is set it skips the read and returns true.
+		/// on the form. It returns false for a failed read, a different card, an empty card, or a
+		/// busy driver. While help is set it skips the read and returns true.
 		/// </summary>
 		private bool controlloCorrispondenzaCC(string currentCardNumber)
 		{
@@ -478,6 +478,8 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 								System.Windows.Forms.MessageBoxIcon.Error);
 						}
 					}
+					else
+						ret=false;
 					rilascioDriver();
 					this.Cursor = System.Windows.Forms.Cursors.Default;
 				}

@@ -330,6 +330,31 @@ namespace Manager.Tests
 			Assert.Null(Db.Scalar("SELECT DEBTOR FROM DEBTCREDIT_ANAG WHERE CARDNR = '555555'"));
 		}
 
+		[Fact]
+		public void FailedCardReadStopsTheLoad()
+		{
+			SetupCard();
+			try
+			{
+				using (Dialogs d = new Dialogs())
+				using (FrmMain main = ManagerTests.StartMain())
+				{
+					FrmReadCC form = Read(main, Card);
+					Pick(form, "comboBox4", 90);
+					Ui.Find<ZalteDor.Components.MaskEdit>(form, "textBoxP2a").Text = "20";
+					// The register gives no reply when the card is read again.
+					AxCOECRCOMLib.AxCoEcrCom.Card = "";
+					Ui.Click(form, "buttonLoadUnload");
+					Assert.Equal(new string[] { "C c ERROR" }, d.Texts.ToArray());
+				}
+			}
+			finally
+			{
+				AxCOECRCOMLib.AxCoEcrCom.Card = "10";
+			}
+			Assert.Null(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = '123456' AND TENDERID = 90"));
+		}
+
 		// Chooses this test's tender (by id) in a tender combo, as the user does: other rows may list other tenders first.
 		private static void Pick(FrmReadCC form, string combo, int tender)
 		{
