@@ -493,27 +493,27 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 				this.dateTimePicker2.Value=new DateTime(2020,12,31);
 
 			// For T1 and C1 cards only textBox5 is editable. T2, C2 and every other type enable
-			// both amount boxes. All branches enable button2.
+			// both amount boxes. In every branch button2 is enabled only for a valid card.
 			if ((CARDTYPE=="T1") || (CARDTYPE=="C1"))
 			{
 				this.groupBox4.Visible = true;
 				this.textBox5.Enabled =  true;
 				this.textBox6.Enabled =  false;
-				this.button2.Enabled = true;				
+				this.button2.Enabled = this.textBox8.Text == this.m_ResourceManager.GetString("VALID_CARD");				
 			}
 			else if ((CARDTYPE=="T2") || (CARDTYPE=="C2"))
 			{
 				this.groupBox4.Visible = true;
                 this.textBox5.Enabled = true;
                 this.textBox6.Enabled = true;
-                this.button2.Enabled = true;				
+                this.button2.Enabled = this.textBox8.Text == this.m_ResourceManager.GetString("VALID_CARD");				
 			}
 			else
 			{
                 this.groupBox4.Visible = true;
                 this.textBox5.Enabled = true;
                 this.textBox6.Enabled = true;
-                this.button2.Enabled = true;				
+                this.button2.Enabled = this.textBox8.Text == this.m_ResourceManager.GetString("VALID_CARD");				
 			}
 		}
 

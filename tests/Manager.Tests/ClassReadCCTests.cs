@@ -331,6 +331,20 @@ namespace Manager.Tests
 		}
 
 		[Fact]
+		public void BlockedCardTakesNoMovement()
+		{
+			SetupCard();
+			Db.Execute("UPDATE DEBTCREDIT_ANAG SET REC_STATUS = 'B ' WHERE CARDNR = '123456'");
+			using (Dialogs d = new Dialogs())
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmReadCC form = Select(main);
+				Assert.Empty(d.Texts);
+				Assert.False(Ui.Find<Button>(form, "button2").Enabled);
+			}
+		}
+
+		[Fact]
 		public void FailedCardReadStopsTheLoad()
 		{
 			SetupCard();
