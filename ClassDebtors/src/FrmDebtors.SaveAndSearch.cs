@@ -584,9 +584,10 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
 			catch (Exception ex)
 			{
                 MessageBox.Show(ex.ToString());
+                return check;
 			}
             
-			// If the query failed, the DEBTORS table may not exist and this loop would throw.
+			// A failed query has returned above, as it leaves no DEBTORS table; the grid keeps its rows.
 			DataTable table = dataSet.Tables["DEBTORS"];
 			this.gridDebtors.DataRows.Clear();
 			foreach(System.Data.DataRow dataRow in table.Rows)

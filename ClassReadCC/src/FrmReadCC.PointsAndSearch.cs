@@ -303,8 +303,9 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 			}
 			catch(Exception e)
 			{
-				// On a query error the table may not exist. The code after this assumes it does.
+				// On a query error the table does not exist, so the grid keeps its rows.
 				MessageBox.Show(e.ToString());
+				return;
 			}
 			
 			DataTable dt = ds.Tables["DEBTORS"];

@@ -208,6 +208,26 @@ namespace Manager.Tests
 		}
 
 		[Fact]
+		public void SearchGoesOnAfterAFailedQuery()
+		{
+			Debtor("D9003", "Searched Debtor 9003", "12345678903");
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs dialogs = new Dialogs())
+			{
+				FrmDebtors form = Open(main);
+				GridControl grid = Ui.Find<GridControl>(form, "gridDebtors");
+				// The database cannot be reached for the first search.
+				string conn = form.g_sConnectionString;
+				form.g_sConnectionString = conn.Replace(".fdb", "-missing.fdb");
+				Filter(grid).Cells[1].Value = "debtor 9003";
+				Assert.Single(dialogs.Texts);
+				form.g_sConnectionString = conn;
+				Filter(grid).Cells[1].Value = "Searched debtor 9003";
+				Assert.NotNull(Ui.Row(grid, "D.DEBTOR", "D9003"));
+			}
+		}
+
+		[Fact]
 		public void NextAndPreviousBrowseTheDebtors()
 		{
 			Debtor("D9001", "  AAA first", "12345678901");

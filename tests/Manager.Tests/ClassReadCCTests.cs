@@ -192,15 +192,22 @@ namespace Manager.Tests
 			Db.Execute("DELETE FROM DEBTORS WHERE VATNR = 'IT777'");
 		}
 
+		// Types the value in the card register's filter cell of the field, as the user does.
+		private static Xceed.Grid.GridControl FilterCards(FrmReadCC form, string field, string value)
+		{
+			Xceed.Grid.GridControl cards = Ui.Find<Xceed.Grid.GridControl>(form, "gridControlExt1");
+			Xceed.Grid.ValueRow filter = (Xceed.Grid.ValueRow)cards.HeaderRows[0];
+			foreach (Xceed.Grid.Column column in cards.Columns)
+				if (column.FieldName == field)
+					filter.Cells[column.Index].Value = value;
+			return cards;
+		}
+
 		// Finds card 123456 in the card register (filter on the card number) and clicks its number, as the user does.
 		private static FrmReadCC Select(FrmMain main)
 		{
 			FrmReadCC form = Open(main);
-			Xceed.Grid.GridControl cards = Ui.Find<Xceed.Grid.GridControl>(form, "gridControlExt1");
-			Xceed.Grid.ValueRow filter = (Xceed.Grid.ValueRow)cards.HeaderRows[0];
-			foreach (Xceed.Grid.Column column in cards.Columns)
-				if (column.FieldName == "DEBTCREDIT_ANAG.CARDNR")
-					filter.Cells[column.Index].Value = "123456";
+			Xceed.Grid.GridControl cards = FilterCards(form, "DEBTCREDIT_ANAG.CARDNR", "123456");
 			Xceed.Grid.DataRow row = Ui.Row(cards, "DEBTCREDIT_ANAG.CARDNR", "123456");
 			cards.SelectedRows.Clear();
 			cards.SelectedRows.Add(row);
@@ -341,6 +348,23 @@ namespace Manager.Tests
 				FrmReadCC form = Select(main);
 				Assert.Empty(d.Texts);
 				Assert.False(Ui.Find<Button>(form, "button2").Enabled);
+			}
+		}
+
+		[Fact]
+		public void FailedSearchLeavesTheFilterWorking()
+		{
+			SetupCard();
+			using (Dialogs d = new Dialogs())
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmReadCC form = Open(main);
+				// The card type filter is on no column of the query, so the database refuses it.
+				FilterCards(form, "column8", "Gold");
+				Assert.Single(d.Texts);
+				FilterCards(form, "column8", "");
+				Xceed.Grid.GridControl cards = FilterCards(form, "DEBTCREDIT_ANAG.CARDNR", "123456");
+				Assert.NotNull(Ui.Row(cards, "DEBTCREDIT_ANAG.CARDNR", "123456"));
 			}
 		}
 
