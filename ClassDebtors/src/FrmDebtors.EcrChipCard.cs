@@ -346,11 +346,11 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
   
         /// <summary>
         /// Handles driver replies that are meant for this module. Messages sent by this form, and
-        /// messages with fewer than two parameters, are ignored.
+        /// messages with fewer than five parameters, are ignored.
         /// </summary>
         public override bool alertMsg(object hwnd, params object[] param)
         {
-            if (hwnd == this || param.GetUpperBound(0) < 1)
+            if (hwnd == this || param.GetUpperBound(0) < 4)
             {
                 return false;
             }

@@ -207,9 +207,8 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 			if (hwnd==this)
 				return false;
 
-			// At least two fields are needed before param[0] and param[1] are read. Note that
-			// param[4] is read on the next lines as well.
-			if(param.GetUpperBound(0) < 1)
+			// At least five fields are needed, as param[0] to param[4] are read below.
+			if(param.GetUpperBound(0) < 4)
 				return false;
 
 			myarray[3] = module;				// Module Name

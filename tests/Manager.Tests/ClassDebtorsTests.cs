@@ -228,6 +228,13 @@ namespace Manager.Tests
 		}
 
 		[Fact]
+		public void ShortMessageIsIgnored()
+		{
+			using (FrmMain main = ManagerTests.StartMain())
+				Assert.False(Open(main).alertMsg(main, new object[] { "WM_ECR_BUSY", null, null, "CC" }));
+		}
+
+		[Fact]
 		public void NextAndPreviousBrowseTheDebtors()
 		{
 			Debtor("D9001", "  AAA first", "12345678901");

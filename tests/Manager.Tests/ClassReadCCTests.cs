@@ -393,6 +393,14 @@ namespace Manager.Tests
 			Assert.Null(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = '123456' AND TENDERID = 90"));
 		}
 
+		[Fact]
+		public void ShortMessageIsIgnored()
+		{
+			Setup();
+			using (FrmMain main = ManagerTests.StartMain())
+				Assert.False(Open(main).alertMsg(main, new object[] { "WM_ECR_BUSY", null, null, "CC" }));
+		}
+
 		// Chooses this test's tender (by id) in a tender combo, as the user does: other rows may list other tenders first.
 		private static void Pick(FrmReadCC form, string combo, int tender)
 		{
