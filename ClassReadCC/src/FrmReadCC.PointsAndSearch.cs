@@ -279,8 +279,10 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 			}				
 
 			if (sCriteria.Length>0) sCriteria = " WHERE "+sCriteria ;
-			// Stores the criteria so the page buttons can rerun the same filter. Clearing
-			// inchanged afterwards re-enables the cell change handlers.
+			// Stores the criteria so the page buttons can rerun the same filter; a changed filter
+			// starts again at the first page. Clearing inchanged afterwards re-enables the cell
+			// change handlers.
+			if (sCriteria != this.g_sCriteria) g_iSkip = 0;
 			this.g_sCriteria = sCriteria ;
 			this.fillSearch();
 			this.inchanged = false;

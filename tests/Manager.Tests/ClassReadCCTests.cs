@@ -352,6 +352,32 @@ namespace Manager.Tests
 		}
 
 		[Fact]
+		public void NewFilterStartsOnTheFirstPage()
+		{
+			SetupCard();
+			// With these, debtor D900 has more cards than a page holds.
+			for (int i = 10; i < 30; i++)
+				Db.Execute("UPDATE OR INSERT INTO DEBTCREDIT_ANAG (CARDNR, CARDTYPE, CARDCOUNTER, DEPTNR, DEBTOR, DESC_, STARTVALIDITY, ENDVALIDITY, REC_STATUS) VALUES (@p0, 'C2', 1, 1, 'D900', 'Page', '2026-01-01', '2027-12-31', ' ') MATCHING (CARDNR, CARDTYPE, CARDCOUNTER)", "PAGE" + i);
+			try
+			{
+				using (Dialogs d = new Dialogs())
+				using (FrmMain main = ManagerTests.StartMain())
+				{
+					FrmReadCC form = Open(main);
+					FilterCards(form, "DEBTORS.DESC_", "Rossi Mario");
+					Ui.Click(form, "buttonNextPage");
+					Xceed.Grid.GridControl cards = FilterCards(form, "DEBTCREDIT_ANAG.CARDNR", "123456");
+					Assert.NotNull(Ui.Row(cards, "DEBTCREDIT_ANAG.CARDNR", "123456"));
+					Assert.Empty(d.Texts);
+				}
+			}
+			finally
+			{
+				Db.Execute("DELETE FROM DEBTCREDIT_ANAG WHERE CARDNR STARTING WITH 'PAGE'");
+			}
+		}
+
+		[Fact]
 		public void FailedSearchLeavesTheFilterWorking()
 		{
 			SetupCard();
