@@ -279,8 +279,10 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 			}				
 
 			if (sCriteria.Length>0) sCriteria = " WHERE "+sCriteria ;
-			// Stores the criteria so the page buttons can rerun the same filter. Clearing
-			// inchanged afterwards re-enables the cell change handlers.
+			// Stores the criteria so the page buttons can rerun the same filter; a changed filter
+			// starts again at the first page. Clearing inchanged afterwards re-enables the cell
+			// change handlers.
+			if (sCriteria != this.g_sCriteria) g_iSkip = 0;
 			this.g_sCriteria = sCriteria ;
 			this.fillSearch();
 			this.inchanged = false;
@@ -303,8 +305,9 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 			}
 			catch(Exception e)
 			{
-				// On a query error the table may not exist. The code after this assumes it does.
+				// On a query error the table does not exist, so the grid keeps its rows.
 				MessageBox.Show(e.ToString());
+				return;
 			}
 			
 			DataTable dt = ds.Tables["DEBTORS"];
@@ -493,27 +496,27 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 				this.dateTimePicker2.Value=new DateTime(2020,12,31);
 
 			// For T1 and C1 cards only textBox5 is editable. T2, C2 and every other type enable
-			// both amount boxes. All branches enable button2.
+			// both amount boxes. In every branch button2 is enabled only for a valid card.
 			if ((CARDTYPE=="T1") || (CARDTYPE=="C1"))
 			{
 				this.groupBox4.Visible = true;
 				this.textBox5.Enabled =  true;
 				this.textBox6.Enabled =  false;
-				this.button2.Enabled = true;				
+				this.button2.Enabled = this.textBox8.Text == this.m_ResourceManager.GetString("VALID_CARD");				
 			}
 			else if ((CARDTYPE=="T2") || (CARDTYPE=="C2"))
 			{
 				this.groupBox4.Visible = true;
                 this.textBox5.Enabled = true;
                 this.textBox6.Enabled = true;
-                this.button2.Enabled = true;				
+                this.button2.Enabled = this.textBox8.Text == this.m_ResourceManager.GetString("VALID_CARD");				
 			}
 			else
 			{
                 this.groupBox4.Visible = true;
                 this.textBox5.Enabled = true;
                 this.textBox6.Enabled = true;
-                this.button2.Enabled = true;				
+                this.button2.Enabled = this.textBox8.Text == this.m_ResourceManager.GetString("VALID_CARD");				
 			}
 		}
 

@@ -207,9 +207,8 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 			if (hwnd==this)
 				return false;
 
-			// At least two fields are needed before param[0] and param[1] are read. Note that
-			// param[4] is read on the next lines as well.
-			if(param.GetUpperBound(0) < 1)
+			// At least five fields are needed, as param[0] to param[4] are read below.
+			if(param.GetUpperBound(0) < 4)
 				return false;
 
 			myarray[3] = module;				// Module Name
@@ -414,8 +413,8 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 
 		/// <summary>
 		/// Reads the card currently on the selected register and checks that it is the card shown
-		/// on the form. It returns false for a different card, an empty card, or a busy driver.
-		/// While help is set it skips the read and returns true.
+		/// on the form. It returns false for a failed read, a different card, an empty card, or a
+		/// busy driver. While help is set it skips the read and returns true.
 		/// </summary>
 		private bool controlloCorrispondenzaCC(string currentCardNumber)
 		{
@@ -478,6 +477,8 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 								System.Windows.Forms.MessageBoxIcon.Error);
 						}
 					}
+					else
+						ret=false;
 					rilascioDriver();
 					this.Cursor = System.Windows.Forms.Cursors.Default;
 				}

@@ -192,15 +192,22 @@ namespace Manager.Tests
 			Db.Execute("DELETE FROM DEBTORS WHERE VATNR = 'IT777'");
 		}
 
+		// Types the value in the card register's filter cell of the field, as the user does.
+		private static Xceed.Grid.GridControl FilterCards(FrmReadCC form, string field, string value)
+		{
+			Xceed.Grid.GridControl cards = Ui.Find<Xceed.Grid.GridControl>(form, "gridControlExt1");
+			Xceed.Grid.ValueRow filter = (Xceed.Grid.ValueRow)cards.HeaderRows[0];
+			foreach (Xceed.Grid.Column column in cards.Columns)
+				if (column.FieldName == field)
+					filter.Cells[column.Index].Value = value;
+			return cards;
+		}
+
 		// Finds card 123456 in the card register (filter on the card number) and clicks its number, as the user does.
 		private static FrmReadCC Select(FrmMain main)
 		{
 			FrmReadCC form = Open(main);
-			Xceed.Grid.GridControl cards = Ui.Find<Xceed.Grid.GridControl>(form, "gridControlExt1");
-			Xceed.Grid.ValueRow filter = (Xceed.Grid.ValueRow)cards.HeaderRows[0];
-			foreach (Xceed.Grid.Column column in cards.Columns)
-				if (column.FieldName == "DEBTCREDIT_ANAG.CARDNR")
-					filter.Cells[column.Index].Value = "123456";
+			Xceed.Grid.GridControl cards = FilterCards(form, "DEBTCREDIT_ANAG.CARDNR", "123456");
 			Xceed.Grid.DataRow row = Ui.Row(cards, "DEBTCREDIT_ANAG.CARDNR", "123456");
 			cards.SelectedRows.Clear();
 			cards.SelectedRows.Add(row);
@@ -328,6 +335,96 @@ namespace Manager.Tests
 				AxCOECRCOMLib.AxCoEcrCom.Card = "10";
 			}
 			Assert.Null(Db.Scalar("SELECT DEBTOR FROM DEBTCREDIT_ANAG WHERE CARDNR = '555555'"));
+		}
+
+		[Fact]
+		public void BlockedCardTakesNoMovement()
+		{
+			SetupCard();
+			Db.Execute("UPDATE DEBTCREDIT_ANAG SET REC_STATUS = 'B ' WHERE CARDNR = '123456'");
+			using (Dialogs d = new Dialogs())
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmReadCC form = Select(main);
+				Assert.Empty(d.Texts);
+				Assert.False(Ui.Find<Button>(form, "button2").Enabled);
+			}
+		}
+
+		[Fact]
+		public void NewFilterStartsOnTheFirstPage()
+		{
+			SetupCard();
+			// With these, debtor D900 has more cards than a page holds.
+			for (int i = 10; i < 30; i++)
+				Db.Execute("UPDATE OR INSERT INTO DEBTCREDIT_ANAG (CARDNR, CARDTYPE, CARDCOUNTER, DEPTNR, DEBTOR, DESC_, STARTVALIDITY, ENDVALIDITY, REC_STATUS) VALUES (@p0, 'C2', 1, 1, 'D900', 'Page', '2026-01-01', '2027-12-31', ' ') MATCHING (CARDNR, CARDTYPE, CARDCOUNTER)", "PAGE" + i);
+			try
+			{
+				using (Dialogs d = new Dialogs())
+				using (FrmMain main = ManagerTests.StartMain())
+				{
+					FrmReadCC form = Open(main);
+					FilterCards(form, "DEBTORS.DESC_", "Rossi Mario");
+					Ui.Click(form, "buttonNextPage");
+					Xceed.Grid.GridControl cards = FilterCards(form, "DEBTCREDIT_ANAG.CARDNR", "123456");
+					Assert.NotNull(Ui.Row(cards, "DEBTCREDIT_ANAG.CARDNR", "123456"));
+					Assert.Empty(d.Texts);
+				}
+			}
+			finally
+			{
+				Db.Execute("DELETE FROM DEBTCREDIT_ANAG WHERE CARDNR STARTING WITH 'PAGE'");
+			}
+		}
+
+		[Fact]
+		public void FailedSearchLeavesTheFilterWorking()
+		{
+			SetupCard();
+			using (Dialogs d = new Dialogs())
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmReadCC form = Open(main);
+				// The card type filter is on no column of the query, so the database refuses it.
+				FilterCards(form, "column8", "Gold");
+				Assert.Single(d.Texts);
+				FilterCards(form, "column8", "");
+				Xceed.Grid.GridControl cards = FilterCards(form, "DEBTCREDIT_ANAG.CARDNR", "123456");
+				Assert.NotNull(Ui.Row(cards, "DEBTCREDIT_ANAG.CARDNR", "123456"));
+			}
+		}
+
+		[Fact]
+		public void FailedCardReadStopsTheLoad()
+		{
+			SetupCard();
+			try
+			{
+				using (Dialogs d = new Dialogs())
+				using (FrmMain main = ManagerTests.StartMain())
+				{
+					FrmReadCC form = Read(main, Card);
+					Pick(form, "comboBox4", 90);
+					Ui.Find<ZalteDor.Components.MaskEdit>(form, "textBoxP2a").Text = "20";
+					// The register gives no reply when the card is read again.
+					AxCOECRCOMLib.AxCoEcrCom.Card = "";
+					Ui.Click(form, "buttonLoadUnload");
+					Assert.Equal(new string[] { "C c ERROR" }, d.Texts.ToArray());
+				}
+			}
+			finally
+			{
+				AxCOECRCOMLib.AxCoEcrCom.Card = "10";
+			}
+			Assert.Null(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = '123456' AND TENDERID = 90"));
+		}
+
+		[Fact]
+		public void ShortMessageIsIgnored()
+		{
+			Setup();
+			using (FrmMain main = ManagerTests.StartMain())
+				Assert.False(Open(main).alertMsg(main, new object[] { "WM_ECR_BUSY", null, null, "CC" }));
 		}
 
 		// Chooses this test's tender (by id) in a tender combo, as the user does: other rows may list other tenders first.
