@@ -2161,7 +2161,7 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 				break;
 				case "03":
 				// An item line with no open receipt is logged as MISSOPN. rcptended makes the rest
-				// up to 07 be skipped.
+				// up to 07 be skipped, and 07 rolls back the transaction begun here.
 				if (closereceipt ==true) {
 					//inner debug section
 					log[0]="MISSOPN";
@@ -2169,7 +2169,7 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 					LogRefresh(this, log);
 					log[0]="";
 					log[2]="";
-					trans.Connection.BeginTransaction();
+					trans = connection.BeginTransaction();
 					rcptended = true;
 					break;
 				}
@@ -2227,7 +2227,7 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 					LogRefresh(this, log);
 					log[0]="";
 					log[2]="";
-					trans.Connection.BeginTransaction();
+					trans = connection.BeginTransaction();
 					rcptended = true;
 					break;
 				}

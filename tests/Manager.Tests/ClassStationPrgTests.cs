@@ -199,6 +199,15 @@ namespace Manager.Tests
 		}
 
 		[Fact]
+		public void RunSkipsAnItemLineOutsideAReceipt()
+		{
+			// After the first receipt's end, an item line and a close of no receipt: the loader logs them and goes on.
+			Memory(Receipt(395, "1") + "03,1,QA-101,1,4,Blue mug\n07,01,4\n08\n" + Receipt(396, "1"), "");
+			Run(true, false, delegate { return Loaded(396); });
+			Assert.True(Loaded(395) && Loaded(396));
+		}
+
+		[Fact]
 		public void AutomaticDownloadRunsAgainAndAgainAndLeavesNoLoaderBehind()
 		{
 			// The register takes a sale whenever its journal has been handed over, three in all; the loader refuses the
