@@ -95,7 +95,10 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 		private ArrayList log { get { if (threadlog == null) threadlog = new ArrayList(new string[] { "", "", "" }); return threadlog; } }
 
 		//external debug section
-		private ArrayList mov2db= new ArrayList();
+		// One for each thread, as log: the loader's report of its movements must not be emptied
+		// by the run's report of its totals, loaded meanwhile, before it is sent.
+		[ThreadStatic] private static ArrayList threadmov2db;
+		private ArrayList mov2db { get { if (threadmov2db == null) threadmov2db = new ArrayList(new string[] { "", "", "", "", "" }); return threadmov2db; } }
 		/*end tables section*/
 
 		//localize section

@@ -50,7 +50,8 @@ namespace Manager.Tests
 		}
 
 		// Starts a run on ECR 923 from the stations manager and waits (up to 90 s: the agent may wait 30 s for its status panel) until done says it is.
-		private static void Run(bool movements, bool totals, Func<bool> done)
+		// Before the run, watch is given the main window's agent.
+		private static void Run(bool movements, bool totals, Func<bool> done, Action<ClassAgent> watch = null)
 		{
 			ClassWinstoreTests.Winstore();
 			Db.Execute("UPDATE OR INSERT INTO STATION (STATION, COMPUTERNAME, FLAG, ID_STATION, ID_TIPO_ECR, REC_STATUS) VALUES (923, 'ECR923', 'D', 23, 1, ' ') MATCHING (STATION)");
@@ -58,6 +59,7 @@ namespace Manager.Tests
 			using (FrmMain main = ManagerTests.StartMain())
 			using (Dialogs dialogs = new Dialogs())
 			{
+				if (watch != null) watch((ClassAgent)typeof(FrmMain).GetField("m_Agent", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main));
 				FrmStationMng form = (FrmStationMng)main.OpenModule("Station runs");
 				CheckedListBox list = Ui.Find<CheckedListBox>(form, "checkedListBox1");
 				for (int i = 0; i < list.Items.Count; i++)
@@ -190,7 +192,12 @@ namespace Manager.Tests
 			Memory(journal, "1,15-12-26 10:30\n2,12\n");
 			const string tendered = "SELECT RTENDERTOTAL FROM RCPTHDR WHERE STATION = 23 AND RCPTNR = 300";
 			const string total = "SELECT TEXT1 FROM WIN_TOTALS WHERE ID_STATION = 23 AND LINETYPE = 2";
-			Run(true, true, delegate { return !(Db.Scalar(tendered) ?? DBNull.Value).Equals(DBNull.Value) && Db.Scalar(total) != null; });
+			// The steps the status panel is told of: the operation and its stage, the loader's as well.
+			List<string> steps = new List<string>();
+			Run(true, true, delegate { return !(Db.Scalar(tendered) ?? DBNull.Value).Equals(DBNull.Value) && Db.Scalar(total) != null; },
+				delegate(ClassAgent agent) { agent.RefreshAllComp += delegate(object sender, System.Collections.ArrayList list) { steps.Add(list[0] + " " + list[3]); return true; }; });
+			Assert.Contains("FTC PROCESSTOT", steps);
+			Assert.Contains("mov PROCESS", steps);
 			Assert.Equal(5m, Db.Scalar(tendered));
 			Assert.Equal("WS1", Db.Scalar("SELECT ITEMNR FROM RCPTDET WHERE STATION = 23 AND RCPTNR = 77 AND LINENR = 1"));
 			Assert.Equal(2m, Db.Scalar("SELECT ITEMCOUNT FROM RCPTDET WHERE STATION = 23 AND RCPTNR = 77 AND LINENR = 1"));
