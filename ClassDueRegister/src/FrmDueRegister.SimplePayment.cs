@@ -118,14 +118,14 @@ namespace ZalteDor.DalviRix.Manager.ClassDueRegister
 					i = 0;
 					// This re-reads the text box, so it matches the amount already checked above.
 					decimal remaining =Convert.ToDecimal(textBoxAmount.Text);
-					while  (remaining>0 && i < gridControl3.DataRows.Count)
+					while  (i < gridControl3.DataRows.Count)
 					{
 						Xceed.Grid.DataRow  aRow = gridControl3.DataRows[i];
 						decimal  valueRata = Convert.ToDecimal(((Xceed.Grid.CellRow)aRow).Cells["AMOUNT"].Value);
 						((Xceed.Grid.CellRow)gridControl3.DataRows[i]).Cells["column1"].Value=Math.Min(valueRata,remaining);
 						// Example: 100 entered over tranches of 30 and 80 puts 30 and 70 into
-						// column1 and leaves 0. Rows after the money runs out keep whatever
-						// column1 held before.
+						// column1 and leaves 0. Rows after the money runs out get 0, so no
+						// amount of an earlier preview stays in them.
 						remaining-=Math.Min(remaining,valueRata);
 						i++;							
 					}

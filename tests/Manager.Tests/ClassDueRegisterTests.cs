@@ -278,6 +278,37 @@ namespace Manager.Tests
 		}
 
 		[Fact]
+		public void AnInstalmentPaidAfterTwoPreviewsIsPaidInFull()
+		{
+			Debtor("D17PREVIEW", "Rossi Preview");
+			string nrdoc = null;
+			object seqnr = null;
+			decimal second = 0;
+			BehindTheRefusal(delegate(FrmDueRegister form)
+			{
+				Choose(form, "Rossi Preview", "D17PREVIEW");
+				Ui.Find<RadioButton>(form, "radioButton2").Checked = true;
+				GridControl grid = Ui.Find<GridControl>(form, "gridControl3");
+				Xceed.Grid.DataRow row = (Xceed.Grid.DataRow)grid.DataRows[1];
+				decimal first = Convert.ToDecimal(((Xceed.Grid.DataRow)grid.DataRows[0]).Cells["AMOUNT"].Value);
+				second = Convert.ToDecimal(row.Cells["AMOUNT"].Value);
+				nrdoc = Convert.ToString(row.Cells["NRDOC"].Value);
+				seqnr = row.Cells["SEQNR"].Value;
+				// A distributed payment previewed with 10 more than the first instalment, then with just that.
+				Ui.Find<TextBox>(form, "textBoxAmount").Text = Convert.ToString(first + 10);
+				Ui.Click(form, "buttonPaymentTot");
+				Ui.Find<TextBox>(form, "textBoxAmount").Text = Convert.ToString(first);
+				Ui.Click(form, "buttonPaymentTot");
+				// Then the second instalment alone is paid as it is.
+				grid.SelectedRows.Clear();
+				row.IsSelected = true;
+				Ui.Click(form, "buttonPaymentOk");
+				Ui.Click(form, "buttonPaymentCancel");
+			});
+			Assert.Equal(-second, Convert.ToDecimal(Db.Scalar("SELECT SUM(AMOUNT) FROM DUEREGISTER WHERE NRDOC = @p0 AND SEQNR = @p1 AND AMOUNT < 0", nrdoc, seqnr)));
+		}
+
+		[Fact]
 		public void TheViewsAreSwitchedBackAndForth()
 		{
 			Debtor("D17SWITCH", "Rossi Switch");
