@@ -165,10 +165,10 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
                             s4 = "";
                         }
 
-                        // Only rows the user removed or edited are sent. Added and unchanged rows
-                        // are skipped here. Removed rows get their old movement cancelled and a
+                        // Only rows the user edited or added are sent. Deleted and unchanged rows
+                        // are skipped here. Edited rows get their old movement cancelled and a
                         // new movement posted, all inside the same transaction.
-                        if (row.RowState == DataRowState.Deleted)
+                        if (row.RowState == DataRowState.Modified)
                         {
                             //CANCELLA
 
@@ -266,7 +266,7 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
 
                             nm[29].Value = row["TAX"] != DBNull.Value ? row["TAX"] : 0;
                             nm[30].Value = textNrdoc.Text;
-                            // num numbers the posted movements in save order. Removed and edited
+                            // num numbers the posted movements in save order. Edited and added
                             // rows share the same counter, starting from 0.
                             nm[36].Value = num++;
                             nm[37].Value = dateDate.Value;
@@ -276,7 +276,7 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
 
                         }
 
-                        if (row.RowState == DataRowState.Modified)
+                        if (row.RowState == DataRowState.Added)
                         {
                             if (row["DESC_"].ToString().Trim().Length > 50)
                                 l_descitm = row["DESC_"].ToString().Substring(0, 50);
@@ -298,7 +298,7 @@ namespace ZalteDor.DalviRix.Manager.ClassLoadExUpdMS
                                 inmu[7].Value = row["PRICE2"];
                                 inmu[8].Value = row["LISTPRICE"];
                                 inmu[9].Value = row["TAX"] != DBNull.Value ? row["TAX"] : 0;
-                                // Edited rows always send 1 here. Removed rows send the row's own
+                                // Added rows always send 1 here. Edited rows send the row's own
                                 // VAT_INCLUSE value instead.
                                 inmu[11].Value = 1;
                                 inmu[12].Value = comboCurrency.SelectedValue;
