@@ -95,7 +95,10 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 		private ArrayList log { get { if (threadlog == null) threadlog = new ArrayList(new string[] { "", "", "" }); return threadlog; } }
 
 		//external debug section
-		private ArrayList mov2db= new ArrayList();
+		// One for each thread, as log: the loader's report of its movements must not be emptied
+		// by the run's report of its totals, loaded meanwhile, before it is sent.
+		[ThreadStatic] private static ArrayList threadmov2db;
+		private ArrayList mov2db { get { if (threadmov2db == null) threadmov2db = new ArrayList(new string[] { "", "", "", "", "" }); return threadmov2db; } }
 		/*end tables section*/
 
 		//localize section
@@ -2161,7 +2164,7 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 				break;
 				case "03":
 				// An item line with no open receipt is logged as MISSOPN. rcptended makes the rest
-				// up to 07 be skipped.
+				// up to 07 be skipped, and 07 rolls back the transaction begun here.
 				if (closereceipt ==true) {
 					//inner debug section
 					log[0]="MISSOPN";
@@ -2169,7 +2172,7 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 					LogRefresh(this, log);
 					log[0]="";
 					log[2]="";
-					trans.Connection.BeginTransaction();
+					trans = connection.BeginTransaction();
 					rcptended = true;
 					break;
 				}
@@ -2227,7 +2230,7 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 					LogRefresh(this, log);
 					log[0]="";
 					log[2]="";
-					trans.Connection.BeginTransaction();
+					trans = connection.BeginTransaction();
 					rcptended = true;
 					break;
 				}

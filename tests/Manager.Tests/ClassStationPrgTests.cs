@@ -50,7 +50,8 @@ namespace Manager.Tests
 		}
 
 		// Starts a run on ECR 923 from the stations manager and waits (up to 90 s: the agent may wait 30 s for its status panel) until done says it is.
-		private static void Run(bool movements, bool totals, Func<bool> done)
+		// Before the run, watch is given the main window's agent.
+		private static void Run(bool movements, bool totals, Func<bool> done, Action<ClassAgent> watch = null)
 		{
 			ClassWinstoreTests.Winstore();
 			Db.Execute("UPDATE OR INSERT INTO STATION (STATION, COMPUTERNAME, FLAG, ID_STATION, ID_TIPO_ECR, REC_STATUS) VALUES (923, 'ECR923', 'D', 23, 1, ' ') MATCHING (STATION)");
@@ -58,6 +59,7 @@ namespace Manager.Tests
 			using (FrmMain main = ManagerTests.StartMain())
 			using (Dialogs dialogs = new Dialogs())
 			{
+				if (watch != null) watch((ClassAgent)typeof(FrmMain).GetField("m_Agent", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main));
 				FrmStationMng form = (FrmStationMng)main.OpenModule("Station runs");
 				CheckedListBox list = Ui.Find<CheckedListBox>(form, "checkedListBox1");
 				for (int i = 0; i < list.Items.Count; i++)
@@ -190,12 +192,26 @@ namespace Manager.Tests
 			Memory(journal, "1,15-12-26 10:30\n2,12\n");
 			const string tendered = "SELECT RTENDERTOTAL FROM RCPTHDR WHERE STATION = 23 AND RCPTNR = 300";
 			const string total = "SELECT TEXT1 FROM WIN_TOTALS WHERE ID_STATION = 23 AND LINETYPE = 2";
-			Run(true, true, delegate { return !(Db.Scalar(tendered) ?? DBNull.Value).Equals(DBNull.Value) && Db.Scalar(total) != null; });
+			// The steps the status panel is told of: the operation and its stage, the loader's as well.
+			List<string> steps = new List<string>();
+			Run(true, true, delegate { return !(Db.Scalar(tendered) ?? DBNull.Value).Equals(DBNull.Value) && Db.Scalar(total) != null; },
+				delegate(ClassAgent agent) { agent.RefreshAllComp += delegate(object sender, System.Collections.ArrayList list) { steps.Add(list[0] + " " + list[3]); return true; }; });
+			Assert.Contains("FTC PROCESSTOT", steps);
+			Assert.Contains("mov PROCESS", steps);
 			Assert.Equal(5m, Db.Scalar(tendered));
 			Assert.Equal("WS1", Db.Scalar("SELECT ITEMNR FROM RCPTDET WHERE STATION = 23 AND RCPTNR = 77 AND LINENR = 1"));
 			Assert.Equal(2m, Db.Scalar("SELECT ITEMCOUNT FROM RCPTDET WHERE STATION = 23 AND RCPTNR = 77 AND LINENR = 1"));
 			Assert.Equal("12", Db.Scalar(total));
 			Assert.Equal(new DateTime(2026, 12, 15, 10, 30, 0), Db.Scalar("SELECT TOTALDATE FROM WIN_TOTALS WHERE ID_STATION = 23 AND LINETYPE = 2"));
+		}
+
+		[Fact]
+		public void RunSkipsAnItemLineOutsideAReceipt()
+		{
+			// After the first receipt's end, an item line and a close of no receipt: the loader logs them and goes on.
+			Memory(Receipt(395, "1") + "03,1,QA-101,1,4,Blue mug\n07,01,4\n08\n" + Receipt(396, "1"), "");
+			Run(true, false, delegate { return Loaded(396); });
+			Assert.True(Loaded(395) && Loaded(396));
 		}
 
 		[Fact]
