@@ -178,7 +178,7 @@ namespace ZalteDor.Components
                         }
                         break;
                     case ValidationModes.MaskEdit:
-                        if (m_strUserMask == "")
+                        if (string.IsNullOrEmpty(m_strUserMask))
                             m_strUserMask = "Mask not set";
                         else
                         {

@@ -96,6 +96,18 @@ namespace Manager.Tests
 			}
 		}
 
+		// MaskEdit (056), whose boxes this form uses, has no tests of its own: its mask mode may be chosen before the mask.
+		[Fact]
+		public void MaskModeIsChosenBeforeTheMask()
+		{
+			using (MaskEdit box = new MaskEdit())
+			{
+				box.ValidationMode = MaskEdit.ValidationModes.MaskEdit;
+				box.MaskFormat = "##-##";
+				Assert.Equal("__-__", ((TextBox)box).Text);
+			}
+		}
+
 		[Fact]
 		public void MarkupGivesTheLinePrice()
 		{
