@@ -280,6 +280,9 @@ namespace ZalteDor.Components
                         m_strText = (m_bPositive ? "" : "-") + m_strParteIntera + m_strParteDecimale;
                         break;
                     case ValidationModes.MaskEdit:
+                    default:
+                        // Outside Currency mode the value is the text shown, whether typed or set.
+                        m_strText = base.Text;
                         break;
                 }
                 return m_strText;

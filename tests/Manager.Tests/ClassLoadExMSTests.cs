@@ -96,6 +96,25 @@ namespace Manager.Tests
 			}
 		}
 
+		// Typed over the box's text, as a user does, the discount gives the line cost too.
+		[Fact]
+		public void TypedDiscountGivesTheLineCost()
+		{
+			Item("T19T", "2000000019070", 10m, 12m);
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs d = new Dialogs())
+			{
+				FrmLoadExMS form = Open(main, "R19-8");
+				Type(form, "textItemnr", "T19T");
+				TextBox maskDisc1 = Ui.Find<TextBox>(form, "maskDisc1");
+				maskDisc1.SelectAll();
+				maskDisc1.SelectedText = "10";
+				Leave(maskDisc1);
+				Assert.Equal(9m, Convert.ToDecimal(Ui.Find<TextBox>(form, "maskCostAgg").Text));
+				Assert.Empty(d.Texts);
+			}
+		}
+
 		// MaskEdit (056), whose boxes this form uses, has no tests of its own: its mask mode may be chosen before the mask.
 		[Fact]
 		public void MaskModeIsChosenBeforeTheMask()
