@@ -393,11 +393,11 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore {
                             myHelperIns.FillDataset(s_ConnectionString,CommandType.Text,SQLSeleString,
                                 deleteDataSet,new string[] { "INSERT" });
                             deleteTable=deleteDataSet.Tables["INSERT"];
-                            // Rows are read from the local connection, and SP_WIN_ITEM also runs
-                            // on the local connection string.
+                            // Rows are read from the local connection, and SP_WIN_ITEM runs on the
+                            // target connection string.
                             foreach (DataRow s in selectTable.Rows) {
                                 DataHelper helper=DataHelperFactory.GetHelper(DataHelperType.SQL);
-                                using (IDbConnection conn=helper.CreateConnection(g_sConnectionString)) {
+                                using (IDbConnection conn=helper.CreateConnection(s_ConnectionString)) {
                                     IDbDataParameter[] paramsToUpdate=helper.DeriveParameters(conn,"SP_WIN_ITEM",false);
                                     if(conn.State == ConnectionState.Closed) conn.Open();
                                     IDbTransaction tran=conn.BeginTransaction();
