@@ -412,20 +412,22 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore
 				if (iRet == 0)
 					if (drivingEcr.CatchEcr())
 					{
-						// iRet keeps only the last send's code, so an earlier failure is hidden.
+						// iRet keeps only the last send's code, so an earlier failure is hidden. The
+						// update sends the department and operator files it built, named with "Up".
+						string up = update ? "Up" : "";
 						if (System.IO.File.Exists(g_sAppPath + "Winstore/" + station + "/EcrDetail.txt"))
 						{
 							lcmd = "@ Winstore\\" + station + @"\EcrDetail.txt, Winstore\" + station + @"\EcrDetail.log";
 							iRet = drivingEcr.EcrCmd(lcmd, ref lres);
 						}
-						if (System.IO.File.Exists(g_sAppPath + "Winstore/" + station + "/Group.txt"))
+						if (System.IO.File.Exists(g_sAppPath + "Winstore/" + station + "/Group" + up + ".txt"))
 						{
-							lcmd = "@ Winstore\\" + station + @"\Group.txt, Winstore\" + station + @"\Group.log";
+							lcmd = "@ Winstore\\" + station + @"\Group" + up + @".txt, Winstore\" + station + @"\Group" + up + ".log";
 							iRet = drivingEcr.EcrCmd(lcmd, ref lres);
 						}
-						if (System.IO.File.Exists(g_sAppPath + "Winstore/" + station + "/EcrOper.txt"))
+						if (System.IO.File.Exists(g_sAppPath + "Winstore/" + station + "/EcrOper" + up + ".txt"))
 						{
-							lcmd = "@ Winstore\\" + station + @"\EcrOper.txt, Winstore\" + station + @"\EcrOper.log";
+							lcmd = "@ Winstore\\" + station + @"\EcrOper" + up + @".txt, Winstore\" + station + @"\EcrOper" + up + ".log";
 							iRet = drivingEcr.EcrCmd(lcmd, ref lres);
 						}
 						drivingEcr.ReleaseEcr();
@@ -477,7 +479,10 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore
 				if (iRet == 0)
 					if (drivingEcr.CatchEcr())
 					{
-						lcmd = "@ Winstore\\" + station + @"\Dept.txt, Winstore\" + station + @"\Dept.log";
+						if (!update)
+							lcmd = "@ Winstore\\" + station + @"\Dept.txt, Winstore\" + station + @"\Dept.log";
+						else
+							lcmd = "@ Winstore\\" + station + @"\DeptUp.txt, Winstore\" + station + @"\DeptUp.log";
 						iRet = drivingEcr.EcrCmd(lcmd, ref lres);
 						drivingEcr.ReleaseEcr();
 					}

@@ -65,6 +65,21 @@ namespace Manager.Tests
 			}
 		}
 
+		// The departments' update sends the file it builds, not the full upload's.
+		[Fact]
+		public void DepartmentUpdateSendsItsOwnFile()
+		{
+			File.Delete(Path.Combine(Directory.CreateDirectory(Path.Combine(Winstore(), "91")).FullName, "Dept.txt"));
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				ClassEcrUpldStp upld = new ClassEcrUpldStp("91", ManagerTests.Conn, 1, 3);
+				main.Join(upld);
+				Assert.True(upld.claim_driver());
+				Assert.True(upld.upldGroup(true));
+				upld.Dispose();
+			}
+		}
+
 		[Fact]
 		public void ClaimIsRefusedWhileAnotherModuleHoldsTheRegister()
 		{
