@@ -69,11 +69,11 @@ namespace ZalteDor.DalviRix.Manager.ClassDebtors
 
 					if (this.textBoxFc.Text == "")
 					{//GENERA NUOVA TESSERA FIDELITY
-						// The query takes characters 8 to 12 of every stored card number, which is
-						// the 5-digit sequence after the 7-digit prefix, and returns the highest.
-						// An empty table gives 0. Unlike generaNumeroCard, this query does not
-						// filter on CARDTYPE.
-						dataHelper.FillDataset(g_sConnectionString, CommandType.Text, string.Format("SELECT COALESCE(MAX(substring(cardnr from 8 for 5)),0) as \"COUNT\" FROM DEBTCREDIT_ANAG"), ds, new string[]{"DEBTCREDIT_ANAG"});
+						// The query takes characters 8 to 12 of every stored loyalty card number,
+						// which is the 5-digit sequence after the 7-digit prefix, and returns the
+						// highest. An empty table gives 0. As in generaNumeroCard, chip cards,
+						// whose numbers are not built this way, are left out.
+						dataHelper.FillDataset(g_sConnectionString, CommandType.Text, string.Format("SELECT COALESCE(MAX(substring(cardnr from 8 for 5)),0) as \"COUNT\" FROM DEBTCREDIT_ANAG WHERE CARDTYPE IN ('T1','T2','T3')"), ds, new string[]{"DEBTCREDIT_ANAG"});
 
 						int cont = 0;
 						if (ds.Tables["DEBTCREDIT_ANAG"].Rows.Count > 0)
