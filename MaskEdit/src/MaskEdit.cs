@@ -178,7 +178,7 @@ namespace ZalteDor.Components
                         }
                         break;
                     case ValidationModes.MaskEdit:
-                        if (m_strUserMask == "")
+                        if (string.IsNullOrEmpty(m_strUserMask))
                             m_strUserMask = "Mask not set";
                         else
                         {
@@ -280,6 +280,9 @@ namespace ZalteDor.Components
                         m_strText = (m_bPositive ? "" : "-") + m_strParteIntera + m_strParteDecimale;
                         break;
                     case ValidationModes.MaskEdit:
+                    default:
+                        // Outside Currency mode the value is the text shown, whether typed or set.
+                        m_strText = base.Text;
                         break;
                 }
                 return m_strText;
