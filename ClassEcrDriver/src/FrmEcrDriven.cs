@@ -257,10 +257,9 @@ namespace ZalteDor.DalviRix.Manager.ClassEcrDriver
 
 		public override bool alertMsg(Object hwnd, params Object[] param)
 		{
-			// Messages this form sent to itself are ignored, and at least two parameters are
-			// required, or the switch cannot read param[0] and the handlers below cannot read
-			// param[3].
-			if (hwnd == this || param.GetUpperBound(0) < 1)
+			// Messages this form sent to itself are ignored, and at least five parameters are
+			// required, as param[0] to param[4] are read below.
+			if (hwnd == this || param.GetUpperBound(0) < 4)
 				return false;
 			bool ret	= true;
 			string connect;

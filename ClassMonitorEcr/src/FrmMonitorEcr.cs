@@ -1148,7 +1148,7 @@ namespace ZalteDor.DalviRix.Manager.ClassMonitorEcr {
 				return false;
 
 			// too short event param
-			if (param.GetUpperBound(0)<1)
+			if (param.GetUpperBound(0)<4)
 				return false;
 
 			//

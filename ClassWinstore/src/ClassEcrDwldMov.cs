@@ -211,9 +211,9 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore
         }
 
         public override bool alertMsg(object hwnd, params object[] param) {
-            // Ignores its own messages and arrays with fewer than two entries. Slots 3 and 4 are
-            // read, so shorter arrays throw.
-            if(hwnd==this || param.GetUpperBound(0)<1) return(false);
+            // Ignores its own messages and arrays with fewer than five entries, as slots 0 to 4
+            // are read.
+            if(hwnd==this || param.GetUpperBound(0)<4) return(false);
             myarray[3] = moduleName;
             myarray[4] = param[4];
             switch (param[0].ToString()) {

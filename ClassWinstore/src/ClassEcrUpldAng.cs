@@ -118,12 +118,11 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore
         /// </summary>
 		public override bool alertMsg(object hwnd, params object[] param)
 		{
-			// Ignores messages this instance sent itself and arrays with fewer than two elements.
-			if (hwnd == this || param.GetUpperBound(0) < 1)
+			// Ignores messages this instance sent itself and arrays with fewer than five elements,
+			// as param[0] to param[4] are read.
+			if (hwnd == this || param.GetUpperBound(0) < 4)
 				return false;
 			myarray[3] = module;
-			// Reading param[4] needs at least five elements, although the check above only ensures
-			// two.
 			myarray[4] = param[4];
 		switch (param[0].ToString()) {
 			case "WM_ABORT_ECR":

@@ -630,7 +630,7 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore
         /// </summary>
 		public override bool alertMsg(object hwnd, params object[] param)
 		{
-			if (hwnd == this || param.GetUpperBound(0) < 1)
+			if (hwnd == this || param.GetUpperBound(0) < 4)
 				return false;
 			myarray[3] = module;
 			myarray[4] = param[4];
