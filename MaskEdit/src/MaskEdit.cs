@@ -761,10 +761,10 @@ namespace ZalteDor.Components
         private void MaskEdit_KeyPress(object sender, KeyPressEventArgs e)
         {
             erpShowRequired.SetError(this, "");
-            // Back, Return and Escape are swallowed here because KeyDown has already applied
-            // Backspace itself; letting the TextBox process the character would edit the text a
-            // second time.
-            if (e.KeyChar == (char)((int)(Keys.Back)) || e.KeyChar == (char)((int)(Keys.Return)) || e.KeyChar == (char)((int)(Keys.Escape)))
+            // Return and Escape are swallowed here, and so is Back in Currency and MaskEdit modes,
+            // whose KeyDown has already applied Backspace itself; letting the TextBox process the
+            // character would edit the text a second time. In other modes the TextBox applies it.
+            if (e.KeyChar == (char)((int)(Keys.Back)) && (ValidationMode == ValidationModes.Currency || ValidationMode == ValidationModes.MaskEdit) || e.KeyChar == (char)((int)(Keys.Return)) || e.KeyChar == (char)((int)(Keys.Escape)))
             {
                 e.Handled = true;
             }

@@ -127,6 +127,19 @@ namespace Manager.Tests
 			}
 		}
 
+		// Outside Currency and MaskEdit modes, whose KeyDown applies Backspace, the box leaves Backspace to the TextBox.
+		[Fact]
+		public void BackspaceIsLeftToTheTextBoxInFloatMode()
+		{
+			using (MaskEdit box = new MaskEdit())
+			{
+				box.ValidationMode = MaskEdit.ValidationModes.Float;
+				KeyPressEventArgs back = new KeyPressEventArgs('\b');
+				typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { back });
+				Assert.False(back.Handled);
+			}
+		}
+
 		[Fact]
 		public void MarkupGivesTheLinePrice()
 		{
