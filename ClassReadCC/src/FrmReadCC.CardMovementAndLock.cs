@@ -274,6 +274,8 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC {
                         conn.Close();
                         if (newState == "B ") this.textBox8.Text = m_ResourceManager.GetString("BLACK_CARD");
                         else this.textBox8.Text = m_ResourceManager.GetString("VALID_CARD");
+                        // As in the card details, movements may be posted on a valid card only.
+                        this.button2.Enabled = newState != "B ";
        
                     }
                     catch (Exception errD)

@@ -261,6 +261,7 @@ namespace Manager.Tests
 				d.Answer = DialogResult.Yes;
 				Ui.Click(form, "button3");
 				Assert.Equal(new string[] { "CARD LOCK q" }, d.Texts.ToArray());
+				Assert.False(Ui.Find<Button>(form, "button2").Enabled);
 			}
 			Assert.Equal("B ", Db.Scalar("SELECT REC_STATUS FROM DEBTCREDIT_ANAG WHERE CARDNR = '123456'"));
 		}
