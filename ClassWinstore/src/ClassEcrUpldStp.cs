@@ -413,7 +413,7 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore
 					if (drivingEcr.CatchEcr())
 					{
 						// iRet keeps only the last send's code, so an earlier failure is hidden. The
-						// update sends the department and operator files it built, named with "Up".
+						// update sends the group and operator files it built, named with "Up".
 						string up = update ? "Up" : "";
 						if (System.IO.File.Exists(g_sAppPath + "Winstore/" + station + "/EcrDetail.txt"))
 						{
