@@ -107,6 +107,7 @@ namespace Manager.Tests
 		public void CountedDifferenceIsPostedToStock()
 		{
 			Item("INV21C", "Balanced twenty-one C", "2021000000035", 10);
+			Db.Execute("UPDATE ITEMM SET UMSTOCK = 3 WHERE ITEMNR = 'INV21C'");
 			using (FrmMain main = ManagerTests.StartMain())
 			{
 				Form form = main.OpenModule("Stock count");
@@ -126,6 +127,8 @@ namespace Manager.Tests
 			}
 			Assert.Equal(7m, Convert.ToDecimal(Db.Scalar("SELECT STOCK FROM STOCK WHERE DEPTNR = 1 AND ITEMNR = 'INV21C' AND S1 = ''")));
 			Assert.Equal(-3m, Convert.ToDecimal(Db.Scalar("SELECT FIRST 1 QT FROM MOVEMENTS WHERE ITEMNR = 'INV21C' AND TRANCAUSE = 'RET' ORDER BY IDMOV DESC")));
+			// The movement is posted with the item's unit of stock.
+			Assert.Equal("3", Db.Scalar("SELECT FIRST 1 UM FROM MOVEMENTS WHERE ITEMNR = 'INV21C' AND TRANCAUSE = 'RET' ORDER BY IDMOV DESC"));
 		}
 
 		[Fact]
@@ -165,30 +168,6 @@ namespace Manager.Tests
 				Filter(grid, "ITEM_DESC", "Grouped twenty-one G");
 				Assert.NotNull(Ui.Row(grid, "ITEMNR", "INV21G"));
 			}
-		}
-
-		[Fact]
-		public void BalancedRowPostsTheUnitOfStock()
-		{
-			Item("INV21U", "Unit twenty-one U", "2021000000059", 10);
-			Db.Execute("UPDATE ITEMM SET UMSTOCK = 3 WHERE ITEMNR = 'INV21U'");
-			using (FrmMain main = ManagerTests.StartMain())
-			{
-				Form form = main.OpenModule("Stock count");
-				GridControl grid = Grid(form);
-				Filter(grid, "ITEM_DESC", "Unit twenty-one");
-				Xceed.Grid.DataRow row = Ui.Row(grid, "ITEMNR", "INV21U");
-				grid.CurrentRow = row;
-				grid.SelectedRows.Clear();
-				row.IsSelected = true;
-				row.Cells["QT"].Value = 8m;
-				using (Dialogs dialogs = new Dialogs())
-				{
-					dialogs.Answer = DialogResult.Yes;
-					Ui.Click(form, "buttonBalance");
-				}
-			}
-			Assert.Equal("3", Db.Scalar("SELECT FIRST 1 UM FROM MOVEMENTS WHERE ITEMNR = 'INV21U' AND TRANCAUSE = 'RET' ORDER BY IDMOV DESC"));
 		}
 
 		[Fact]
