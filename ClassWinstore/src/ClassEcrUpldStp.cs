@@ -596,7 +596,7 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore
 			myarray[13] = "ECRDRIVER";
 			OnCallBack(this, myarray);
 			inWaitAnswer = true;
-			return WaitAnswer();
+			return WaitAnswer() && result;
 		}
 		// #( procedure WaitAnswer
 
@@ -619,9 +619,9 @@ namespace ZalteDor.DalviRix.Manager.ClassWinstore
 				segs = ts.Seconds;
 			}
 			while (inWaitAnswer && (segs < segs_max));
-			// Returns the value of result, not whether a reply arrived, so a timeout reports
-			// whatever result last held.
-			return result;
+			// True when an answer arrived before the timeout, whether it granted the register or
+			// refused it.
+			return !inWaitAnswer;
 		}
 		// #( function alertMsg
 

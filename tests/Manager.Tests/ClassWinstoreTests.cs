@@ -80,6 +80,27 @@ namespace Manager.Tests
 			}
 		}
 
+		// While the automatic download holds the register the driver answers no claim of this module, so the
+		// claim ends at its time limit: it fails, though the upload before it went well.
+		[Fact]
+		public void ClaimWithNoAnswerFailsAfterAnUploadThatWentWell()
+		{
+			Winstore();
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				ClassEcrUpldStp upld = new ClassEcrUpldStp("91", ManagerTests.Conn, 1, 3);
+				main.Join(upld);
+				Assert.True(upld.claim_driver());
+				Assert.True(upld.upldVat());
+				HelperForm auto = new HelperForm();
+				main.Join(auto);
+				auto.OnCallBack(auto, new object[] { "WM_USE_ECR", "", "", "AUTO", "A", "", "", "", "", "", "", "", "", "ECRDRIVER" });
+				Assert.False(upld.claim_driver());
+				upld.Dispose();
+				auto.Dispose();
+			}
+		}
+
 		[Fact]
 		public void ClaimIsRefusedWhileAnotherModuleHoldsTheRegister()
 		{
