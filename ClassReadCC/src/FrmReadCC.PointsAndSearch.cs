@@ -482,6 +482,7 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 			{
 				MessageBox.Show(m_ResourceManager.GetString("GENERIC_DB_ERR"),"",MessageBoxButtons.OK,MessageBoxIcon.Error);
 				ex.ToString();
+				return;
 			}
 			// Validity is read from the first row, because every row of this card repeats the same
 			// dates.

@@ -211,9 +211,14 @@ namespace Manager.Tests
 			Xceed.Grid.DataRow row = Ui.Row(cards, "DEBTCREDIT_ANAG.CARDNR", "123456");
 			cards.SelectedRows.Clear();
 			cards.SelectedRows.Add(row);
+			ClickNumber(row);
+			return form;
+		}
+
+		private static void ClickNumber(Xceed.Grid.DataRow row)
+		{
 			typeof(Xceed.Grid.GridElement).GetMethod("Raise", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
 				.Invoke(row.Cells["DEBTCREDIT_ANAG.CARDNR"], new object[] { "Click", EventArgs.Empty });
-			return form;
 		}
 
 		[Fact]
@@ -229,6 +234,10 @@ namespace Manager.Tests
 				Xceed.Grid.DataRow balance = Ui.Row(Ui.Find<Xceed.Grid.GridControl>(form, "gridControlExt2"), "TENDERID", 90);
 				Assert.Equal(40m, Convert.ToDecimal(balance.Cells["AMOUNT"].Value));
 				Assert.Equal("Gold", Ui.Find<TextBox>(form, "textBox3").Text);
+				// The details cannot be read: the error is shown and the click ends there.
+				form.g_sConnectionString = form.g_sConnectionString.Replace(".fdb", "-missing.fdb");
+				ClickNumber(Ui.Row(Ui.Find<Xceed.Grid.GridControl>(form, "gridControlExt1"), "DEBTCREDIT_ANAG.CARDNR", "123456"));
+				Assert.Equal(new string[] { "GENERIC DB ERR" }, d.Texts.ToArray());
 			}
 		}
 
