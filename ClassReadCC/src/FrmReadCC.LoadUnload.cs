@@ -226,11 +226,16 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 					// memoria punti-promozioni
 					if (textBoxP2a.Text != "" && textBoxP2a.Text != "0")
 					{
-						// The result of the points database movement is not checked, so a failed
-						// write still lets the load report success.
 						if (caricaPuntiEcr(ref ecr))
-							MovimentazionePuntiCC();
-                            
+						{
+							if (!MovimentazionePuntiCC())
+							{
+								Cursor = System.Windows.Forms.Cursors.Default;
+								ecr.ReleaseEcr();
+								rilascioDriver();
+								return false;
+							}
+						}
 						else
 							return false;
                         mySetCmd = "#15 #1=1";

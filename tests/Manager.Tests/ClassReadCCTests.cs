@@ -430,6 +430,30 @@ namespace Manager.Tests
 		}
 
 		[Fact]
+		public void FailedPointsMovementFailsTheLoad()
+		{
+			SetupCard();
+			try
+			{
+				using (Dialogs d = new Dialogs())
+				using (FrmMain main = ManagerTests.StartMain())
+				{
+					FrmReadCC form = Read(main, Card);
+					Pick(form, "comboBox4", 90);
+					Ui.Find<ZalteDor.Components.MaskEdit>(form, "textBoxP2a").Text = "20";
+					// The points reach the register, but the database cannot be reached for their movement.
+					form.g_sConnectionString = form.g_sConnectionString.Replace(".fdb", "-missing.fdb");
+					Assert.False(form.LoadUnload());
+					Assert.Contains("GENERIC DB ERR", d.Texts);
+				}
+			}
+			finally
+			{
+				AxCOECRCOMLib.AxCoEcrCom.Card = "10";
+			}
+		}
+
+		[Fact]
 		public void ShortMessageIsIgnored()
 		{
 			Setup();
