@@ -901,8 +901,8 @@ namespace ZalteDor.DalviRix.Manager.ClassReadCC
 			}
 			
 				
-			// Nothing is loaded when both points and value are zero.
-			if (Convert.ToInt32(this.textBoxP2a.Text)!=0 || Convert.ToDecimal(this.textBoxV2a.Text)!=0 ) 
+			// Nothing is loaded when both points and value are zero or blank.
+			if ((this.textBoxP2a.Text.Trim()!="" && Convert.ToInt32(this.textBoxP2a.Text)!=0) || (this.textBoxV2a.Text.Trim()!="" && Convert.ToDecimal(this.textBoxV2a.Text)!=0) ) 
 			{
 				int index = this.comboBox1.SelectedIndex;
 				int ecrpos=Convert.ToInt32(dsStation1.Tables["STATION"].Rows[index]["STATION"]);

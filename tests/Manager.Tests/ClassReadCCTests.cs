@@ -144,16 +144,23 @@ namespace Manager.Tests
 					Ui.Find<ZalteDor.Components.MaskEdit>(form, "textBoxV2a").Text = "7.5";
 					Ui.Click(form, "buttonLoadUnload");
 					Assert.Empty(d.Texts);
+					// The cents reach the register: 25.00 on the card and 7.50 loaded.
+					Assert.Equal("32.50", AxCOECRCOMLib.AxCoEcrCom.Card.Split(',')[8]);
+					// Value alone, the points box left blank.
+					Pick(form, "comboBox3", 1);
+					Ui.Find<ZalteDor.Components.MaskEdit>(form, "textBoxP2a").Text = "";
+					Ui.Find<ZalteDor.Components.MaskEdit>(form, "textBoxV2a").Text = "2.5";
+					Ui.Click(form, "buttonLoadUnload");
+					Assert.Empty(d.Texts);
 				}
-				// The cents reach the register: 25.00 on the card and 7.50 loaded.
-				Assert.Equal("32.50", AxCOECRCOMLib.AxCoEcrCom.Card.Split(',')[8]);
+				Assert.Equal("35.00", AxCOECRCOMLib.AxCoEcrCom.Card.Split(',')[8]);
 			}
 			finally
 			{
 				AxCOECRCOMLib.AxCoEcrCom.Card = "10";
 			}
 			Assert.Equal(20m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = '123456' AND TENDERID = 90")));
-			Assert.Equal(7.5m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = '123456' AND TENDERID = 1")));
+			Assert.Equal(10m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = '123456' AND TENDERID = 1")));
 		}
 
 		[Fact]
