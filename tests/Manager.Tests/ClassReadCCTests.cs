@@ -144,16 +144,23 @@ namespace Manager.Tests
 					Ui.Find<ZalteDor.Components.MaskEdit>(form, "textBoxV2a").Text = "7.5";
 					Ui.Click(form, "buttonLoadUnload");
 					Assert.Empty(d.Texts);
+					// The cents reach the register: 25.00 on the card and 7.50 loaded.
+					Assert.Equal("32.50", AxCOECRCOMLib.AxCoEcrCom.Card.Split(',')[8]);
+					// Value alone, the points box left blank.
+					Pick(form, "comboBox3", 1);
+					Ui.Find<ZalteDor.Components.MaskEdit>(form, "textBoxP2a").Text = "";
+					Ui.Find<ZalteDor.Components.MaskEdit>(form, "textBoxV2a").Text = "2.5";
+					Ui.Click(form, "buttonLoadUnload");
+					Assert.Empty(d.Texts);
 				}
-				// The cents reach the register: 25.00 on the card and 7.50 loaded.
-				Assert.Equal("32.50", AxCOECRCOMLib.AxCoEcrCom.Card.Split(',')[8]);
+				Assert.Equal("35.00", AxCOECRCOMLib.AxCoEcrCom.Card.Split(',')[8]);
 			}
 			finally
 			{
 				AxCOECRCOMLib.AxCoEcrCom.Card = "10";
 			}
 			Assert.Equal(20m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = '123456' AND TENDERID = 90")));
-			Assert.Equal(7.5m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = '123456' AND TENDERID = 1")));
+			Assert.Equal(10m, Convert.ToDecimal(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = '123456' AND TENDERID = 1")));
 		}
 
 		[Fact]
@@ -211,9 +218,14 @@ namespace Manager.Tests
 			Xceed.Grid.DataRow row = Ui.Row(cards, "DEBTCREDIT_ANAG.CARDNR", "123456");
 			cards.SelectedRows.Clear();
 			cards.SelectedRows.Add(row);
+			ClickNumber(row);
+			return form;
+		}
+
+		private static void ClickNumber(Xceed.Grid.DataRow row)
+		{
 			typeof(Xceed.Grid.GridElement).GetMethod("Raise", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
 				.Invoke(row.Cells["DEBTCREDIT_ANAG.CARDNR"], new object[] { "Click", EventArgs.Empty });
-			return form;
 		}
 
 		[Fact]
@@ -229,6 +241,10 @@ namespace Manager.Tests
 				Xceed.Grid.DataRow balance = Ui.Row(Ui.Find<Xceed.Grid.GridControl>(form, "gridControlExt2"), "TENDERID", 90);
 				Assert.Equal(40m, Convert.ToDecimal(balance.Cells["AMOUNT"].Value));
 				Assert.Equal("Gold", Ui.Find<TextBox>(form, "textBox3").Text);
+				// The details cannot be read: the error is shown and the click ends there.
+				form.g_sConnectionString = form.g_sConnectionString.Replace(".fdb", "-missing.fdb");
+				ClickNumber(Ui.Row(Ui.Find<Xceed.Grid.GridControl>(form, "gridControlExt1"), "DEBTCREDIT_ANAG.CARDNR", "123456"));
+				Assert.Equal(new string[] { "GENERIC DB ERR" }, d.Texts.ToArray());
 			}
 		}
 
@@ -418,6 +434,30 @@ namespace Manager.Tests
 				AxCOECRCOMLib.AxCoEcrCom.Card = "10";
 			}
 			Assert.Null(Db.Scalar("SELECT AMOUNT FROM DEBTCREDIT_SALDO WHERE CARDNR = '123456' AND TENDERID = 90"));
+		}
+
+		[Fact]
+		public void FailedPointsMovementFailsTheLoad()
+		{
+			SetupCard();
+			try
+			{
+				using (Dialogs d = new Dialogs())
+				using (FrmMain main = ManagerTests.StartMain())
+				{
+					FrmReadCC form = Read(main, Card);
+					Pick(form, "comboBox4", 90);
+					Ui.Find<ZalteDor.Components.MaskEdit>(form, "textBoxP2a").Text = "20";
+					// The points reach the register, but the database cannot be reached for their movement.
+					form.g_sConnectionString = form.g_sConnectionString.Replace(".fdb", "-missing.fdb");
+					Assert.False(form.LoadUnload());
+					Assert.Contains("GENERIC DB ERR", d.Texts);
+				}
+			}
+			finally
+			{
+				AxCOECRCOMLib.AxCoEcrCom.Card = "10";
+			}
 		}
 
 		[Fact]
