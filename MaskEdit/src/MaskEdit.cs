@@ -301,7 +301,10 @@ namespace ZalteDor.Components
                         decimal decNumero = ConvertStringDecimal(ref m_strText);
                         if (m_strText == "OK")
                         {
-                            m_strText = decNumero.ToString();
+                            // The sign goes to m_bPositive, as a typed '-' does; the parts hold
+                            // the digits alone.
+                            m_bPositive = decNumero >= 0;
+                            m_strText = Math.Abs(decNumero).ToString();
                             // The search relies on decimal.ToString in the current culture using
                             // the same character as the currency decimal separator.
                             int separador = m_strText.IndexOf(m_strDecimalSeparator, 0);
@@ -328,6 +331,7 @@ namespace ZalteDor.Components
                                 m_strParteDecimale = Convert.ToString(m_iDecimals > 0 ? m_strDecimalSeparator + new string('0', m_iDecimals) : "");
                             }
                             m_strDisplayText = PutThousandSep(m_strParteIntera) + m_strParteDecimale;
+                            this.ForeColor = m_bPositive ? Color.Black : Color.Red;
                         }
                         else
                             return;

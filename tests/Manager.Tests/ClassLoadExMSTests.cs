@@ -127,6 +127,23 @@ namespace Manager.Tests
 			}
 		}
 
+		// An amount set in Currency mode keeps its sign apart from the digits, as a typed minus does.
+		[Fact]
+		public void NegativeAmountSetInCurrencyModeKeepsItsSign()
+		{
+			using (MaskEdit box = new MaskEdit())
+			{
+				box.Decimals = 2;
+				box.ValidationMode = MaskEdit.ValidationModes.Currency;
+				box.Text = (-123.5m).ToString();
+				Assert.Equal("-123" + System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator + "50", ((TextBox)box).Text);
+				Assert.Equal(System.Drawing.Color.Red, box.ForeColor);
+				box.Text = 5m.ToString();
+				Assert.Equal(5m, Convert.ToDecimal(box.Text));
+				Assert.Equal(System.Drawing.Color.Black, box.ForeColor);
+			}
+		}
+
 		// Outside Currency and MaskEdit modes, whose KeyDown applies Backspace, the box leaves Backspace to the TextBox.
 		[Fact]
 		public void BackspaceIsLeftToTheTextBoxInFloatMode()
