@@ -162,10 +162,10 @@ namespace ZalteDor.DalviRix.Manager.ClassDrawerMng
 					if (obj.ToString().Length<numcharmoney) point_pos = point_pos+(numcharmoney-obj.ToString().Length);
 
 			
-					// insert "." as thousands separator
+					// insert "." as thousands separator, never right after a minus sign
 					int ptr_point = 1;
 					int contapunti = 0;
-					for (int i=num_write;i>1 ;i--) 
+					for (int i=num_write;i>(origin.StartsWith("-") ? 2 : 1) ;i--) 
 					{
 						if (ptr_point==3) 
 						{

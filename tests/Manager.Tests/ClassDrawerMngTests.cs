@@ -79,6 +79,24 @@ namespace Manager.Tests
 			}
 		}
 
+		// A department that paid out more than it took: its header and the day total keep the minus before the digits.
+		[Fact]
+		public void NegativeTotalsKeepTheirSign()
+		{
+			DateTime day = new DateTime(2026, 3, 16);
+			Day(day);
+			Db.Execute("UPDATE DRAWTOT SET RCVD = -234.5 WHERE DRAWERID = 4 AND DATE_ = @p0", day);
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmDrawerMng form = Open(main, day);
+				GridControl grid = Ui.Find<GridControl>(form, "grid1");
+				Assert.Equal("-184" + System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator + "50", Ui.Find<TextBox>(form, "maskTotal").Text);
+				string title = (string)typeof(GroupManagerRow).GetMethod("GetTitle", BindingFlags.NonPublic | BindingFlags.Instance)
+					.Invoke(grid.Groups[0].HeaderRows[0], null);
+				Assert.EndsWith(" -234,50", title);
+			}
+		}
+
 		[Fact]
 		public void NextAndPreviousDayChangeTheDay()
 		{
