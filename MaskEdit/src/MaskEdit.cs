@@ -402,6 +402,7 @@ namespace ZalteDor.Components
             m_strMaskWithPromptChar = m_strMaskWithPromptChar.Replace("9", m_strPromptChar);
             m_strMaskWithPromptChar = m_strMaskWithPromptChar.Replace("a", m_strPromptChar);
             m_strMaskWithPromptChar = m_strMaskWithPromptChar.Replace("&", m_strPromptChar);
+            m_strMaskWithPromptChar = m_strMaskWithPromptChar.Replace("$", m_strPromptChar);
             m_strDisplayText = m_strMaskWithPromptChar;
             base.Text = m_strDisplayText;
         }

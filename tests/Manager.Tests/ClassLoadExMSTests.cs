@@ -124,6 +124,9 @@ namespace Manager.Tests
 				box.ValidationMode = MaskEdit.ValidationModes.MaskEdit;
 				box.MaskFormat = "##-##";
 				Assert.Equal("__-__", ((TextBox)box).Text);
+				// '$' (a letter or a digit) is a place to fill too.
+				box.MaskFormat = "$$-##";
+				Assert.Equal("__-__", ((TextBox)box).Text);
 			}
 		}
 
