@@ -825,11 +825,13 @@ namespace ZalteDor.Components
         private void MaskHandler(object sender, KeyPressEventArgs e)
         {
             int iPos = this.SelectionStart;
-            // The typed character is checked against the mask code at the caret; past the end of
-            // the mask it is not checked.
+            // The typed character is checked against the mask code of the position it is written
+            // to, the first editable one at or after the caret (none left: not written, not
+            // checked); past the end of the mask it is not checked.
             if (iPos < this.m_strUserMask.Length)
             {
-                string strMask = m_strUserMask.Substring(iPos, 1);
+                iPos = m_strMaskWithPromptChar.IndexOf(m_strPromptChar, iPos);
+                string strMask = iPos > -1 ? m_strUserMask.Substring(iPos, 1) : "";
                 if (!ValidCharacter(strMask, e.KeyChar.ToString()))
                 {
                     erpShowError.SetError(this, "Warning");

@@ -130,6 +130,23 @@ namespace Manager.Tests
 			}
 		}
 
+		// A key typed on a fixed character of the mask goes to the next place, and is checked against that place's code.
+		[Fact]
+		public void KeyTypedOnAFixedCharacterIsCheckedForTheNextPlace()
+		{
+			using (MaskEdit box = new MaskEdit())
+			{
+				box.MaskFormat = "##-##";
+				box.ValidationMode = MaskEdit.ValidationModes.MaskEdit;
+				box.SelectionStart = 2;
+				typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { new KeyPressEventArgs('x') });
+				Assert.Equal("__-__", ((TextBox)box).Text);
+				box.SelectionStart = 2;
+				typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { new KeyPressEventArgs('7') });
+				Assert.Equal("__-7_", ((TextBox)box).Text);
+			}
+		}
+
 		// An amount set in Currency mode keeps its sign apart from the digits, as a typed minus does.
 		[Fact]
 		public void NegativeAmountSetInCurrencyModeKeepsItsSign()
