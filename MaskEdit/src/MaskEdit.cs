@@ -301,7 +301,10 @@ namespace ZalteDor.Components
                         decimal decNumero = ConvertStringDecimal(ref m_strText);
                         if (m_strText == "OK")
                         {
-                            m_strText = decNumero.ToString();
+                            // The sign goes to m_bPositive, as a typed '-' does; the parts hold
+                            // the digits alone.
+                            m_bPositive = decNumero >= 0;
+                            m_strText = Math.Abs(decNumero).ToString();
                             // The search relies on decimal.ToString in the current culture using
                             // the same character as the currency decimal separator.
                             int separador = m_strText.IndexOf(m_strDecimalSeparator, 0);
@@ -328,6 +331,7 @@ namespace ZalteDor.Components
                                 m_strParteDecimale = Convert.ToString(m_iDecimals > 0 ? m_strDecimalSeparator + new string('0', m_iDecimals) : "");
                             }
                             m_strDisplayText = PutThousandSep(m_strParteIntera) + m_strParteDecimale;
+                            this.ForeColor = m_bPositive ? Color.Black : Color.Red;
                         }
                         else
                             return;
@@ -398,6 +402,7 @@ namespace ZalteDor.Components
             m_strMaskWithPromptChar = m_strMaskWithPromptChar.Replace("9", m_strPromptChar);
             m_strMaskWithPromptChar = m_strMaskWithPromptChar.Replace("a", m_strPromptChar);
             m_strMaskWithPromptChar = m_strMaskWithPromptChar.Replace("&", m_strPromptChar);
+            m_strMaskWithPromptChar = m_strMaskWithPromptChar.Replace("$", m_strPromptChar);
             m_strDisplayText = m_strMaskWithPromptChar;
             base.Text = m_strDisplayText;
         }
@@ -820,11 +825,13 @@ namespace ZalteDor.Components
         private void MaskHandler(object sender, KeyPressEventArgs e)
         {
             int iPos = this.SelectionStart;
-            // The typed character is checked against the mask code at the caret; past the end of
-            // the mask it is not checked.
+            // The typed character is checked against the mask code of the position it is written
+            // to, the first editable one at or after the caret (none left: not written, not
+            // checked); past the end of the mask it is not checked.
             if (iPos < this.m_strUserMask.Length)
             {
-                string strMask = m_strUserMask.Substring(iPos, 1);
+                iPos = m_strMaskWithPromptChar.IndexOf(m_strPromptChar, iPos);
+                string strMask = iPos > -1 ? m_strUserMask.Substring(iPos, 1) : "";
                 if (!ValidCharacter(strMask, e.KeyChar.ToString()))
                 {
                     erpShowError.SetError(this, "Warning");

@@ -124,6 +124,43 @@ namespace Manager.Tests
 				box.ValidationMode = MaskEdit.ValidationModes.MaskEdit;
 				box.MaskFormat = "##-##";
 				Assert.Equal("__-__", ((TextBox)box).Text);
+				// '$' (a letter or a digit) is a place to fill too.
+				box.MaskFormat = "$$-##";
+				Assert.Equal("__-__", ((TextBox)box).Text);
+			}
+		}
+
+		// A key typed on a fixed character of the mask goes to the next place, and is checked against that place's code.
+		[Fact]
+		public void KeyTypedOnAFixedCharacterIsCheckedForTheNextPlace()
+		{
+			using (MaskEdit box = new MaskEdit())
+			{
+				box.MaskFormat = "##-##";
+				box.ValidationMode = MaskEdit.ValidationModes.MaskEdit;
+				box.SelectionStart = 2;
+				typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { new KeyPressEventArgs('x') });
+				Assert.Equal("__-__", ((TextBox)box).Text);
+				box.SelectionStart = 2;
+				typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { new KeyPressEventArgs('7') });
+				Assert.Equal("__-7_", ((TextBox)box).Text);
+			}
+		}
+
+		// An amount set in Currency mode keeps its sign apart from the digits, as a typed minus does.
+		[Fact]
+		public void NegativeAmountSetInCurrencyModeKeepsItsSign()
+		{
+			using (MaskEdit box = new MaskEdit())
+			{
+				box.Decimals = 2;
+				box.ValidationMode = MaskEdit.ValidationModes.Currency;
+				box.Text = (-123.5m).ToString();
+				Assert.Equal("-123" + System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator + "50", ((TextBox)box).Text);
+				Assert.Equal(System.Drawing.Color.Red, box.ForeColor);
+				box.Text = 5m.ToString();
+				Assert.Equal(5m, Convert.ToDecimal(box.Text));
+				Assert.Equal(System.Drawing.Color.Black, box.ForeColor);
 			}
 		}
 
