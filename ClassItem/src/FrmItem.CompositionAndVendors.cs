@@ -324,6 +324,8 @@ namespace ZalteDor.DalviRix.Manager.ClassItem
 
         private void buttonChooseOffer_Click(object sender, EventArgs e)
         {
+            if (comboOffer.SelectedIndex == -1)
+                return;
             string Whereoff = comboOffer.SelectedTag.ToString();
             FrmOffers frmOffers = new FrmOffers(this, g_sConnectionString, g_sUser, 8 + (int)ViewMode.MODAL, " WHERE OFFER = " + Whereoff + " ", "new_off_from_item", g_sDeptNr, Whereoff);
         }

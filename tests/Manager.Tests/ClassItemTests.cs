@@ -171,6 +171,22 @@ namespace Manager.Tests
 			}
 		}
 
+		[Fact]
+		public void ChoosingNoOfferOpensNothing()
+		{
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs d = new Dialogs())
+			{
+				FrmItem form = Open(main);
+				Ui.Click(form, "buttonChooseOffer");
+				// The offers are listed when the list is clicked, and none is picked.
+				typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+					.Invoke(Ui.Find<ComboBoxExt>(form, "comboOffer"), new object[] { EventArgs.Empty });
+				Ui.Click(form, "buttonChooseOffer");
+				Assert.Empty(d.Texts);
+			}
+		}
+
 		// Opens a lookup dialog with its button and checks that the combo then lists a row added meanwhile.
 		private static void Lookup(string button, string title, string combo, string insert, string text)
 		{
