@@ -1711,7 +1711,7 @@ namespace ZalteDor.DalviRix.Manager.ClassSingleSubcode
 				// visited one by one.
 				string swhere=sqlText(this.textDescription.Text+this.textCode.Text);
 				string sqry=String.Format("SELECT FIRST 1 SUBSET, DESC_ "+
-					"FROM SUBSET WHERE DESC_||SUBSET > '{0}' "+
+					"FROM SUBSET WHERE REC_STATUS <> 'A' AND DESC_||SUBSET > '{0}' "+
 					"ORDER BY DESC_||SUBSET ",swhere);
 				dataHelper.FillDataset(g_sConnectionString,CommandType.Text,sqry,myDataSet,new string[] {"SUBSET"});
 				dtdef= myDataSet.Tables["SUBSET"];
@@ -1749,7 +1749,7 @@ namespace ZalteDor.DalviRix.Manager.ClassSingleSubcode
 				// before the current one.
 				string swhere=sqlText(this.textDescription.Text+this.textCode.Text);
 				string sqry=String.Format("SELECT FIRST 1 SUBSET, DESC_ "+
-					"FROM SUBSET WHERE DESC_||SUBSET < '{0}' "+
+					"FROM SUBSET WHERE REC_STATUS <> 'A' AND DESC_||SUBSET < '{0}' "+
 					"ORDER BY DESC_||SUBSET DESC",swhere);
 				dataHelper.FillDataset(g_sConnectionString,CommandType.Text,sqry,myDataSet,new string[] {"SUBSET"});
 				dtdef= myDataSet.Tables["SUBSET"];

@@ -106,6 +106,8 @@ namespace Manager.Tests
 		public void BrowsesToTheNextAndPreviousSubset()
 		{
 			SetUpSets();
+			// A deleted set sorting between the two is passed over both ways.
+			Db.Execute("INSERT INTO SUBSET (SUBSET, DESC_, REC_STATUS) VALUES (995, '0 Basicold', 'A')");
 			string next = null, prev = null;
 			BehindTheRefusal(delegate(FrmSingleSubcode form)
 			{
