@@ -2105,7 +2105,8 @@ namespace ZalteDor.DalviRix.Manager.ClassSingleSubcode
 		private void dataRowTemplate1_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			// A row already stored, found by IDREC, is deleted through SP_DEL_SUBSETD and the set
-			// is reloaded. A row not yet saved is only removed from the grid. Afterwards the
+			// is reloaded, or, while unsaved changes are pending, only taken out of the grid so that
+			// they are kept. A row not yet saved is only removed from the grid. Afterwards the
 			// selection returns to the same position, or to the last row if that position is now
 			// past the end.
 			if(e.KeyCode==Keys.Delete)
@@ -2135,7 +2136,10 @@ namespace ZalteDor.DalviRix.Manager.ClassSingleSubcode
 					if(dtdef.Rows.Count>0)
 					{
 						DelSubsetd(System.Convert.ToInt32(drow.Cells["IDREC"].Value));
-						fillSubset(this.textCode.Text);
+						if(this.buttonSave.Enabled || this.dsSingleSubcode.HasChanges())
+							gridControl1.DataRows.Remove(drow);
+						else
+							fillSubset(this.textCode.Text);
 					}
 					else
 					{

@@ -214,5 +214,25 @@ namespace Manager.Tests
 			Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SUBSETD WHERE SUBSET = 921 AND S1 = 'A'")));
 			Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SUBSETD WHERE SUBSET = 921")));
 		}
+
+		[Fact]
+		public void DeleteKeyKeepsTheUnsavedEdits()
+		{
+			SetUpSets();
+			BehindTheRefusal(delegate(FrmSingleSubcode form)
+			{
+				GridControl values = Ui.Find<GridControl>(form, "gridControl1");
+				Xceed.Grid.DataRow row = Ui.Row(values, "S1", "B");
+				row.Cells["S1"].Value = "BB";
+				row.EndEdit();
+				using (Dialogs dialogs = new Dialogs())
+				{
+					dialogs.Answer = DialogResult.Yes;
+					Ui.Press(values, Ui.Row(values, "S1", "A"), Keys.Delete);
+				}
+				Ui.Click(form, "buttonSave");
+			});
+			Assert.Equal("BB", Db.Scalar("SELECT S1 FROM SUBSETD WHERE SUBSET = 921"));
+		}
 	}
 }
