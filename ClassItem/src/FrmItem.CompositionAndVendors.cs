@@ -147,8 +147,9 @@ namespace ZalteDor.DalviRix.Manager.ClassItem
 
         /// <summary>
         /// On Delete, asks for confirmation and removes the component: from the database and a
-        /// reload when it is stored, otherwise only from the grid. Selection then moves to the row
-        /// now at the same index, or to the last row.
+        /// reload when it is stored (while unsaved changes are pending, from the grid instead of a
+        /// reload, so that they are kept), otherwise only from the grid. Selection then moves to
+        /// the row now at the same index, or to the last row.
         /// </summary>
         private void dataRowTemplate6_KeyDown(object sender, KeyEventArgs e)
         {
@@ -165,7 +166,10 @@ namespace ZalteDor.DalviRix.Manager.ClassItem
                     if (this.check_itemc(dr.Cells["PLUCODE"].Value.ToString(), dr.Cells["POS"].Value.ToString(), textItemnr.Text))
                     {
                         this.DelItemc(dr.Cells["PLUCODE"].Value.ToString(), dr.Cells["POS"].Value.ToString(), textItemnr.Text);
-                        fillForm();
+                        if (buttonSave.Enabled)
+                            dr.Remove();
+                        else
+                            fillForm();
                     }
                     else
                         gridComposition.CurrentCell.ParentRow.Remove();

@@ -501,12 +501,16 @@ namespace ZalteDor.DalviRix.Manager.ClassItem
                         MessageBox.Show(ex.ToString()); 
                         return;
                     }        
-                    // A stored barcode is deleted through SP_DEL_PLU and the form reloaded; an
-                    // unsaved one is only dropped from the grid.
+                    // A stored barcode is deleted through SP_DEL_PLU and the form reloaded, or,
+                    // while unsaved changes are pending, only dropped from the grid so that they
+                    // are kept; an unsaved one is only dropped from the grid.
                     if(dt.Rows.Count > 0)
                     {
                         DelPlu(((r.Cells["PLUNR"].Value).ToString()));
-                        this.fillForm();
+                        if(buttonSave.Enabled)
+                            this.gridItemPlu.DataRows.Remove(r);
+                        else
+                            this.fillForm();
                     }
                     else
                         this.gridItemPlu.DataRows.Remove(r);

@@ -143,9 +143,13 @@ namespace Manager.Tests
 				d.Answer = DialogResult.Yes;
 				FrmItem form = Open(main);
 				Show(form, "T21", "Barcode deleted");
+				// An unsaved change to the item stays.
+				Ui.Find<TextBox>(form, "textDesc_").Text = "Barcode deleted 2";
 				GridControl grid = Ui.Find<GridControl>(form, "gridItemPlu");
 				Ui.Press(grid, Ui.Row(grid, "PLUNR", "2000000000231"), Keys.Delete);
 				Assert.Equal(new[] { "DEL PLU" }, d.Texts);
+				Assert.Equal("Barcode deleted 2", Ui.Find<TextBox>(form, "textDesc_").Text);
+				Assert.Equal(1, grid.DataRows.Count);
 			}
 			Assert.Null(Db.Scalar("SELECT ITEMNR FROM PLU WHERE PLUNR = '2000000000231'"));
 			Assert.Equal("T21", Db.Scalar("SELECT ITEMNR FROM PLU WHERE PLUNR = '2000000000224'"));
@@ -325,10 +329,13 @@ namespace Manager.Tests
 				FrmItem form = Open(main);
 				Show(form, "T30", "Composed item 2");
 				Page(form, "tabComposition");
+				// An unsaved change to the item stays.
+				Ui.Find<TextBox>(form, "textDesc_").Text = "Composed item 2b";
 				GridControl grid = Ui.Find<GridControl>(form, "gridComposition");
 				Ui.Press(grid, Ui.Row(grid, "PLUCODE", "2000000000330"), Keys.Delete);
 				Assert.Equal(new[] { "DEL SINGLE ITEMS" }, d.Texts);
 				Assert.Equal(0, grid.DataRows.Count);
+				Assert.Equal("Composed item 2b", Ui.Find<TextBox>(form, "textDesc_").Text);
 			}
 			Assert.Null(Db.Scalar("SELECT POS FROM ITEMC WHERE ITEMNR = 'T30'"));
 		}
