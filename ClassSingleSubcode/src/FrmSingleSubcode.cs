@@ -2123,7 +2123,8 @@ namespace ZalteDor.DalviRix.Manager.ClassSingleSubcode
 						Common.Data.Helper.DataHelper dataHelper=Common.Data.Helper.DataHelperFactory.GetHelper(Common.Data.Helper.DataHelperType.ADONET);
 						System.Data.DataSet myDataSet = new System.Data.DataSet();
 						string sqry="";
-						sqry=string.Format("SELECT * FROM SUBSETD WHERE IDREC = '{0}' " ,sqlText(drow.Cells["IDREC"].Value.ToString()));
+						// IDREC is compared as text, so a row not yet saved (no IDREC) finds none.
+						sqry=string.Format("SELECT * FROM SUBSETD WHERE IDREC||'' = '{0}' " ,sqlText(drow.Cells["IDREC"].Value.ToString()));
 						dataHelper.FillDataset(g_sConnectionString,CommandType.Text,sqry,myDataSet,new string[] {"SUB"});
 						dtdef= myDataSet.Tables["SUB"];
 

@@ -216,6 +216,31 @@ namespace Manager.Tests
 		}
 
 		[Fact]
+		public void DeleteKeyDropsAValueNotYetSaved()
+		{
+			SetUpSets();
+			List<string> asked = null;
+			int left = 0;
+			BehindTheRefusal(delegate(FrmSingleSubcode form)
+			{
+				GridControl values = Ui.Find<GridControl>(form, "gridControl1");
+				InsertionRow insertion = Ui.Insertion(values);
+				insertion.BeginEdit();
+				insertion.Cells["S1"].Value = "D";
+				insertion.EndEdit();
+				using (Dialogs dialogs = new Dialogs())
+				{
+					dialogs.Answer = DialogResult.Yes;
+					Ui.Press(values, Ui.Row(values, "S1", "D"), Keys.Delete);
+					asked = dialogs.Texts;
+				}
+				left = values.DataRows.Count;
+			});
+			Assert.Equal(new[] { "Del" }, asked);
+			Assert.Equal(2, left);
+		}
+
+		[Fact]
 		public void DeleteKeyKeepsTheUnsavedEdits()
 		{
 			SetUpSets();
