@@ -1711,7 +1711,7 @@ namespace ZalteDor.DalviRix.Manager.ClassSingleSubcode
 				// visited one by one.
 				string swhere=sqlText(this.textDescription.Text+this.textCode.Text);
 				string sqry=String.Format("SELECT FIRST 1 SUBSET, DESC_ "+
-					"FROM SUBSET WHERE DESC_||SUBSET > '{0}' "+
+					"FROM SUBSET WHERE REC_STATUS <> 'A' AND DESC_||SUBSET > '{0}' "+
 					"ORDER BY DESC_||SUBSET ",swhere);
 				dataHelper.FillDataset(g_sConnectionString,CommandType.Text,sqry,myDataSet,new string[] {"SUBSET"});
 				dtdef= myDataSet.Tables["SUBSET"];
@@ -1749,7 +1749,7 @@ namespace ZalteDor.DalviRix.Manager.ClassSingleSubcode
 				// before the current one.
 				string swhere=sqlText(this.textDescription.Text+this.textCode.Text);
 				string sqry=String.Format("SELECT FIRST 1 SUBSET, DESC_ "+
-					"FROM SUBSET WHERE DESC_||SUBSET < '{0}' "+
+					"FROM SUBSET WHERE REC_STATUS <> 'A' AND DESC_||SUBSET < '{0}' "+
 					"ORDER BY DESC_||SUBSET DESC",swhere);
 				dataHelper.FillDataset(g_sConnectionString,CommandType.Text,sqry,myDataSet,new string[] {"SUBSET"});
 				dtdef= myDataSet.Tables["SUBSET"];
@@ -2105,7 +2105,8 @@ namespace ZalteDor.DalviRix.Manager.ClassSingleSubcode
 		private void dataRowTemplate1_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			// A row already stored, found by IDREC, is deleted through SP_DEL_SUBSETD and the set
-			// is reloaded. A row not yet saved is only removed from the grid. Afterwards the
+			// is reloaded, or, while unsaved changes are pending, only taken out of the grid so that
+			// they are kept. A row not yet saved is only removed from the grid. Afterwards the
 			// selection returns to the same position, or to the last row if that position is now
 			// past the end.
 			if(e.KeyCode==Keys.Delete)
@@ -2122,7 +2123,8 @@ namespace ZalteDor.DalviRix.Manager.ClassSingleSubcode
 						Common.Data.Helper.DataHelper dataHelper=Common.Data.Helper.DataHelperFactory.GetHelper(Common.Data.Helper.DataHelperType.ADONET);
 						System.Data.DataSet myDataSet = new System.Data.DataSet();
 						string sqry="";
-						sqry=string.Format("SELECT * FROM SUBSETD WHERE IDREC = '{0}' " ,sqlText(drow.Cells["IDREC"].Value.ToString()));
+						// IDREC is compared as text, so a row not yet saved (no IDREC) finds none.
+						sqry=string.Format("SELECT * FROM SUBSETD WHERE IDREC||'' = '{0}' " ,sqlText(drow.Cells["IDREC"].Value.ToString()));
 						dataHelper.FillDataset(g_sConnectionString,CommandType.Text,sqry,myDataSet,new string[] {"SUB"});
 						dtdef= myDataSet.Tables["SUB"];
 
@@ -2135,7 +2137,10 @@ namespace ZalteDor.DalviRix.Manager.ClassSingleSubcode
 					if(dtdef.Rows.Count>0)
 					{
 						DelSubsetd(System.Convert.ToInt32(drow.Cells["IDREC"].Value));
-						fillSubset(this.textCode.Text);
+						if(this.buttonSave.Enabled || this.dsSingleSubcode.HasChanges())
+							gridControl1.DataRows.Remove(drow);
+						else
+							fillSubset(this.textCode.Text);
 					}
 					else
 					{

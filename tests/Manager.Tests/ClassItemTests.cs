@@ -143,9 +143,13 @@ namespace Manager.Tests
 				d.Answer = DialogResult.Yes;
 				FrmItem form = Open(main);
 				Show(form, "T21", "Barcode deleted");
+				// An unsaved change to the item stays.
+				Ui.Find<TextBox>(form, "textDesc_").Text = "Barcode deleted 2";
 				GridControl grid = Ui.Find<GridControl>(form, "gridItemPlu");
 				Ui.Press(grid, Ui.Row(grid, "PLUNR", "2000000000231"), Keys.Delete);
 				Assert.Equal(new[] { "DEL PLU" }, d.Texts);
+				Assert.Equal("Barcode deleted 2", Ui.Find<TextBox>(form, "textDesc_").Text);
+				Assert.Equal(1, grid.DataRows.Count);
 			}
 			Assert.Null(Db.Scalar("SELECT ITEMNR FROM PLU WHERE PLUNR = '2000000000231'"));
 			Assert.Equal("T21", Db.Scalar("SELECT ITEMNR FROM PLU WHERE PLUNR = '2000000000224'"));
@@ -168,6 +172,22 @@ namespace Manager.Tests
 				Assert.Equal("Order vendor", row.Cells["DESC_"].Value);
 				Assert.Equal(10m, Convert.ToDecimal(row.Cells["OORDER"].Value));
 				Assert.Equal(4m, Convert.ToDecimal(row.Cells["ORECIEVED"].Value));
+			}
+		}
+
+		[Fact]
+		public void ChoosingNoOfferOpensNothing()
+		{
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs d = new Dialogs())
+			{
+				FrmItem form = Open(main);
+				Ui.Click(form, "buttonChooseOffer");
+				// The offers are listed when the list is clicked, and none is picked.
+				typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+					.Invoke(Ui.Find<ComboBoxExt>(form, "comboOffer"), new object[] { EventArgs.Empty });
+				Ui.Click(form, "buttonChooseOffer");
+				Assert.Empty(d.Texts);
 			}
 		}
 
@@ -309,10 +329,13 @@ namespace Manager.Tests
 				FrmItem form = Open(main);
 				Show(form, "T30", "Composed item 2");
 				Page(form, "tabComposition");
+				// An unsaved change to the item stays.
+				Ui.Find<TextBox>(form, "textDesc_").Text = "Composed item 2b";
 				GridControl grid = Ui.Find<GridControl>(form, "gridComposition");
 				Ui.Press(grid, Ui.Row(grid, "PLUCODE", "2000000000330"), Keys.Delete);
 				Assert.Equal(new[] { "DEL SINGLE ITEMS" }, d.Texts);
 				Assert.Equal(0, grid.DataRows.Count);
+				Assert.Equal("Composed item 2b", Ui.Find<TextBox>(form, "textDesc_").Text);
 			}
 			Assert.Null(Db.Scalar("SELECT POS FROM ITEMC WHERE ITEMNR = 'T30'"));
 		}

@@ -106,6 +106,8 @@ namespace Manager.Tests
 		public void BrowsesToTheNextAndPreviousSubset()
 		{
 			SetUpSets();
+			// A deleted set sorting between the two is passed over both ways.
+			Db.Execute("INSERT INTO SUBSET (SUBSET, DESC_, REC_STATUS) VALUES (995, '0 Basicold', 'A')");
 			string next = null, prev = null;
 			BehindTheRefusal(delegate(FrmSingleSubcode form)
 			{
@@ -211,6 +213,51 @@ namespace Manager.Tests
 			Assert.Equal(1, left);
 			Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SUBSETD WHERE SUBSET = 921 AND S1 = 'A'")));
 			Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SUBSETD WHERE SUBSET = 921")));
+		}
+
+		[Fact]
+		public void DeleteKeyDropsAValueNotYetSaved()
+		{
+			SetUpSets();
+			List<string> asked = null;
+			int left = 0;
+			BehindTheRefusal(delegate(FrmSingleSubcode form)
+			{
+				GridControl values = Ui.Find<GridControl>(form, "gridControl1");
+				InsertionRow insertion = Ui.Insertion(values);
+				insertion.BeginEdit();
+				insertion.Cells["S1"].Value = "D";
+				insertion.EndEdit();
+				using (Dialogs dialogs = new Dialogs())
+				{
+					dialogs.Answer = DialogResult.Yes;
+					Ui.Press(values, Ui.Row(values, "S1", "D"), Keys.Delete);
+					asked = dialogs.Texts;
+				}
+				left = values.DataRows.Count;
+			});
+			Assert.Equal(new[] { "Del" }, asked);
+			Assert.Equal(2, left);
+		}
+
+		[Fact]
+		public void DeleteKeyKeepsTheUnsavedEdits()
+		{
+			SetUpSets();
+			BehindTheRefusal(delegate(FrmSingleSubcode form)
+			{
+				GridControl values = Ui.Find<GridControl>(form, "gridControl1");
+				Xceed.Grid.DataRow row = Ui.Row(values, "S1", "B");
+				row.Cells["S1"].Value = "BB";
+				row.EndEdit();
+				using (Dialogs dialogs = new Dialogs())
+				{
+					dialogs.Answer = DialogResult.Yes;
+					Ui.Press(values, Ui.Row(values, "S1", "A"), Keys.Delete);
+				}
+				Ui.Click(form, "buttonSave");
+			});
+			Assert.Equal("BB", Db.Scalar("SELECT S1 FROM SUBSETD WHERE SUBSET = 921"));
 		}
 	}
 }
