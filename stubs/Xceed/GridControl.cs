@@ -1801,8 +1801,18 @@ namespace Xceed.Grid
 			}
 		}
 
+		/// <summary>
+		/// Mono's view raises the click on the mouse press, before it selects the row clicked; a grid
+		/// selects it first, so a plain click selects it here (a click with Ctrl or Shift is left to
+		/// the view).
+		/// </summary>
 		private void View_CellClick(object sender, DataGridViewCellEventArgs e)
 		{
+			if (e.RowIndex >= 0 && Control.ModifierKeys == Keys.None)
+			{
+				m_View.ClearSelection();
+				m_View.Rows[e.RowIndex].Selected = true;
+			}
 			RaiseCellEvent(e.RowIndex, e.ColumnIndex, "Click");
 		}
 

@@ -249,6 +249,25 @@ namespace Manager.Tests
 		}
 
 		[Fact]
+		public void CardClickedAfterTheFilterIsShown()
+		{
+			SetupCard();
+			using (Dialogs d = new Dialogs())
+			using (FrmMain main = ManagerTests.StartMain())
+			{
+				FrmReadCC form = Open(main);
+				Xceed.Grid.GridControl cards = Ui.Find<Xceed.Grid.GridControl>(form, "gridControlExt1");
+				// The number typed in the filter row, which the click on it selected; the list is refilled.
+				Assert.True(Ui.Type(cards, cards.HeaderRows[0], "DEBTCREDIT_ANAG.CARDNR", "123456"));
+				// The refill leaves the list no height: Hide shows it again.
+				Ui.Click(form, "buttonHide");
+				Ui.Click(cards, Ui.Row(cards, "DEBTCREDIT_ANAG.CARDNR", "123456"), "DEBTCREDIT_ANAG.CARDNR");
+				Assert.Empty(d.Texts);
+				Assert.Equal("123456", Ui.Find<TextBox>(form, "textBox1").Text);
+			}
+		}
+
+		[Fact]
 		public void PointsAreAddedToTheCard()
 		{
 			SetupCard();

@@ -70,6 +70,16 @@ namespace Manager.Tests
 			return view.EndEdit();
 		}
 
+		/// <summary>A mouse press on a cell of the grid's view, as the user clicks it.</summary>
+		public static void Click(GridControl grid, Row row, string field)
+		{
+			DataGridView view = (DataGridView)grid.Controls[0];
+			DataGridViewCell cell = ViewCell(grid, row, field);
+			System.Drawing.Rectangle bounds = view.GetCellDisplayRectangle(cell.ColumnIndex, cell.RowIndex, false);
+			typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+				.Invoke(view, new object[] { new MouseEventArgs(MouseButtons.Left, 1, bounds.X + bounds.Width / 2, bounds.Y + bounds.Height / 2, 0) });
+		}
+
 		/// <summary>The grid's data row whose field has the value given.</summary>
 		public static Xceed.Grid.DataRow Row(GridControl grid, string field, object value)
 		{
