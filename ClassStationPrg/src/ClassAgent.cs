@@ -399,10 +399,10 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 			}
 
 			num_ecr_work =dtW.Rows.Count;
-			// The list is grown to at least 24 and filled with "" up to 25 entries (the loop runs
+			// The list is grown to at least 25 and filled with "" up to 25 entries (the loop runs
 			// while Count <= 24). POSTO is used as POSTO-1, so it must lie between 1 and 25. Later
 			// calls find Count already above 24 and add nothing.
-			if (critical_section.Capacity < 24) critical_section.Capacity = Convert.ToInt16(24);
+			if (critical_section.Capacity < 25) critical_section.Capacity = Convert.ToInt16(25);
 			int i =0;
 			for (i=0; i< critical_section.Capacity && critical_section.Count <=24;i++) {
 				critical_section.Add("");

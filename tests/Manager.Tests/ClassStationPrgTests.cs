@@ -49,12 +49,12 @@ namespace Manager.Tests
 			return (Thread)typeof(ClassAgent).GetField("movimenti", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(agent);
 		}
 
-		// Starts a run on ECR 923 from the stations manager and waits (up to 90 s: the agent may wait 30 s for its status panel) until done says it is.
-		// Before the run, watch is given the main window's agent.
-		private static void Run(bool movements, bool totals, Func<bool> done, Action<ClassAgent> watch = null)
+		// Starts a run on ECR 923 (number register on the line, 23 unless given) from the stations manager and waits (up to 90 s: the agent may wait 30 s for its
+		// status panel) until done says it is. Before the run, watch is given the main window's agent.
+		private static void Run(bool movements, bool totals, Func<bool> done, Action<ClassAgent> watch = null, int register = 23)
 		{
 			ClassWinstoreTests.Winstore();
-			Db.Execute("UPDATE OR INSERT INTO STATION (STATION, COMPUTERNAME, FLAG, ID_STATION, ID_TIPO_ECR, REC_STATUS) VALUES (923, 'ECR923', 'D', 23, 1, ' ') MATCHING (STATION)");
+			Db.Execute("UPDATE OR INSERT INTO STATION (STATION, COMPUTERNAME, FLAG, ID_STATION, ID_TIPO_ECR, REC_STATUS) VALUES (923, 'ECR923', 'D', @p0, 1, ' ') MATCHING (STATION)", register);
 			Db.Execute("UPDATE OR INSERT INTO WIN_USERCONTROL (STATION, AUTODWLD, REC_STATUS) VALUES (923, 0, ' ') MATCHING (STATION)");
 			using (FrmMain main = ManagerTests.StartMain())
 			using (Dialogs dialogs = new Dialogs())
@@ -132,12 +132,13 @@ namespace Manager.Tests
 		public void RunUploadsTheItemsToTheStation()
 		{
 			Db.Execute("UPDATE OR INSERT INTO ITEMM (ITEMNR, DESC_, PRICE, REC_STATUS) VALUES ('WS2', 'Agent item', 3, ' ') MATCHING (ITEMNR)");
-			Db.Execute("DELETE FROM WIN_EVENTS WHERE ID_STATION = 23");
+			Db.Execute("DELETE FROM WIN_EVENTS WHERE ID_STATION = 25");
 			string file = Path.Combine(ClassWinstoreTests.Winstore(), "ECR923", "Item.txt");
 			File.Delete(file);
-			Run(false, false, delegate { return Db.Scalar("SELECT COUNT(*) FROM WIN_EVENTS WHERE ID_STATION = 23 AND EVENT = 'SETCHANGED'").ToString() == "1"; });
+			// The station is number 25, the last of the agent's slots, on the agent's first run.
+			Run(false, false, delegate { return Db.Scalar("SELECT COUNT(*) FROM WIN_EVENTS WHERE ID_STATION = 25 AND EVENT = 'SETCHANGED'").ToString() == "1"; }, null, 25);
 			Assert.Contains("WS2;Agent item;3.00", File.ReadAllLines(file));
-			Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM WIN_EVENTS WHERE ID_STATION = 23 AND EVENT = 'ITMCHANGE'")));
+			Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM WIN_EVENTS WHERE ID_STATION = 25 AND EVENT = 'ITMCHANGE'")));
 		}
 
 		[Fact]
