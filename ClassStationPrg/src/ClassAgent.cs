@@ -1402,8 +1402,8 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 		}
 
 		/// <summary>
-		/// Loads &lt;register&gt;totals.txt line by line. Lines the database refuses are copied to
-		/// App&lt;register&gt;totals.txt and the run is reported "Not ok".
+		/// Loads &lt;register&gt;totals.txt line by line. Lines the database refuses, or whose value is
+		/// no number, are copied to App&lt;register&gt;totals.txt and the run is reported "Not ok".
 		/// </summary>
 		private bool update_totals (int pos_ecr, string name) {
 			bool ok = true;
@@ -1522,20 +1522,20 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 				case 2:
 					type_line = 2;
 					trans = connection.BeginTransaction();
-					command = helper.CreateCommand(trans, "SP_WIN_TOTALS_LINE", tptot);
-					tptot[0].Value = g_sUser;
-					tptot[1].Value = ipv6LoopBack;
-					tptot[2].Value = type_line;
-					tptot[3].Value = totaldate;
-					tptot[4].Value = 1;
-					tptot[5].Value = Convert.ToDecimal(tot[1]);
-					tptot[6].Value = System.Convert.DBNull;
-					tptot[7].Value = System.Convert.DBNull;
-					tptot[8].Value = System.Convert.DBNull;
-					tptot[9].Value = System.Convert.DBNull;
-					tptot[10].Value = System.Convert.DBNull;
-					tptot[11].Value = postazione;
 					try {
+						command = helper.CreateCommand(trans, "SP_WIN_TOTALS_LINE", tptot);
+						tptot[0].Value = g_sUser;
+						tptot[1].Value = ipv6LoopBack;
+						tptot[2].Value = type_line;
+						tptot[3].Value = totaldate;
+						tptot[4].Value = 1;
+						tptot[5].Value = Convert.ToDecimal(tot[1]);
+						tptot[6].Value = System.Convert.DBNull;
+						tptot[7].Value = System.Convert.DBNull;
+						tptot[8].Value = System.Convert.DBNull;
+						tptot[9].Value = System.Convert.DBNull;
+						tptot[10].Value = System.Convert.DBNull;
+						tptot[11].Value = postazione;
 						helper.ExecuteNonQuery(trans, CommandType.StoredProcedure, "SP_WIN_TOTALS_LINE", tptot);
 						trans.Commit();
 					}
@@ -1551,20 +1551,20 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 				case 3:
 					type_line = 3;
 					trans = connection.BeginTransaction();
-					command = helper.CreateCommand(trans, "SP_WIN_TOTALS_LINE", tptot);
-					tptot[0].Value = g_sUser;
-					tptot[1].Value = ipv6LoopBack;
-					tptot[2].Value = type_line;
-					tptot[3].Value = totaldate;
-					tptot[4].Value = 1;
-					tptot[5].Value = System.Convert.DBNull;
-					tptot[6].Value = System.Convert.DBNull;
-					tptot[7].Value = System.Convert.DBNull;
-					tptot[8].Value = System.Convert.DBNull;
-					tptot[9].Value = Convert.ToDecimal(tot[1]);
-					tptot[10].Value = System.Convert.DBNull;
-					tptot[11].Value = postazione;
 					try {
+						command = helper.CreateCommand(trans, "SP_WIN_TOTALS_LINE", tptot);
+						tptot[0].Value = g_sUser;
+						tptot[1].Value = ipv6LoopBack;
+						tptot[2].Value = type_line;
+						tptot[3].Value = totaldate;
+						tptot[4].Value = 1;
+						tptot[5].Value = System.Convert.DBNull;
+						tptot[6].Value = System.Convert.DBNull;
+						tptot[7].Value = System.Convert.DBNull;
+						tptot[8].Value = System.Convert.DBNull;
+						tptot[9].Value = Convert.ToDecimal(tot[1]);
+						tptot[10].Value = System.Convert.DBNull;
+						tptot[11].Value = postazione;
 						helper.ExecuteNonQuery(trans, CommandType.StoredProcedure, "SP_WIN_TOTALS_LINE", tptot);
 						trans.Commit();
 					}
@@ -1580,20 +1580,20 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 				case 10:
 					type_line = 1000;
 					trans = connection.BeginTransaction();
-					command = helper.CreateCommand(trans, "SP_WIN_TOTALS_LINE", tptot);
-					tptot[0].Value = g_sUser;
-					tptot[1].Value = ipv6LoopBack;
-					tptot[2].Value = type_line;
-					tptot[3].Value = totaldate;
-					tptot[4].Value = i;
-					tptot[5].Value = tot[1].ToString();
-					tptot[6].Value = tot[2].ToString();
-					tptot[7].Value = tot[3].ToString();
-					tptot[8].Value = System.Convert.DBNull;
-					tptot[9].Value = System.Convert.DBNull;
-					tptot[10].Value = System.Convert.DBNull;
-					tptot[11].Value = postazione;
 					try {
+						command = helper.CreateCommand(trans, "SP_WIN_TOTALS_LINE", tptot);
+						tptot[0].Value = g_sUser;
+						tptot[1].Value = ipv6LoopBack;
+						tptot[2].Value = type_line;
+						tptot[3].Value = totaldate;
+						tptot[4].Value = i;
+						tptot[5].Value = tot[1].ToString();
+						tptot[6].Value = tot[2].ToString();
+						tptot[7].Value = tot[3].ToString();
+						tptot[8].Value = System.Convert.DBNull;
+						tptot[9].Value = System.Convert.DBNull;
+						tptot[10].Value = System.Convert.DBNull;
+						tptot[11].Value = postazione;
 						helper.ExecuteNonQuery(trans, CommandType.StoredProcedure, "SP_WIN_TOTALS_LINE", tptot);
 						trans.Commit();
 					}
@@ -1609,20 +1609,20 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 				case 20:
 					type_line = 2000;
 					trans = connection.BeginTransaction();
-					command = helper.CreateCommand(trans, "SP_WIN_TOTALS_LINE", tptot);
-					tptot[0].Value = g_sUser;
-					tptot[1].Value = ipv6LoopBack;
-					tptot[2].Value = type_line;
-					tptot[3].Value = totaldate;
-					tptot[4].Value = i;
-					tptot[5].Value = tot[1].ToString();
-					tptot[6].Value = System.Convert.DBNull;
-					tptot[7].Value = System.Convert.DBNull;
-					tptot[8].Value = tot[3].ToString();
-					tptot[9].Value = Convert.ToDecimal(tot[2]);
-					tptot[10].Value = System.Convert.DBNull;
-					tptot[11].Value = postazione;
 					try {
+						command = helper.CreateCommand(trans, "SP_WIN_TOTALS_LINE", tptot);
+						tptot[0].Value = g_sUser;
+						tptot[1].Value = ipv6LoopBack;
+						tptot[2].Value = type_line;
+						tptot[3].Value = totaldate;
+						tptot[4].Value = i;
+						tptot[5].Value = tot[1].ToString();
+						tptot[6].Value = System.Convert.DBNull;
+						tptot[7].Value = System.Convert.DBNull;
+						tptot[8].Value = tot[3].ToString();
+						tptot[9].Value = Convert.ToDecimal(tot[2]);
+						tptot[10].Value = System.Convert.DBNull;
+						tptot[11].Value = postazione;
 						helper.ExecuteNonQuery(trans, CommandType.StoredProcedure, "SP_WIN_TOTALS_LINE", tptot);
 						trans.Commit();
 					}
@@ -1638,20 +1638,20 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 				case 30:
 					type_line = 3000;
 					trans = connection.BeginTransaction();
-					command = helper.CreateCommand(trans, "SP_WIN_TOTALS_LINE", tptot);
-					tptot[0].Value = g_sUser;
-					tptot[1].Value = ipv6LoopBack;
-					tptot[2].Value = type_line;
-					tptot[3].Value = totaldate;
-					tptot[4].Value = Convert.ToInt32(tot[0].ToString().Substring(2,2));
-					tptot[5].Value = tot[1].ToString();
-					tptot[6].Value = System.Convert.DBNull;
-					tptot[7].Value = System.Convert.DBNull;
-					tptot[8].Value = tot[3].ToString();
-					tptot[9].Value = Convert.ToInt32(tot[2]);
-					tptot[10].Value = System.Convert.DBNull;
-					tptot[11].Value = postazione;
 					try {
+						command = helper.CreateCommand(trans, "SP_WIN_TOTALS_LINE", tptot);
+						tptot[0].Value = g_sUser;
+						tptot[1].Value = ipv6LoopBack;
+						tptot[2].Value = type_line;
+						tptot[3].Value = totaldate;
+						tptot[4].Value = Convert.ToInt32(tot[0].ToString().Substring(2,2));
+						tptot[5].Value = tot[1].ToString();
+						tptot[6].Value = System.Convert.DBNull;
+						tptot[7].Value = System.Convert.DBNull;
+						tptot[8].Value = tot[3].ToString();
+						tptot[9].Value = Convert.ToInt32(tot[2]);
+						tptot[10].Value = System.Convert.DBNull;
+						tptot[11].Value = postazione;
 						helper.ExecuteNonQuery(trans, CommandType.StoredProcedure, "SP_WIN_TOTALS_LINE", tptot);
 						trans.Commit();
 					}
@@ -1667,20 +1667,20 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 				case 40:
 					type_line = 4000;
 					trans = connection.BeginTransaction();
-					command = helper.CreateCommand(trans, "SP_WIN_TOTALS_LINE", tptot);
-					tptot[0].Value = g_sUser;
-					tptot[1].Value = ipv6LoopBack;
-					tptot[2].Value = type_line;
-					tptot[3].Value = totaldate;
-					tptot[4].Value = Convert.ToInt32(tot[0].ToString().Substring(2,2));
-					tptot[5].Value = tot[1].ToString();
-					tptot[6].Value = System.Convert.DBNull;
-					tptot[8].Value = System.Convert.DBNull;
-					tptot[7].Value = System.Convert.DBNull;
-					tptot[9].Value = Convert.ToInt32(tot[2]);
-					tptot[10].Value = System.Convert.DBNull;
-					tptot[11].Value = postazione;
 					try {
+						command = helper.CreateCommand(trans, "SP_WIN_TOTALS_LINE", tptot);
+						tptot[0].Value = g_sUser;
+						tptot[1].Value = ipv6LoopBack;
+						tptot[2].Value = type_line;
+						tptot[3].Value = totaldate;
+						tptot[4].Value = Convert.ToInt32(tot[0].ToString().Substring(2,2));
+						tptot[5].Value = tot[1].ToString();
+						tptot[6].Value = System.Convert.DBNull;
+						tptot[8].Value = System.Convert.DBNull;
+						tptot[7].Value = System.Convert.DBNull;
+						tptot[9].Value = Convert.ToInt32(tot[2]);
+						tptot[10].Value = System.Convert.DBNull;
+						tptot[11].Value = postazione;
 						helper.ExecuteNonQuery(trans, CommandType.StoredProcedure, "SP_WIN_TOTALS_LINE", tptot);
 						trans.Commit();
 					}
@@ -1696,20 +1696,20 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 				// Type 50 is passed through as 50, unlike 10..40, which are scaled to 1000..4000.
 				case 50:
 					trans = connection.BeginTransaction();
-					command = helper.CreateCommand(trans, "SP_WIN_TOTALS_LINE", tptot);
-					tptot[0].Value = g_sUser;
-					tptot[1].Value = ipv6LoopBack;
-					tptot[2].Value = type_line;
-					tptot[3].Value = totaldate;
-					tptot[4].Value = i;
-					tptot[5].Value = tot[1].ToString();
-					tptot[6].Value = System.Convert.DBNull;
-					tptot[7].Value = System.Convert.DBNull;
-					tptot[8].Value = tot[3].ToString();
-					tptot[9].Value = Convert.ToInt32(tot[2]);
-					tptot[10].Value = System.Convert.DBNull;
-					tptot[11].Value = postazione;
 					try {
+						command = helper.CreateCommand(trans, "SP_WIN_TOTALS_LINE", tptot);
+						tptot[0].Value = g_sUser;
+						tptot[1].Value = ipv6LoopBack;
+						tptot[2].Value = type_line;
+						tptot[3].Value = totaldate;
+						tptot[4].Value = i;
+						tptot[5].Value = tot[1].ToString();
+						tptot[6].Value = System.Convert.DBNull;
+						tptot[7].Value = System.Convert.DBNull;
+						tptot[8].Value = tot[3].ToString();
+						tptot[9].Value = Convert.ToInt32(tot[2]);
+						tptot[10].Value = System.Convert.DBNull;
+						tptot[11].Value = postazione;
 						helper.ExecuteNonQuery(trans, CommandType.StoredProcedure, "SP_WIN_TOTALS_LINE", tptot);
 						trans.Commit();
 					}
@@ -1904,44 +1904,44 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 				closereceipt = false;
 				trans = connection.BeginTransaction();
 				rcptended = false;
-				// Here scont[1] is the date, scont[2] the number and scont[3] the operator. Type
-				// 15 documents are stored as "R", type 13 receipts as "S".
-				rcptdate = Convert.ToDateTime(scont[1]);
-				closercptdate = rcptdate;
-				rcptnr = scont[2].ToString();
-				idline = 1;
-				type_doc = "R";
-				rcptdate = Convert.ToDateTime(scont[1]);
-				command = helper.CreateCommand(trans, "SP_WIN_NEW_RCPHDR", tphnew);
-				tphnew[0].Value = postazione;
-				tphnew[2].Value = g_sUser;
-				tphnew[1].Value = ipv6LoopBack;
-				tphnew[3].Value = scont[0].ToString();
-				tphnew[4].Value = rcptdate;
-				tphnew[9].Value = type_doc;
-				tphnew[5].Value = Convert.ToInt32(scont[2]);
-				tphnew[6].Value = Convert.ToInt32(scont[3]);
-				winoperator= Convert.ToInt32(scont[3]);
-				if (scont.Count>5) {
-					tphnew[7].Value = scont[5];
-					if (scont.Count>6) {
-						tphnew[8].Value = scont[6].ToString();
-						//codice per reperimento tessera per aggiornamento fine scontrino
-						tesseracliente = scont[6].ToString();
+				try {
+					// Here scont[1] is the date, scont[2] the number and scont[3] the operator. Type
+					// 15 documents are stored as "R", type 13 receipts as "S".
+					rcptdate = Convert.ToDateTime(scont[1]);
+					closercptdate = rcptdate;
+					rcptnr = scont[2].ToString();
+					idline = 1;
+					type_doc = "R";
+					rcptdate = Convert.ToDateTime(scont[1]);
+					command = helper.CreateCommand(trans, "SP_WIN_NEW_RCPHDR", tphnew);
+					tphnew[0].Value = postazione;
+					tphnew[2].Value = g_sUser;
+					tphnew[1].Value = ipv6LoopBack;
+					tphnew[3].Value = scont[0].ToString();
+					tphnew[4].Value = rcptdate;
+					tphnew[9].Value = type_doc;
+					tphnew[5].Value = Convert.ToInt32(scont[2]);
+					tphnew[6].Value = Convert.ToInt32(scont[3]);
+					winoperator= Convert.ToInt32(scont[3]);
+					if (scont.Count>5) {
+						tphnew[7].Value = scont[5];
+						if (scont.Count>6) {
+							tphnew[8].Value = scont[6].ToString();
+							//codice per reperimento tessera per aggiornamento fine scontrino
+							tesseracliente = scont[6].ToString();
+						}
+						else {
+							tphnew[8].Value = System.Convert.DBNull;
+							tesseracliente = "";
+						}
 					}
 					else {
+						//inserire il valore della sp
+						tphnew[7].Value = System.Convert.DBNull;
 						tphnew[8].Value = System.Convert.DBNull;
 						tesseracliente = "";
 					}
-				}
-				else {
-					//inserire il valore della sp
-					tphnew[7].Value = System.Convert.DBNull;
-					tphnew[8].Value = System.Convert.DBNull;
-					tesseracliente = "";
-				}
-				//aggiornamento della tabella scontrino
-				try {
+					//aggiornamento della tabella scontrino
 					helper.ExecuteNonQuery(trans, CommandType.StoredProcedure, "SP_WIN_NEW_RCPHDR", tphnew);
 				}
 				catch( Exception ex ) {
@@ -1973,40 +1973,40 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 				closereceipt = false;
 				trans = connection.BeginTransaction();
 				rcptended = false;
-				command = helper.CreateCommand(trans, "SP_WIN_NEW_RCPHDR", tphnew);
-				rcptdate = Convert.ToDateTime(scont[1]);
-				closercptdate = rcptdate;
-				rcptnr = scont[2].ToString();
-				idline = 1;
-				type_doc = "S";
-				tphnew[0].Value = postazione;
-				tphnew[2].Value = g_sUser;
-				tphnew[1].Value = ipv6LoopBack;
-				tphnew[4].Value = rcptdate;
-				tphnew[5].Value = Convert.ToInt32(scont[2]);
-				tphnew[6].Value = Convert.ToInt32(scont[3]);
-				winoperator = Convert.ToInt32(scont[3]);
-				if (scont.Count>4) {
-					tphnew[7].Value = Convert.ToInt32(scont[4]);
-					if (scont.Count>5) {
-						tphnew[8].Value = scont[5].ToString();
-						//codice per reperimento tessera per aggiornamento fine scontrino
-						tesseracliente = scont[5].ToString();
+				try {
+					command = helper.CreateCommand(trans, "SP_WIN_NEW_RCPHDR", tphnew);
+					rcptdate = Convert.ToDateTime(scont[1]);
+					closercptdate = rcptdate;
+					rcptnr = scont[2].ToString();
+					idline = 1;
+					type_doc = "S";
+					tphnew[0].Value = postazione;
+					tphnew[2].Value = g_sUser;
+					tphnew[1].Value = ipv6LoopBack;
+					tphnew[4].Value = rcptdate;
+					tphnew[5].Value = Convert.ToInt32(scont[2]);
+					tphnew[6].Value = Convert.ToInt32(scont[3]);
+					winoperator = Convert.ToInt32(scont[3]);
+					if (scont.Count>4) {
+						tphnew[7].Value = Convert.ToInt32(scont[4]);
+						if (scont.Count>5) {
+							tphnew[8].Value = scont[5].ToString();
+							//codice per reperimento tessera per aggiornamento fine scontrino
+							tesseracliente = scont[5].ToString();
+						}
+						else {
+							tphnew[8].Value = System.Convert.DBNull;
+							tesseracliente = "";
+						}
 					}
 					else {
+						//inserire il valore della sp
+						tphnew[7].Value = System.Convert.DBNull;
 						tphnew[8].Value = System.Convert.DBNull;
 						tesseracliente = "";
 					}
-				}
-				else {
-					//inserire il valore della sp
-					tphnew[7].Value = System.Convert.DBNull;
-					tphnew[8].Value = System.Convert.DBNull;
-					tesseracliente = "";
-				}
-				tphnew[9].Value = type_doc;
-				//aggiornamento della tabella scontrino
-				try {
+					tphnew[9].Value = type_doc;
+					//aggiornamento della tabella scontrino
 					helper.ExecuteNonQuery(trans, CommandType.StoredProcedure, "SP_WIN_NEW_RCPHDR", tphnew);
 				}
 				catch( Exception ex ) {
@@ -2111,7 +2111,14 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 				case "10":
 				if (rcptended) break;
 				// Discounts are subtracted, so records of 100 and 50 leave bufferdiscount at -150.
-				bufferdiscount -= Convert.ToInt32(scont[3].ToString());
+				// An amount that is no number fails the receipt, as a refused line does.
+				try {
+					bufferdiscount -= Convert.ToInt32(scont[3].ToString());
+				}
+				catch( Exception ex ) {
+					rcptended = true;
+					ex.ToString();
+				}
 				break;
 				case "11":
 				if (rcptended) break;
@@ -2160,7 +2167,13 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 				break;
 				case "12":
 				if (rcptended) break;
-				bufferdiscount -= Convert.ToInt32(scont[2].ToString());
+				try {
+					bufferdiscount -= Convert.ToInt32(scont[2].ToString());
+				}
+				catch( Exception ex ) {
+					rcptended = true;
+					ex.ToString();
+				}
 				break;
 				case "03":
 				// An item line with no open receipt is logged as MISSOPN. rcptended makes the rest

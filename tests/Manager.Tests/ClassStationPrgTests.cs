@@ -248,11 +248,13 @@ namespace Manager.Tests
 		public void RunWithARefusedReceiptStillLoadsTheTotals()
 		{
 			Db.Execute("DELETE FROM WIN_TOTALS WHERE ID_STATION = 23");
-			// The third receipt's line count is no number: the loader keeps it aside.
-			Memory(Receipt(391, "1") + Receipt(392, "1") + Receipt(393, "x"), "1,20-11-26 18:05\n2,49\n");
+			// The second receipt's discount is no number, and so is the fourth's line count: the loader keeps them aside,
+			// as it does the totals' line whose amount is no number, and loads what follows.
+			Memory(Receipt(391, "1") + Receipt(392, "1").Replace("\n04,", "\n10,1,1,x\n04,") + Receipt(393, "1") + Receipt(394, "x"), "1,20-11-26 18:05\n3,x\n2,49\n");
 			const string total = "SELECT TEXT1 FROM WIN_TOTALS WHERE ID_STATION = 23 AND LINETYPE = 2";
 			Run(true, true, delegate { return Db.Scalar(total) != null; });
-			Assert.True(Loaded(391) && Loaded(392) && !Loaded(393));
+			Assert.True(Loaded(391) && !Loaded(392) && Loaded(393) && !Loaded(394));
+			Assert.Contains("10,1,1,x", File.ReadAllLines(Path.Combine(ClassWinstoreTests.Winstore(), "23Mov.txt")));
 			Assert.Equal("49", Db.Scalar(total));
 		}
 	}
