@@ -916,11 +916,13 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 								if (dtot.claim_driver() == true) {
 									// Totals are read first and the closing runs only if they were
 									// read. A failed closing deletes the totals file so
-									// update_totals finds none to load.
+									// update_totals finds none to load. The closing releases the
+									// driver; a failed read, which runs none, releases it here.
 									if (dtot.dwldTot() == false) {
 										ok = false;
 										work[4] = "not ok";
 										log[0] = "TOT_OPERATION";
+										dtot.leave_resources();
 									}
 									else if (dtot.dwldCls(Convert.ToInt32(dr["DWLDCLS"].ToString())) == false) {
 										ok = false;
@@ -1404,6 +1406,8 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 		/// <summary>
 		/// Loads &lt;register&gt;totals.txt line by line. Lines the database refuses, or whose value is
 		/// no number, are copied to App&lt;register&gt;totals.txt and the run is reported "Not ok".
+		/// The file is deleted once loaded, so a later run whose read fails does not load those
+		/// totals again.
 		/// </summary>
 		private bool update_totals (int pos_ecr, string name) {
 			bool ok = true;
@@ -1445,6 +1449,7 @@ namespace ZalteDor.DalviRix.Manager.ClassStationPrg
 						fincluder.Flush();
 						fincluder.Close();
 						finclude.Close();
+						totFile.Delete();
 					}
 				}
 			}

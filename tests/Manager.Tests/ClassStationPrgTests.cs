@@ -10,6 +10,7 @@ using ZalteDor.DalviRix.Manager.ClassEcrDriver;
 using ZalteDor.DalviRix.Manager.ClassHelper;
 using ZalteDor.DalviRix.Manager.ClassStationMng;
 using ZalteDor.DalviRix.Manager.ClassStationPrg;
+using ZalteDor.DalviRix.Manager.ClassWinstore;
 
 namespace Manager.Tests
 {
@@ -256,6 +257,27 @@ namespace Manager.Tests
 			Assert.True(Loaded(391) && !Loaded(392) && Loaded(393) && !Loaded(394));
 			Assert.Contains("10,1,1,x", File.ReadAllLines(Path.Combine(ClassWinstoreTests.Winstore(), "23Mov.txt")));
 			Assert.Equal("49", Db.Scalar(total));
+		}
+
+		[Fact]
+		public void RunThatReadsNoTotalsLoadsNoneAgain()
+		{
+			// A run loads the totals of the register's closing.
+			Db.Execute("DELETE FROM WIN_TOTALS WHERE ID_STATION = 23");
+			Memory("", "1,21-11-26 18:05\n2,51\n");
+			const string totals = "SELECT COUNT(*) FROM WIN_TOTALS WHERE ID_STATION = 23 AND LINETYPE = 2";
+			Run(false, true, delegate { return Db.Scalar(totals).ToString() == "1"; });
+			// The next run finds the register's driver held by another module, so it reads no totals.
+			Db.Execute("DELETE FROM WIN_EVENTS WHERE ID_STATION = 23");
+			Run(false, true, delegate { return Db.Scalar("SELECT COUNT(*) FROM WIN_EVENTS WHERE ID_STATION = 23 AND EVENT = 'SETCHANGED'").ToString() == "1"; },
+				delegate
+				{
+					ClassEcrUpldAng other = new ClassEcrUpldAng("91", ManagerTests.Conn, 1, 3);
+					foreach (Form main in Application.OpenForms)
+						if (main is FrmMain) ((FrmMain)main).Join(other);
+					Assert.True(other.claim_driver());
+				});
+			Assert.Equal(1, Convert.ToInt32(Db.Scalar(totals)));
 		}
 	}
 }
