@@ -10,6 +10,7 @@ using ZalteDor.DalviRix.Manager.ClassEcrDriver;
 using ZalteDor.DalviRix.Manager.ClassHelper;
 using ZalteDor.DalviRix.Manager.ClassStationMng;
 using ZalteDor.DalviRix.Manager.ClassStationPrg;
+using ZalteDor.DalviRix.Manager.ClassWinstore;
 
 namespace Manager.Tests
 {
@@ -49,12 +50,12 @@ namespace Manager.Tests
 			return (Thread)typeof(ClassAgent).GetField("movimenti", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(agent);
 		}
 
-		// Starts a run on ECR 923 from the stations manager and waits (up to 90 s: the agent may wait 30 s for its status panel) until done says it is.
-		// Before the run, watch is given the main window's agent.
-		private static void Run(bool movements, bool totals, Func<bool> done, Action<ClassAgent> watch = null)
+		// Starts a run on ECR 923 (number register on the line, 23 unless given) from the stations manager and waits (up to 90 s: the agent may wait 30 s for its
+		// status panel) until done says it is. Before the run, watch is given the main window's agent.
+		private static void Run(bool movements, bool totals, Func<bool> done, Action<ClassAgent> watch = null, int register = 23)
 		{
 			ClassWinstoreTests.Winstore();
-			Db.Execute("UPDATE OR INSERT INTO STATION (STATION, COMPUTERNAME, FLAG, ID_STATION, ID_TIPO_ECR, REC_STATUS) VALUES (923, 'ECR923', 'D', 23, 1, ' ') MATCHING (STATION)");
+			Db.Execute("UPDATE OR INSERT INTO STATION (STATION, COMPUTERNAME, FLAG, ID_STATION, ID_TIPO_ECR, REC_STATUS) VALUES (923, 'ECR923', 'D', @p0, 1, ' ') MATCHING (STATION)", register);
 			Db.Execute("UPDATE OR INSERT INTO WIN_USERCONTROL (STATION, AUTODWLD, REC_STATUS) VALUES (923, 0, ' ') MATCHING (STATION)");
 			using (FrmMain main = ManagerTests.StartMain())
 			using (Dialogs dialogs = new Dialogs())
@@ -132,12 +133,13 @@ namespace Manager.Tests
 		public void RunUploadsTheItemsToTheStation()
 		{
 			Db.Execute("UPDATE OR INSERT INTO ITEMM (ITEMNR, DESC_, PRICE, REC_STATUS) VALUES ('WS2', 'Agent item', 3, ' ') MATCHING (ITEMNR)");
-			Db.Execute("DELETE FROM WIN_EVENTS WHERE ID_STATION = 23");
+			Db.Execute("DELETE FROM WIN_EVENTS WHERE ID_STATION = 25");
 			string file = Path.Combine(ClassWinstoreTests.Winstore(), "ECR923", "Item.txt");
 			File.Delete(file);
-			Run(false, false, delegate { return Db.Scalar("SELECT COUNT(*) FROM WIN_EVENTS WHERE ID_STATION = 23 AND EVENT = 'SETCHANGED'").ToString() == "1"; });
+			// The station is number 25, the last of the agent's slots, on the agent's first run.
+			Run(false, false, delegate { return Db.Scalar("SELECT COUNT(*) FROM WIN_EVENTS WHERE ID_STATION = 25 AND EVENT = 'SETCHANGED'").ToString() == "1"; }, null, 25);
 			Assert.Contains("WS2;Agent item;3.00", File.ReadAllLines(file));
-			Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM WIN_EVENTS WHERE ID_STATION = 23 AND EVENT = 'ITMCHANGE'")));
+			Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM WIN_EVENTS WHERE ID_STATION = 25 AND EVENT = 'ITMCHANGE'")));
 		}
 
 		[Fact]
@@ -247,12 +249,35 @@ namespace Manager.Tests
 		public void RunWithARefusedReceiptStillLoadsTheTotals()
 		{
 			Db.Execute("DELETE FROM WIN_TOTALS WHERE ID_STATION = 23");
-			// The third receipt's line count is no number: the loader keeps it aside.
-			Memory(Receipt(391, "1") + Receipt(392, "1") + Receipt(393, "x"), "1,20-11-26 18:05\n2,49\n");
+			// The second receipt's discount is no number, and so is the fourth's line count: the loader keeps them aside,
+			// as it does the totals' line whose amount is no number, and loads what follows.
+			Memory(Receipt(391, "1") + Receipt(392, "1").Replace("\n04,", "\n10,1,1,x\n04,") + Receipt(393, "1") + Receipt(394, "x"), "1,20-11-26 18:05\n3,x\n2,49\n");
 			const string total = "SELECT TEXT1 FROM WIN_TOTALS WHERE ID_STATION = 23 AND LINETYPE = 2";
 			Run(true, true, delegate { return Db.Scalar(total) != null; });
-			Assert.True(Loaded(391) && Loaded(392) && !Loaded(393));
+			Assert.True(Loaded(391) && !Loaded(392) && Loaded(393) && !Loaded(394));
+			Assert.Contains("10,1,1,x", File.ReadAllLines(Path.Combine(ClassWinstoreTests.Winstore(), "23Mov.txt")));
 			Assert.Equal("49", Db.Scalar(total));
+		}
+
+		[Fact]
+		public void RunThatReadsNoTotalsLoadsNoneAgain()
+		{
+			// A run loads the totals of the register's closing.
+			Db.Execute("DELETE FROM WIN_TOTALS WHERE ID_STATION = 23");
+			Memory("", "1,21-11-26 18:05\n2,51\n");
+			const string totals = "SELECT COUNT(*) FROM WIN_TOTALS WHERE ID_STATION = 23 AND LINETYPE = 2";
+			Run(false, true, delegate { return Db.Scalar(totals).ToString() == "1"; });
+			// The next run finds the register's driver held by another module, so it reads no totals.
+			Db.Execute("DELETE FROM WIN_EVENTS WHERE ID_STATION = 23");
+			Run(false, true, delegate { return Db.Scalar("SELECT COUNT(*) FROM WIN_EVENTS WHERE ID_STATION = 23 AND EVENT = 'SETCHANGED'").ToString() == "1"; },
+				delegate
+				{
+					ClassEcrUpldAng other = new ClassEcrUpldAng("91", ManagerTests.Conn, 1, 3);
+					foreach (Form main in Application.OpenForms)
+						if (main is FrmMain) ((FrmMain)main).Join(other);
+					Assert.True(other.claim_driver());
+				});
+			Assert.Equal(1, Convert.ToInt32(Db.Scalar(totals)));
 		}
 	}
 }
