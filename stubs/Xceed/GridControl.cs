@@ -334,6 +334,7 @@ namespace Xceed.Grid
 			m_View.DataError += new DataGridViewDataErrorEventHandler(View_DataError);
 			m_View.RowPostPaint += new DataGridViewRowPostPaintEventHandler(View_RowPostPaint);
 			m_View.KeyDown += new KeyEventHandler(View_KeyDown);
+			m_View.MouseDown += new MouseEventHandler(View_MouseDown);
 			m_View.RowHeaderMouseClick += new DataGridViewCellMouseEventHandler(View_RowHeaderMouseClick);
 			m_View.Click += new EventHandler(View_Click);
 			Controls.Add(m_View);
@@ -1930,6 +1931,23 @@ namespace Xceed.Grid
 				m_CurrentRow.Raise("KeyDown", e);
 			if (!e.Handled)
 				OnKeyDown(e);
+		}
+
+		/// <summary>
+		/// A grid takes the keyboard when pressed, and a press on a row's selector makes that row
+		/// current. Mono's view gives itself the focus only while its window holds it, which no window
+		/// manager gives back once a message box has closed, and its row selector only selects the
+		/// row: the keys pressed then reached no row, or the row current before. The press now
+		/// focuses the view, unless it or the cell being edited has the focus already, and a plain
+		/// press on a selector moves the current cell to its row (with Ctrl or Shift it is left to the view).
+		/// </summary>
+		private void View_MouseDown(object sender, MouseEventArgs e)
+		{
+			if (!m_View.ContainsFocus)
+				m_View.Focus();
+			DataGridView.HitTestInfo hit = m_View.HitTest(e.X, e.Y);
+			if (hit.Type == DataGridViewHitTestType.RowHeader && m_View.CurrentCell != null && Control.ModifierKeys == Keys.None)
+				m_View.CurrentCell = m_View[m_View.CurrentCell.ColumnIndex, hit.RowIndex];
 		}
 
 		private void View_Click(object sender, EventArgs e)

@@ -156,6 +156,34 @@ namespace Manager.Tests
 		}
 
 		[Fact]
+		public void BarcodeClickedIsDeletedByTheDeleteKey()
+		{
+			Item("T44", "Barcode clicked", "2000000000442");
+			foreach (string plunr in new[] { "2000000000459", "2000000000466" })
+				Db.Execute("UPDATE OR INSERT INTO PLU (PLUNR, ITEMNR, S1, S2, S3, S4, PRINT, REC_STATUS) VALUES (@p0, 'T44', '', '', '', '', 0, ' ') MATCHING (PLUNR)", plunr);
+			using (FrmMain main = ManagerTests.StartMain())
+			using (Dialogs d = new Dialogs())
+			{
+				d.Answer = DialogResult.Yes;
+				FrmItem form = Open(main);
+				Show(form, "T44", "Barcode clicked");
+				Page(form, "tabBarcode");
+				GridControl grid = Ui.Find<GridControl>(form, "gridItemPlu");
+				// With the first barcode current, a second one chosen by its selector; then, once that
+				// message box has closed, the third chosen by a cell.
+				grid.CurrentRow = Ui.Row(grid, "PLUNR", "2000000000442");
+				Ui.ClickSelector(grid, Ui.Row(grid, "PLUNR", "2000000000459"));
+				Ui.Key(form, Keys.Delete);
+				grid.CurrentRow = Ui.Row(grid, "PLUNR", "2000000000442");
+				Ui.Click(grid, Ui.Row(grid, "PLUNR", "2000000000466"), "PLUNR");
+				Ui.Key(form, Keys.Delete);
+				Assert.Equal(new[] { "DEL PLU", "DEL PLU" }, d.Texts);
+			}
+			Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM PLU WHERE ITEMNR = 'T44'")));
+			Assert.Equal("T44", Db.Scalar("SELECT ITEMNR FROM PLU WHERE PLUNR = '2000000000442'"));
+		}
+
+		[Fact]
 		public void PendingOrdersAreShown()
 		{
 			Item("T25", "Ordered item", "2000000000279");

@@ -76,8 +76,52 @@ namespace Manager.Tests
 			DataGridView view = (DataGridView)grid.Controls[0];
 			DataGridViewCell cell = ViewCell(grid, row, field);
 			System.Drawing.Rectangle bounds = view.GetCellDisplayRectangle(cell.ColumnIndex, cell.RowIndex, false);
+			MouseDown(view, bounds.X + bounds.Width / 2, bounds.Y + bounds.Height / 2);
+		}
+
+		/// <summary>A mouse press on the selector of a row of the grid's view, as the user clicks it.</summary>
+		public static void ClickSelector(GridControl grid, Row row)
+		{
+			DataGridView view = (DataGridView)grid.Controls[0];
+			Application.DoEvents();
+			foreach (DataGridViewRow viewRow in view.Rows)
+				if (viewRow.Tag == row)
+				{
+					System.Drawing.Rectangle bounds = view.GetRowDisplayRectangle(viewRow.Index, false);
+					MouseDown(view, bounds.X + view.RowHeadersWidth / 2, bounds.Y + bounds.Height / 2);
+				}
+		}
+
+		// A left button press, as Mono takes it: the control is selected, then gets the press.
+		private static void MouseDown(Control control, int x, int y)
+		{
+			typeof(Control).GetMethod("Select", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(bool) }, null)
+				.Invoke(control, new object[] { true, true });
 			typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
-				.Invoke(view, new object[] { new MouseEventArgs(MouseButtons.Left, 1, bounds.X + bounds.Width / 2, bounds.Y + bounds.Height / 2, 0) });
+				.Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
+		}
+
+		/// <summary>
+		/// A key the user presses: it goes to the form's control that has the keyboard focus, if one has,
+		/// through that control's key processing.
+		/// </summary>
+		public static void Key(Control form, Keys key)
+		{
+			Control focused = Focused(form);
+			if (focused == null) return;
+			Message m = Message.Create(focused.Handle, 0x100, (IntPtr)(int)key, IntPtr.Zero);
+			if (!focused.PreProcessMessage(ref m))
+				typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(focused, new object[] { m });
+		}
+
+		private static Control Focused(Control parent)
+		{
+			foreach (Control child in parent.Controls)
+			{
+				Control focused = child.Focused ? child : Focused(child);
+				if (focused != null) return focused;
+			}
+			return null;
 		}
 
 		/// <summary>The grid's data row whose field has the value given.</summary>
